@@ -1,0 +1,13 @@
+namespace AudioSoundEditorApi
+{
+	public enum enumFilterNames
+	{
+		FILTER_NAME_BESSEL		= 0,
+		FILTER_NAME_BUTTERWORTH = 1,
+		FILTER_NAME_HAMMING		= 2,
+		FILTER_NAME_HANNING		= 3,
+		FILTER_NAME_BLACKMAN	= 4,
+		FILTER_NAME_RECTANGULAR = 5,
+		FILTER_NAME_KAISER		= 6
+	}
+}

@@ -1,0 +1,12 @@
+namespace AudioSoundEditorApi
+{
+	public enum enumId3v2FrameInfo
+	{
+		ID3V2_FRAME_INFO_LANGUAGE				= 0,
+		ID3V2_FRAME_INFO_DESCRIPTION			= 1,
+		ID3V2_FRAME_INFO_TIME_FORMAT			= 2,
+		ID3V2_FRAME_INFO_CONTENT_TYPE_TEXT		= 3,
+		ID3V2_FRAME_INFO_MIME_TYPE				= 4,
+		ID3V2_FRAME_INFO_FILENAME				= 5
+	}
+}
