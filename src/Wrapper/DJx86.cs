@@ -1,3 +1,4 @@
+using System.Runtime.InteropServices;
 using System;
 using JalteBex;
 
@@ -7,55 +8,73 @@ namespace JalteBex
 	partial class DJx86 : djWrapper
 	{
 		#region Interface for ID3 v2 COMMERCIAL FRAMES
-		public short ID3V2CommercialFramePictureBitmapGet(short nIndex, ref int hBitmap, ref int nOriginalWidth, ref int nOriginalHeight, int nResizeWidth, int nResizeHeight)
+		[DllImport("NorbeLor.dll")]
+		internal static extern short djID3V2CommercialFramePictureBitmapGet(short nIndex, ref int hBitmap, ref int nOriginalWidth, ref int nOriginalHeight, int nResizeWidth, int nResizeHeight);
+		public override short ID3V2CommercialFramePictureBitmapGet(short nIndex, ref int hBitmap, ref int nOriginalWidth, ref int nOriginalHeight, int nResizeWidth, int nResizeHeight)
 		{
 			return djID3V2CommercialFramePictureBitmapGet(nIndex, ref hBitmap, ref nOriginalWidth, ref nOriginalHeight, nResizeWidth, nResizeHeight);
 		}
 
 
-		public short ID3V2CommercialFramePictureFileGet(short nIndex, String strPathname, short nFormat, int nFormatParameter)
+		[DllImport("NorbeLor.dll", CharSet = CharSet.Unicode)]
+		internal static extern short djID3V2CommercialFramePictureFileGet(short nIndex, string strPathname, short nFormat, int nFormatParameter);
+		public override short ID3V2CommercialFramePictureFileGet(short nIndex, String strPathname, short nFormat, int nFormatParameter)
 		{
 			return djID3V2CommercialFramePictureFileGet(nIndex, strPathname, nFormat, nFormatParameter);
 		}
 
 
-		public short ID3V2CommercialFramePictureMemoryFileGet(short nIndex, byte [] pBuffer, int lenBuffer)
+		[DllImport("NorbeLor.dll")]
+		internal static extern short djID3V2CommercialFramePictureMemoryFileGet(short nIndex, byte[] pBuffer, int lenBuffer);
+		public override short ID3V2CommercialFramePictureMemoryFileGet(short nIndex, byte [] pBuffer, int lenBuffer)
 		{
 			return djID3V2CommercialFramePictureMemoryFileGet(nIndex, pBuffer, lenBuffer);
 		}
 
 
-		public short ID3V2CommercialFramePictureMemoryFileGet(short nIndex, IntPtr pBuffer, int lenBuffer)
+		[DllImport("NorbeLor.dll")]
+		internal static extern short djID3V2CommercialFramePictureMemoryFileGet(short nIndex, IntPtr pBuffer, int lenBuffer);
+		public override short ID3V2CommercialFramePictureMemoryFileGet(short nIndex, IntPtr pBuffer, int lenBuffer)
 		{
 			return djID3V2CommercialFramePictureMemoryFileGet(nIndex, pBuffer, lenBuffer);
 		}
 
 
-		public short ID3V2CommercialFrameAddWithBitmap(int hPictureBitmap, short nFormat, int nFormatParameter, String strPrice, String strValidUntil, String strContactUrl, short nReceivedAs, String strSeller, String strDescription)
+		[DllImport("NorbeLor.dll", CharSet = CharSet.Unicode)]
+		internal static extern short djID3V2CommercialFrameAddWithBitmap(int hPictureBitmap, short nFormat, int nFormatParameter, string strPrice, string strValidUntil, string strContactUrl, short nReceivedAs, string strSeller, string strDescription);
+		public override short ID3V2CommercialFrameAddWithBitmap(int hPictureBitmap, short nFormat, int nFormatParameter, String strPrice, String strValidUntil, String strContactUrl, short nReceivedAs, String strSeller, String strDescription)
 		{
 			return djID3V2CommercialFrameAddWithBitmap(hPictureBitmap, nFormat, nFormatParameter, strPrice, strValidUntil, strContactUrl, nReceivedAs, strSeller, strDescription);
 		}
 
 
-		public short ID3V2CommercialFrameAddWithFile(String strPicturePathname, String strPrice, String strValidUntil, String strContactUrl, short nReceivedAs, String strSeller, String strDescription)
+		[DllImport("NorbeLor.dll", CharSet = CharSet.Unicode)]
+		internal static extern short djID3V2CommercialFrameAddWithFile(string strPicturePathname, string strPrice, string strValidUntil, string strContactUrl, short nReceivedAs, string strSeller, string strDescription);
+		public override short ID3V2CommercialFrameAddWithFile(String strPicturePathname, String strPrice, String strValidUntil, String strContactUrl, short nReceivedAs, String strSeller, String strDescription)
 		{
 			return djID3V2CommercialFrameAddWithFile(strPicturePathname, strPrice, strValidUntil, strContactUrl, nReceivedAs, strSeller, strDescription);
 		}
 
 
-		public short ID3V2CommercialFrameAddWithMemoryFile(byte [] pBuffer, int lenBuffer, String strPrice, String strValidUntil, String strContactUrl, short nReceivedAs, String strSeller, String strDescription)
+		[DllImport("NorbeLor.dll", CharSet = CharSet.Unicode)]
+		internal static extern short djID3V2CommercialFrameAddWithMemoryFile(byte[] pBuffer, int lenBuffer, string strPrice, string strValidUntil, string strContactUrl, short nReceivedAs, string strSeller, string strDescription);
+		public override short ID3V2CommercialFrameAddWithMemoryFile(byte [] pBuffer, int lenBuffer, String strPrice, String strValidUntil, String strContactUrl, short nReceivedAs, String strSeller, String strDescription)
 		{
 			return djID3V2CommercialFrameAddWithMemoryFile(pBuffer, lenBuffer, strPrice, strValidUntil, strContactUrl, nReceivedAs, strSeller, strDescription);
 		}
 
 
-		public short ID3V2CommercialFrameAddWithMemoryFile(IntPtr pBuffer, int lenBuffer, String strPrice, String strValidUntil, String strContactUrl, short nReceivedAs, String strSeller, String strDescription)
+		[DllImport("NorbeLor.dll", CharSet = CharSet.Unicode)]
+		internal static extern short djID3V2CommercialFrameAddWithMemoryFile(IntPtr pBuffer, int lenBuffer, string strPrice, string strValidUntil, string strContactUrl, short nReceivedAs, string strSeller, string strDescription);
+		public override short ID3V2CommercialFrameAddWithMemoryFile(IntPtr pBuffer, int lenBuffer, String strPrice, String strValidUntil, String strContactUrl, short nReceivedAs, String strSeller, String strDescription)
 		{
 			return djID3V2CommercialFrameAddWithMemoryFile(pBuffer, lenBuffer, strPrice, strValidUntil, strContactUrl, nReceivedAs, strSeller, strDescription);
 		}
 
 
-		public short ID3V2CommercialFrameRemove(short nIndex)
+		[DllImport("NorbeLor.dll")]
+		internal static extern short djID3V2CommercialFrameRemove(short nIndex);
+		public override short ID3V2CommercialFrameRemove(short nIndex)
 		{
 			return djID3V2CommercialFrameRemove(nIndex);
 		}
@@ -66,7 +85,9 @@ namespace JalteBex
 		#region Interface for ID3 v2 OWNERSHIP FRAME
 		// nInfo: DJ_EDITOR_INFO_DESCRIPTION, DJ_EDITOR_INFO_PAYMENT_DATE, DJ_EDITOR_INFO_PRICE_PAYED, DJ_EDITOR_INFO_PURCHASED_FROM, 
 		//        DJ_EDITOR_INFO_PURCHASING_DATE, DJ_EDITOR_INFO_SELLER_NAME
-		public short ID3V2OwnershipFrameInfoGet(short nInfo, char [] pBuffer, ref int lenBuffer)
+		[DllImport("NorbeLor.dll", CharSet = CharSet.Unicode)]
+		internal static extern short djID3V2OwnershipFrameInfoGet(short nInfo, [In, Out] char[] pBuffer, ref int lenBuffer);
+		public override short ID3V2OwnershipFrameInfoGet(short nInfo, char [] pBuffer, ref int lenBuffer)
 		{
 			return djID3V2OwnershipFrameInfoGet(nInfo, pBuffer, ref lenBuffer);
 		}
@@ -75,13 +96,17 @@ namespace JalteBex
 
 
 		#region Interface for ID3 v2 OWNERSHIP FRAME
-		public short ID3V2OwnershipFrameSet(String strPrice, String strDateOfPurchase, String strSeller)
+		[DllImport("NorbeLor.dll", CharSet = CharSet.Unicode)]
+		internal static extern short djID3V2OwnershipFrameSet(string strPrice, string strDateOfPurchase, string strSeller);
+		public override short ID3V2OwnershipFrameSet(String strPrice, String strDateOfPurchase, String strSeller)
 		{
 			return djID3V2OwnershipFrameSet(strPrice, strDateOfPurchase, strSeller);
 		}
 
 
-		public short ID3V2OwnershipFrameRemove()
+		[DllImport("NorbeLor.dll")]
+		internal static extern short djID3V2OwnershipFrameRemove();
+		public override short ID3V2OwnershipFrameRemove()
 		{
 			return djID3V2OwnershipFrameRemove();
 		}
@@ -90,31 +115,41 @@ namespace JalteBex
 
 
 		#region Interface for ID3 v2 POPULARIMETER FRAME
-		public short ID3V2PopularimeterFrameEmailGet(short nIndex, char [] pBuffer, ref int lenBuffer)
+		[DllImport("NorbeLor.dll", CharSet = CharSet.Unicode)]
+		internal static extern short djID3V2PopularimeterFrameEmailGet(short nIndex, [In, Out] char[] pBuffer, ref int lenBuffer);
+		public override short ID3V2PopularimeterFrameEmailGet(short nIndex, char [] pBuffer, ref int lenBuffer)
 		{
 			return djID3V2PopularimeterFrameEmailGet(nIndex, pBuffer, ref lenBuffer);
 		}
 
 
-		public short ID3V2PopularimeterFrameRatingGet(short nIndex, ref short nRating)
+		[DllImport("NorbeLor.dll")]
+		internal static extern short djID3V2PopularimeterFrameRatingGet(short nIndex, ref short nRating);
+		public override short ID3V2PopularimeterFrameRatingGet(short nIndex, ref short nRating)
 		{
 			return djID3V2PopularimeterFrameRatingGet(nIndex, ref nRating);
 		}
 
 
-		public short ID3V2PopularimeterFrameCounterGet(short nIndex, ref int nCounter)
+		[DllImport("NorbeLor.dll")]
+		internal static extern short djID3V2PopularimeterFrameCounterGet(short nIndex, ref int nCounter);
+		public override short ID3V2PopularimeterFrameCounterGet(short nIndex, ref int nCounter)
 		{
 			return djID3V2PopularimeterFrameCounterGet(nIndex, ref nCounter);
 		}
 
 
-		public short ID3V2PopularimeterFrameAdd(String strEmail, short nRating, int nCounter)
+		[DllImport("NorbeLor.dll", CharSet = CharSet.Unicode)]
+		internal static extern short djID3V2PopularimeterFrameAdd(string strEmail, short nRating, int nCounter);
+		public override short ID3V2PopularimeterFrameAdd(String strEmail, short nRating, int nCounter)
 		{
 			return djID3V2PopularimeterFrameAdd(strEmail, nRating, nCounter);
 		}
 
 
-		public short ID3V2PopularimeterFrameRemove(short nIndex)
+		[DllImport("NorbeLor.dll")]
+		internal static extern short djID3V2PopularimeterFrameRemove(short nIndex);
+		public override short ID3V2PopularimeterFrameRemove(short nIndex)
 		{
 			return djID3V2PopularimeterFrameRemove(nIndex);
 		}
@@ -123,19 +158,25 @@ namespace JalteBex
 
 
 		#region Interface for ID3 v2 PLAY COUNTER FRAME
-		public short ID3V2PlayCounterFrameCountGet(ref int nCount)
+		[DllImport("NorbeLor.dll")]
+		internal static extern short djID3V2PlayCounterFrameCountGet(ref int nCount);
+		public override short ID3V2PlayCounterFrameCountGet(ref int nCount)
 		{
 			return djID3V2PlayCounterFrameCountGet(ref nCount);
 		}
 
 
-		public short ID3V2PlayCounterFrameCountSet(int nCount)
+		[DllImport("NorbeLor.dll")]
+		internal static extern short djID3V2PlayCounterFrameCountSet(int nCount);
+		public override short ID3V2PlayCounterFrameCountSet(int nCount)
 		{
 			return djID3V2PlayCounterFrameCountSet(nCount);
 		}
 
 
-		public short ID3V2PlayCounterFrameRemove()
+		[DllImport("NorbeLor.dll")]
+		internal static extern short djID3V2PlayCounterFrameRemove();
+		public override short ID3V2PlayCounterFrameRemove()
 		{
 			return djID3V2PlayCounterFrameRemove();
 		}
@@ -144,31 +185,41 @@ namespace JalteBex
 
 
 		#region Interface for ID3 v2 USER TEXT FRAME
-		public short ID3V2UserTextFrameGet(short nIndex, char [] pBuffer, ref int lenBuffer)
+		[DllImport("NorbeLor.dll", CharSet = CharSet.Unicode)]
+		internal static extern short djID3V2UserTextFrameGet(short nIndex, [In, Out] char[] pBuffer, ref int lenBuffer);
+		public override short ID3V2UserTextFrameGet(short nIndex, char [] pBuffer, ref int lenBuffer)
 		{
 			return djID3V2UserTextFrameGet(nIndex, pBuffer, ref lenBuffer);
 		}
 
 
-		public short ID3V2UserTextFrameGet(short nIndex, IntPtr pBuffer, ref int lenBuffer)
+		[DllImport("NorbeLor.dll")]
+		internal static extern short djID3V2UserTextFrameGet(short nIndex, IntPtr pBuffer, ref int lenBuffer);
+		public override short ID3V2UserTextFrameGet(short nIndex, IntPtr pBuffer, ref int lenBuffer)
 		{
 			return djID3V2UserTextFrameGet(nIndex, pBuffer, ref lenBuffer);
 		}
 
 
-		public short ID3V2UserTextFrameDescriptionGet(short nIndex, char [] pBuffer, ref int lenBuffer)
+		[DllImport("NorbeLor.dll", CharSet = CharSet.Unicode)]
+		internal static extern short djID3V2UserTextFrameDescriptionGet(short nIndex, [In, Out] char[] pBuffer, ref int lenBuffer);
+		public override short ID3V2UserTextFrameDescriptionGet(short nIndex, char [] pBuffer, ref int lenBuffer)
 		{
 			return djID3V2UserTextFrameDescriptionGet(nIndex, pBuffer, ref lenBuffer);
 		}
 
 
-		public short ID3V2UserTextFrameAdd(String strDescription, String strText)
+		[DllImport("NorbeLor.dll", CharSet = CharSet.Unicode)]
+		internal static extern short djID3V2UserTextFrameAdd(string strDescription, string strText);
+		public override short ID3V2UserTextFrameAdd(String strDescription, String strText)
 		{
 			return djID3V2UserTextFrameAdd(strDescription, strText);
 		}
 
 
-		public short ID3V2UserTextFrameRemove(short nIndex)
+		[DllImport("NorbeLor.dll")]
+		internal static extern short djID3V2UserTextFrameRemove(short nIndex);
+		public override short ID3V2UserTextFrameRemove(short nIndex)
 		{
 			return djID3V2UserTextFrameRemove(nIndex);
 		}
@@ -177,25 +228,33 @@ namespace JalteBex
 
 
 		#region Interface for ID3 v2 USER URL FRAME
-		public short ID3V2UserURLFrameGet(short nIndex, char [] pBuffer, ref int lenBuffer)
+		[DllImport("NorbeLor.dll", CharSet = CharSet.Unicode)]
+		internal static extern short djID3V2UserURLFrameGet(short nIndex, [In, Out] char[] pBuffer, ref int lenBuffer);
+		public override short ID3V2UserURLFrameGet(short nIndex, char [] pBuffer, ref int lenBuffer)
 		{
 			return djID3V2UserURLFrameGet(nIndex, pBuffer, ref lenBuffer);
 		}
 
 
-		public short ID3V2UserURLFrameDescriptionGet(short nIndex, char [] pBuffer, ref int lenBuffer)
+		[DllImport("NorbeLor.dll", CharSet = CharSet.Unicode)]
+		internal static extern short djID3V2UserURLFrameDescriptionGet(short nIndex, [In, Out] char[] pBuffer, ref int lenBuffer);
+		public override short ID3V2UserURLFrameDescriptionGet(short nIndex, char [] pBuffer, ref int lenBuffer)
 		{
 			return djID3V2UserURLFrameDescriptionGet(nIndex, pBuffer, ref lenBuffer);
 		}
 
 
-		public short ID3V2UserURLFrameAdd(String strDescription, String strUrl)
+		[DllImport("NorbeLor.dll", CharSet = CharSet.Unicode)]
+		internal static extern short djID3V2UserURLFrameAdd(string strDescription, string strUrl);
+		public override short ID3V2UserURLFrameAdd(String strDescription, String strUrl)
 		{
 			return djID3V2UserURLFrameAdd(strDescription, strUrl);
 		}
 
 
-		public short ID3V2UserURLFrameRemove(short nIndex)
+		[DllImport("NorbeLor.dll")]
+		internal static extern short djID3V2UserURLFrameRemove(short nIndex);
+		public override short ID3V2UserURLFrameRemove(short nIndex)
 		{
 			return djID3V2UserURLFrameRemove(nIndex);
 		}
@@ -204,31 +263,41 @@ namespace JalteBex
 
 
 		#region Interface for ID3 v2 TERMS OF USE FRAME
-		public short ID3V2TermsOfUseFrameGet(short nIndex, char [] pBuffer, ref int lenBuffer)
+		[DllImport("NorbeLor.dll", CharSet = CharSet.Unicode)]
+		internal static extern short djID3V2TermsOfUseFrameGet(short nIndex, [In, Out] char[] pBuffer, ref int lenBuffer);
+		public override short ID3V2TermsOfUseFrameGet(short nIndex, char [] pBuffer, ref int lenBuffer)
 		{
 			return djID3V2TermsOfUseFrameGet(nIndex, pBuffer, ref lenBuffer);
 		}
 
 
-		public short ID3V2TermsOfUseFrameGet(short nIndex, IntPtr pBuffer, ref int lenBuffer)
+		[DllImport("NorbeLor.dll")]
+		internal static extern short djID3V2TermsOfUseFrameGet(short nIndex, IntPtr pBuffer, ref int lenBuffer);
+		public override short ID3V2TermsOfUseFrameGet(short nIndex, IntPtr pBuffer, ref int lenBuffer)
 		{
 			return djID3V2TermsOfUseFrameGet(nIndex, pBuffer, ref lenBuffer);
 		}
 
 
-		public short ID3V2TermsOfUseFrameLanguageGet(short nIndex, char [] pBuffer, ref int lenBuffer)
+		[DllImport("NorbeLor.dll", CharSet = CharSet.Unicode)]
+		internal static extern short djID3V2TermsOfUseFrameLanguageGet(short nIndex, [In, Out] char[] pBuffer, ref int lenBuffer);
+		public override short ID3V2TermsOfUseFrameLanguageGet(short nIndex, char [] pBuffer, ref int lenBuffer)
 		{
 			return djID3V2TermsOfUseFrameLanguageGet(nIndex, pBuffer, ref lenBuffer);
 		}
 
 
-		public short ID3V2TermsOfUseFrameAdd(String strLanguage, String strText)
+		[DllImport("NorbeLor.dll", CharSet = CharSet.Unicode)]
+		internal static extern short djID3V2TermsOfUseFrameAdd(string strLanguage, string strText);
+		public override short ID3V2TermsOfUseFrameAdd(String strLanguage, String strText)
 		{
 			return djID3V2TermsOfUseFrameAdd(strLanguage, strText);
 		}
 
 
-		public short ID3V2TermsOfUseFrameRemove(short nIndex)
+		[DllImport("NorbeLor.dll")]
+		internal static extern short djID3V2TermsOfUseFrameRemove(short nIndex);
+		public override short ID3V2TermsOfUseFrameRemove(short nIndex)
 		{
 			return djID3V2TermsOfUseFrameRemove(nIndex);
 		}
@@ -237,49 +306,65 @@ namespace JalteBex
 
 
 		#region Interface for APE
-		public short APESaveChanges()
+		[DllImport("NorbeLor.dll")]
+		internal static extern short djAPESaveChanges();
+		public override short APESaveChanges()
 		{
 			return djAPESaveChanges();
 		}
 
-		public short APERemoveTag()
+		[DllImport("NorbeLor.dll")]
+		internal static extern short djAPERemoveTag();
+		public override short APERemoveTag()
 		{
 			return djAPERemoveTag();
 		}
 
 
-		public short APEGetTextField(short nField, char [] pBuffer, ref int lenBuffer)
+		[DllImport("NorbeLor.dll", CharSet = CharSet.Unicode)]
+		internal static extern short djAPEGetTextField(short nField, [In, Out] char[] pBuffer, ref int lenBuffer);
+		public override short APEGetTextField(short nField, char [] pBuffer, ref int lenBuffer)
 		{
 			return djAPEGetTextField(nField, pBuffer, ref lenBuffer);
 		}
 
 
-		public short APEGetTextField(short nField, IntPtr pBuffer, ref int lenBuffer)
+		[DllImport("NorbeLor.dll")]
+		internal static extern short djAPEGetTextField(short nField, IntPtr pBuffer, ref int lenBuffer);
+		public override short APEGetTextField(short nField, IntPtr pBuffer, ref int lenBuffer)
 		{
 			return djAPEGetTextField(nField, pBuffer, ref lenBuffer);
 		}
 
 		
-		public short APESetTextField(short nField, String szText)
+		[DllImport("NorbeLor.dll", CharSet = CharSet.Unicode)]
+		internal static extern short djAPESetTextField(short nField, string szText);
+		public override short APESetTextField(short nField, String szText)
 		{
 			return djAPESetTextField(nField, szText);
 		}
 
 
 
-		public short APEGetUserField(String szFieldId, char [] pBuffer, ref int lenBuffer)
+		[DllImport("NorbeLor.dll", CharSet = CharSet.Unicode)]
+		internal static extern short djAPEGetUserField(string szFieldId, [In, Out] char[] pBuffer, ref int lenBuffer);
+		public override short APEGetUserField(String szFieldId, char [] pBuffer, ref int lenBuffer)
 		{
 			return djAPEGetUserField(szFieldId, pBuffer, ref lenBuffer);
 		}
 
 
-		public short APEGetUserField(String szFieldId, IntPtr pBuffer, ref int lenBuffer)
+		[DllImport("NorbeLor.dll", CharSet = CharSet.Unicode)]
+		internal static extern short djAPEGetUserField(string szFieldId, IntPtr pBuffer, ref int lenBuffer);
+		public override short APEGetUserField(String szFieldId, IntPtr pBuffer, ref int lenBuffer)
 		{
 			return djAPEGetUserField(szFieldId, pBuffer, ref lenBuffer);
 		}
 
 		
-		public short APESetUserField(String szFieldId, String szText)
+		[DllImport("NorbeLor.dll", CharSet = CharSet.Unicode)]
+		internal static extern short djAPESetUserField(string szFieldId, string szText);
+		public override short APESetUserField(String szFieldId, String szText)
 		{
 			return djAPESetUserField(szFieldId, szText);
 		}
@@ -288,62 +373,80 @@ namespace JalteBex
 
 
 		#region Interface for LYRICS3
-		public short LYRICS3SaveChanges()
+		[DllImport("NorbeLor.dll")]
+		internal static extern short djLYRICS3SaveChanges();
+		public override short LYRICS3SaveChanges()
 		{
 			return djLYRICS3SaveChanges();
 		}
 
-		public short LYRICS3RemoveTag()
+		[DllImport("NorbeLor.dll")]
+		internal static extern short djLYRICS3RemoveTag();
+		public override short LYRICS3RemoveTag()
 		{
 			return djLYRICS3RemoveTag();
 		}
 
 
-		public short LYRICS3GetTextField(short nField, char [] pBuffer, ref int lenBuffer)
+		[DllImport("NorbeLor.dll", CharSet = CharSet.Unicode)]
+		internal static extern short djLYRICS3GetTextField(short nField, [In, Out] char[] pBuffer, ref int lenBuffer);
+		public override short LYRICS3GetTextField(short nField, char [] pBuffer, ref int lenBuffer)
 		{
 			return djLYRICS3GetTextField(nField, pBuffer, ref lenBuffer);
 		}
 
 
-		public short LYRICS3GetTextField(short nField, IntPtr pBuffer, ref int lenBuffer)
+		[DllImport("NorbeLor.dll")]
+		internal static extern short djLYRICS3GetTextField(short nField, IntPtr pBuffer, ref int lenBuffer);
+		public override short LYRICS3GetTextField(short nField, IntPtr pBuffer, ref int lenBuffer)
 		{
 			return djLYRICS3GetTextField(nField, pBuffer, ref lenBuffer);
 		}
 
 		
-		public short LYRICS3SetTextField(short nField, String szText)
+		[DllImport("NorbeLor.dll", CharSet = CharSet.Unicode)]
+		internal static extern short djLYRICS3SetTextField(short nField, string szText);
+		public override short LYRICS3SetTextField(short nField, String szText)
 		{
 			return djLYRICS3SetTextField(nField, szText);
 		}
 
 
 
-		public short LYRICS3GetLyricsSize(ref int lenBuffer)
+		public override short LYRICS3GetLyricsSize(ref int lenBuffer)
 		{
-			return djLYRICS3GetLyrics(0, ref lenBuffer);
+			return djLYRICS3GetLyrics(null, ref lenBuffer);
 		}
 
 
-		public short LYRICS3GetLyrics(char [] pBuffer, ref int lenBuffer)
+		[DllImport("NorbeLor.dll", CharSet = CharSet.Unicode)]
+		internal static extern short djLYRICS3GetLyrics([In, Out] char[] pBuffer, ref int lenBuffer);
+		public override short LYRICS3GetLyrics(char [] pBuffer, ref int lenBuffer)
 		{
 			return djLYRICS3GetLyrics(pBuffer, ref lenBuffer);
 		}
 
 		
-		public short LYRICS3SetLyrics(String szText)
+		[DllImport("NorbeLor.dll", CharSet = CharSet.Unicode)]
+		internal static extern short djLYRICS3SetLyrics(string szText);
+		public override short LYRICS3SetLyrics(String szText)
 		{
 			return djLYRICS3SetLyrics(szText);
 		}
 
 
 
-		public short LYRICS3GetImageLink(char [] pBuffer, ref int lenBuffer)
+		[DllImport("NorbeLor.dll", CharSet = CharSet.Unicode)]
+		internal static extern short djLYRICS3GetImageLink([In, Out] char[] pBuffer, ref int lenBuffer);
+		public override short LYRICS3GetImageLink(char [] pBuffer, ref int lenBuffer)
 		{
 			return djLYRICS3GetImageLink(pBuffer, ref lenBuffer);
 		}
 
 		
-		public short LYRICS3SetImageLink(String szText)
+		[DllImport("NorbeLor.dll", CharSet = CharSet.Unicode)]
+		internal static extern short djLYRICS3SetImageLink(string szText);
+		public override short LYRICS3SetImageLink(String szText)
 		{
 			return djLYRICS3SetImageLink(szText);
 		}
@@ -352,25 +455,33 @@ namespace JalteBex
 
 
 		#region Interface for ASF
-		public short WMASaveChanges()
+		[DllImport("NorbeLor.dll")]
+		internal static extern short djWMASaveChanges();
+		public override short WMASaveChanges()
 		{
 			return djWMASaveChanges();
 		}
 
 
-		public short WMAGetTextField(String szFrameId, char [] pBuffer, ref int lenBuffer)
+		[DllImport("NorbeLor.dll", CharSet = CharSet.Unicode)]
+		internal static extern short djWMAGetTextField(string szFrameId, [In, Out] char[] pBuffer, ref int lenBuffer);
+		public override short WMAGetTextField(String szFrameId, char [] pBuffer, ref int lenBuffer)
 		{
 			return djWMAGetTextField(szFrameId, pBuffer, ref lenBuffer);
 		}
 
 
-		public short WMAGetTextField(String szFrameId, IntPtr pBuffer, ref int lenBuffer)
+		[DllImport("NorbeLor.dll", CharSet = CharSet.Unicode)]
+		internal static extern short djWMAGetTextField(string szFrameId, IntPtr pBuffer, ref int lenBuffer);
+		public override short WMAGetTextField(String szFrameId, IntPtr pBuffer, ref int lenBuffer)
 		{
 			return djWMAGetTextField(szFrameId, pBuffer, ref lenBuffer);
 		}
 
 		
-		public short WMASetTextField(String szFrameId, String szText)
+		[DllImport("NorbeLor.dll", CharSet = CharSet.Unicode)]
+		internal static extern short djWMASetTextField(string szFrameId, string szText);
+		public override short WMASetTextField(String szFrameId, String szText)
 		{
 			return djWMASetTextField(szFrameId, szText);
 		}
@@ -378,86 +489,114 @@ namespace JalteBex
 
 
 		// nInfo: DJ_EDITOR_INFO_PICTURE_DESCRIPTION, DJ_EDITOR_INFO_PICTURE_MIME_TYPE
-		public short WMAPictureFrameInfoGet(short nIndex, short nInfo, char [] pBuffer, ref int lenBuffer)
+		[DllImport("NorbeLor.dll", CharSet = CharSet.Unicode)]
+		internal static extern short djWMAPictureFrameInfoGet(short nIndex, short nInfo, [In, Out] char[] pBuffer, ref int lenBuffer);
+		public override short WMAPictureFrameInfoGet(short nIndex, short nInfo, char [] pBuffer, ref int lenBuffer)
 		{
 			return djWMAPictureFrameInfoGet(nIndex, nInfo, pBuffer, ref lenBuffer);
 		}
 
 
-		public short WMAPictureFrameTypeGet(short nIndex, ref int nPictureType)
+		[DllImport("NorbeLor.dll")]
+		internal static extern short djWMAPictureFrameTypeGet(short nIndex, ref int nPictureType);
+		public override short WMAPictureFrameTypeGet(short nIndex, ref int nPictureType)
 		{
 			return djWMAPictureFrameTypeGet(nIndex, ref nPictureType);
 		}
 
 
-		public short WMAPictureFrameSizeGet(short nIndex, ref int nSize)
+		[DllImport("NorbeLor.dll")]
+		internal static extern short djWMAPictureFrameSizeGet(short nIndex, ref int nSize);
+		public override short WMAPictureFrameSizeGet(short nIndex, ref int nSize)
 		{
 			return djWMAPictureFrameSizeGet(nIndex, ref nSize);
 		}
 
 
-		public short WMAPictureFrameBitmapGet(short nIndex, ref int hBitmap, ref int nOriginalWidth, ref int nOriginalHeight, int nResizeWidth, int nResizeHeight)
+		[DllImport("NorbeLor.dll")]
+		internal static extern short djWMAPictureFrameBitmapGet(short nIndex, ref int hBitmap, ref int nOriginalWidth, ref int nOriginalHeight, int nResizeWidth, int nResizeHeight);
+		public override short WMAPictureFrameBitmapGet(short nIndex, ref int hBitmap, ref int nOriginalWidth, ref int nOriginalHeight, int nResizeWidth, int nResizeHeight)
 		{
 			return djWMAPictureFrameBitmapGet(nIndex, ref hBitmap, ref nOriginalWidth, ref nOriginalHeight, nResizeWidth, nResizeHeight);
 		}
 
 
-		public short WMAPictureFrameFileGet(short nIndex, String strPathname, short nFormat, int nFormatParameter)
+		[DllImport("NorbeLor.dll", CharSet = CharSet.Unicode)]
+		internal static extern short djWMAPictureFrameFileGet(short nIndex, string strPathname, short nFormat, int nFormatParameter);
+		public override short WMAPictureFrameFileGet(short nIndex, String strPathname, short nFormat, int nFormatParameter)
 		{
 			return djWMAPictureFrameFileGet(nIndex, strPathname, nFormat, nFormatParameter);
 		}
 
 
-		public short WMAPictureFrameMemoryFileGet(short nIndex, byte [] pBuffer, int lenBuffer)
+		[DllImport("NorbeLor.dll")]
+		internal static extern short djWMAPictureFrameMemoryFileGet(short nIndex, byte[] pBuffer, int lenBuffer);
+		public override short WMAPictureFrameMemoryFileGet(short nIndex, byte [] pBuffer, int lenBuffer)
 		{
 			return djWMAPictureFrameMemoryFileGet(nIndex, pBuffer, lenBuffer);
 		}
 
 
-		public short WMAPictureFrameMemoryFileGet(short nIndex, IntPtr pBuffer, int lenBuffer)
+		[DllImport("NorbeLor.dll")]
+		internal static extern short djWMAPictureFrameMemoryFileGet(short nIndex, IntPtr pBuffer, int lenBuffer);
+		public override short WMAPictureFrameMemoryFileGet(short nIndex, IntPtr pBuffer, int lenBuffer)
 		{
 			return djWMAPictureFrameMemoryFileGet(nIndex, pBuffer, lenBuffer);
 		}
 
 
 
-		public short WMAPictureFrameBitmapSet(int hBitmap, String strDescription, short nPictureType, short nFormat, int nFormatParameter)
+		[DllImport("NorbeLor.dll", CharSet = CharSet.Unicode)]
+		internal static extern short djWMAPictureFrameBitmapSet(int hBitmap, string strDescription, short nPictureType, short nFormat, int nFormatParameter);
+		public override short WMAPictureFrameBitmapSet(int hBitmap, String strDescription, short nPictureType, short nFormat, int nFormatParameter)
 		{
 			return djWMAPictureFrameBitmapSet(hBitmap, strDescription, nPictureType, nFormat, nFormatParameter);
 		}
 
 
-		public short WMAPictureFrameFileSet(String strPathname, String strDescription, short nPictureType, bool bAsLink)
+		[DllImport("NorbeLor.dll", CharSet = CharSet.Unicode)]
+		internal static extern short djWMAPictureFrameFileSet(string strPathname, string strDescription, short nPictureType, bool bAsLink);
+		public override short WMAPictureFrameFileSet(String strPathname, String strDescription, short nPictureType, bool bAsLink)
 		{
 			return djWMAPictureFrameFileSet(strPathname, strDescription, nPictureType, bAsLink);
 		}
 
 
-		public short WMAPictureFrameMemoryFileSet(byte [] pBuffer, int lenBuffer, String strDescription, short nPictureType)
+		[DllImport("NorbeLor.dll", CharSet = CharSet.Unicode)]
+		internal static extern short djWMAPictureFrameMemoryFileSet(byte[] pBuffer, int lenBuffer, string strDescription, short nPictureType);
+		public override short WMAPictureFrameMemoryFileSet(byte [] pBuffer, int lenBuffer, String strDescription, short nPictureType)
 		{
 			return djWMAPictureFrameMemoryFileSet(pBuffer, lenBuffer, strDescription, nPictureType);
 		}
 
 
-		public short WMAPictureFrameMemoryFileSet(IntPtr pBuffer, int lenBuffer, String strDescription, short nPictureType)
+		[DllImport("NorbeLor.dll", CharSet = CharSet.Unicode)]
+		internal static extern short djWMAPictureFrameMemoryFileSet(IntPtr pBuffer, int lenBuffer, string strDescription, short nPictureType);
+		public override short WMAPictureFrameMemoryFileSet(IntPtr pBuffer, int lenBuffer, String strDescription, short nPictureType)
 		{
 			return djWMAPictureFrameMemoryFileSet(pBuffer, lenBuffer, strDescription, nPictureType);
 		}
 
 
-		public short WMAPictureFrameRemove(short nIndex)
+		[DllImport("NorbeLor.dll")]
+		internal static extern short djWMAPictureFrameRemove(short nIndex);
+		public override short WMAPictureFrameRemove(short nIndex)
 		{
 			return djWMAPictureFrameRemove(nIndex);
 		}
 
 
-		public short WMAPictureFrameCount()
+		[DllImport("NorbeLor.dll")]
+		internal static extern short djWMAPictureFrameCount();
+		public override short WMAPictureFrameCount()
 		{
 			return djWMAPictureFrameCount();
 		}
 
 
-		public short WMAAllFramesRemove()
+		[DllImport("NorbeLor.dll")]
+		internal static extern short djWMAAllFramesRemove();
+		public override short WMAAllFramesRemove()
 		{
 			return djWMAAllFramesRemove();
 		}
@@ -466,104 +605,138 @@ namespace JalteBex
 
 
 		#region Interface for MP4
-		public short MP4SaveChanges()
+		[DllImport("NorbeLor.dll")]
+		internal static extern short djMP4SaveChanges();
+		public override short MP4SaveChanges()
 		{
 			return djMP4SaveChanges();
 		}
 
 
-		public short MP4GetTextField(short nFrameId, String szFrameId, char [] pBuffer, ref int lenBuffer)
+		[DllImport("NorbeLor.dll", CharSet = CharSet.Unicode)]
+		internal static extern short djMP4GetTextField(short nFrameId, string szFrameId, [In, Out] char[] pBuffer, ref int lenBuffer);
+		public override short MP4GetTextField(short nFrameId, String szFrameId, char [] pBuffer, ref int lenBuffer)
 		{
 			return djMP4GetTextField(nFrameId, szFrameId, pBuffer, ref lenBuffer);
 		}
 
 
-		public short MP4GetTextField(short nFrameId, String szFrameId, IntPtr pBuffer, ref int lenBuffer)
+		[DllImport("NorbeLor.dll", CharSet = CharSet.Unicode)]
+		internal static extern short djMP4GetTextField(short nFrameId, string szFrameId, IntPtr pBuffer, ref int lenBuffer);
+		public override short MP4GetTextField(short nFrameId, String szFrameId, IntPtr pBuffer, ref int lenBuffer)
 		{
 			return djMP4GetTextField(nFrameId, szFrameId, pBuffer, ref lenBuffer);
 		}
 
 		
-		public short MP4SetTextField(short nFrameId, String szFrameId, String szText)
+		[DllImport("NorbeLor.dll", CharSet = CharSet.Unicode)]
+		internal static extern short djMP4SetTextField(short nFrameId, string szFrameId, string szText);
+		public override short MP4SetTextField(short nFrameId, String szFrameId, String szText)
 		{
 			return djMP4SetTextField(nFrameId, szFrameId, szText);
 		}
 
 
 
-		public short MP4PictureFrameMimeGet(short nIndex, char [] pBuffer, ref int lenBuffer)
+		[DllImport("NorbeLor.dll", CharSet = CharSet.Unicode)]
+		internal static extern short djMP4PictureFrameMimeGet(short nIndex, [In, Out] char[] pBuffer, ref int lenBuffer);
+		public override short MP4PictureFrameMimeGet(short nIndex, char [] pBuffer, ref int lenBuffer)
 		{
 			return djMP4PictureFrameMimeGet(nIndex, pBuffer, ref lenBuffer);
 		}
 
 
-		public short MP4PictureFrameSizeGet(short nIndex, ref int nSize)
+		[DllImport("NorbeLor.dll")]
+		internal static extern short djMP4PictureFrameSizeGet(short nIndex, ref int nSize);
+		public override short MP4PictureFrameSizeGet(short nIndex, ref int nSize)
 		{
 			return djMP4PictureFrameSizeGet(nIndex, ref nSize);
 		}
 
 
-		public short MP4PictureFrameBitmapGet(short nIndex, ref int hBitmap, ref int nOriginalWidth, ref int nOriginalHeight, int nResizeWidth, int nResizeHeight)
+		[DllImport("NorbeLor.dll")]
+		internal static extern short djMP4PictureFrameBitmapGet(short nIndex, ref int hBitmap, ref int nOriginalWidth, ref int nOriginalHeight, int nResizeWidth, int nResizeHeight);
+		public override short MP4PictureFrameBitmapGet(short nIndex, ref int hBitmap, ref int nOriginalWidth, ref int nOriginalHeight, int nResizeWidth, int nResizeHeight)
 		{
 			return djMP4PictureFrameBitmapGet(nIndex, ref hBitmap, ref nOriginalWidth, ref nOriginalHeight, nResizeWidth, nResizeHeight);
 		}
 
 
-		public short MP4PictureFrameFileGet(short nIndex, String strPathname, short nFormat, int nFormatParameter)
+		[DllImport("NorbeLor.dll", CharSet = CharSet.Unicode)]
+		internal static extern short djMP4PictureFrameFileGet(short nIndex, string strPathname, short nFormat, int nFormatParameter);
+		public override short MP4PictureFrameFileGet(short nIndex, String strPathname, short nFormat, int nFormatParameter)
 		{
 			return djMP4PictureFrameFileGet(nIndex, strPathname, nFormat, nFormatParameter);
 		}
 
 
-		public short MP4PictureFrameMemoryFileGet(short nIndex, byte [] pBuffer, int lenBuffer)
+		[DllImport("NorbeLor.dll")]
+		internal static extern short djMP4PictureFrameMemoryFileGet(short nIndex, byte[] pBuffer, int lenBuffer);
+		public override short MP4PictureFrameMemoryFileGet(short nIndex, byte [] pBuffer, int lenBuffer)
 		{
 			return djMP4PictureFrameMemoryFileGet(nIndex, pBuffer, lenBuffer);
 		}
 
 
-		public short MP4PictureFrameMemoryFileGet(short nIndex, IntPtr pBuffer, int lenBuffer)
+		[DllImport("NorbeLor.dll")]
+		internal static extern short djMP4PictureFrameMemoryFileGet(short nIndex, IntPtr pBuffer, int lenBuffer);
+		public override short MP4PictureFrameMemoryFileGet(short nIndex, IntPtr pBuffer, int lenBuffer)
 		{
 			return djMP4PictureFrameMemoryFileGet(nIndex, pBuffer, lenBuffer);
 		}
 
 
 
-		public short MP4PictureFrameBitmapSet(int hBitmap, short nFormat, int nFormatParameter)
+		[DllImport("NorbeLor.dll")]
+		internal static extern short djMP4PictureFrameBitmapSet(int hBitmap, short nFormat, int nFormatParameter);
+		public override short MP4PictureFrameBitmapSet(int hBitmap, short nFormat, int nFormatParameter)
 		{
 			return djMP4PictureFrameBitmapSet(hBitmap, nFormat, nFormatParameter);
 		}
 
 
-		public short MP4PictureFrameFileSet(String strPathname)
+		[DllImport("NorbeLor.dll", CharSet = CharSet.Unicode)]
+		internal static extern short djMP4PictureFrameFileSet(string strPathname);
+		public override short MP4PictureFrameFileSet(String strPathname)
 		{
 			return djMP4PictureFrameFileSet(strPathname);
 		}
 
 
-		public short MP4PictureFrameMemoryFileSet(byte [] pBuffer, int lenBuffer)
+		[DllImport("NorbeLor.dll")]
+		internal static extern short djMP4PictureFrameMemoryFileSet(byte[] pBuffer, int lenBuffer);
+		public override short MP4PictureFrameMemoryFileSet(byte [] pBuffer, int lenBuffer)
 		{
 			return djMP4PictureFrameMemoryFileSet(pBuffer, lenBuffer);
 		}
 
 
-		public short MP4PictureFrameMemoryFileSet(IntPtr pBuffer, int lenBuffer)
+		[DllImport("NorbeLor.dll")]
+		internal static extern short djMP4PictureFrameMemoryFileSet(IntPtr pBuffer, int lenBuffer);
+		public override short MP4PictureFrameMemoryFileSet(IntPtr pBuffer, int lenBuffer)
 		{
 			return djMP4PictureFrameMemoryFileSet(pBuffer, lenBuffer);
 		}
 
 
-		public short MP4PictureFrameRemove(short nIndex)
+		[DllImport("NorbeLor.dll")]
+		internal static extern short djMP4PictureFrameRemove(short nIndex);
+		public override short MP4PictureFrameRemove(short nIndex)
 		{
 			return djMP4PictureFrameRemove(nIndex);
 		}
 
 
-		public short MP4PictureFrameCount()
+		[DllImport("NorbeLor.dll")]
+		internal static extern short djMP4PictureFrameCount();
+		public override short MP4PictureFrameCount()
 		{
 			return djMP4PictureFrameCount();
 		}
 
-		public short MP4AllFramesRemove()
+		[DllImport("NorbeLor.dll")]
+		internal static extern short djMP4AllFramesRemove();
+		public override short MP4AllFramesRemove()
 		{
 			return djMP4AllFramesRemove();
 		}
@@ -572,49 +745,65 @@ namespace JalteBex
 
 
 		#region Interface for OGG VORBIS COMMENTS
-		public short OGGSaveChanges()
+		[DllImport("NorbeLor.dll")]
+		internal static extern short djOGGSaveChanges();
+		public override short OGGSaveChanges()
 		{
 			return djOGGSaveChanges();
 		}
 
-		public short OGGRemoveTag()
+		[DllImport("NorbeLor.dll")]
+		internal static extern short djOGGRemoveTag();
+		public override short OGGRemoveTag()
 		{
 			return djOGGRemoveTag();
 		}
 
 
-		public short OGGGetTextField(short nField, char [] pBuffer, ref int lenBuffer)
+		[DllImport("NorbeLor.dll", CharSet = CharSet.Unicode)]
+		internal static extern short djOGGGetTextField(short nField, [In, Out] char[] pBuffer, ref int lenBuffer);
+		public override short OGGGetTextField(short nField, char [] pBuffer, ref int lenBuffer)
 		{
 			return djOGGGetTextField(nField, pBuffer, ref lenBuffer);
 		}
 
 
-		public short OGGGetTextField(short nField, IntPtr pBuffer, ref int lenBuffer)
+		[DllImport("NorbeLor.dll")]
+		internal static extern short djOGGGetTextField(short nField, IntPtr pBuffer, ref int lenBuffer);
+		public override short OGGGetTextField(short nField, IntPtr pBuffer, ref int lenBuffer)
 		{
 			return djOGGGetTextField(nField, pBuffer, ref lenBuffer);
 		}
 
 		
-		public short OGGSetTextField(short nField, String szText)
+		[DllImport("NorbeLor.dll", CharSet = CharSet.Unicode)]
+		internal static extern short djOGGSetTextField(short nField, string szText);
+		public override short OGGSetTextField(short nField, String szText)
 		{
 			return djOGGSetTextField(nField, szText);
 		}
 
 
 
-		public short OGGGetUserField(String szFieldId, char [] pBuffer, ref int lenBuffer)
+		[DllImport("NorbeLor.dll", CharSet = CharSet.Unicode)]
+		internal static extern short djOGGGetUserField(string szFieldId, [In, Out] char[] pBuffer, ref int lenBuffer);
+		public override short OGGGetUserField(String szFieldId, char [] pBuffer, ref int lenBuffer)
 		{
 			return djOGGGetUserField(szFieldId, pBuffer, ref lenBuffer);
 		}
 
 
-		public short OGGGetUserField(String szFieldId, IntPtr pBuffer, ref int lenBuffer)
+		[DllImport("NorbeLor.dll", CharSet = CharSet.Unicode)]
+		internal static extern short djOGGGetUserField(string szFieldId, IntPtr pBuffer, ref int lenBuffer);
+		public override short OGGGetUserField(String szFieldId, IntPtr pBuffer, ref int lenBuffer)
 		{
 			return djOGGGetUserField(szFieldId, pBuffer, ref lenBuffer);
 		}
 
 		
-		public short OGGSetUserField(String szFieldId, String szText)
+		[DllImport("NorbeLor.dll", CharSet = CharSet.Unicode)]
+		internal static extern short djOGGSetUserField(string szFieldId, string szText);
+		public override short OGGSetUserField(String szFieldId, String szText)
 		{
 			return djOGGSetUserField(szFieldId, szText);
 		}
@@ -623,25 +812,33 @@ namespace JalteBex
 
 
 		#region Interface for FLAC VORBIS COMMENTS
-		public short FLACSaveChanges()
+		[DllImport("NorbeLor.dll")]
+		internal static extern short djFLACSaveChanges();
+		public override short FLACSaveChanges()
 		{
 			return djFLACSaveChanges();
 		}
 
 
-		public short FLACGetUserField(String szFieldId, char [] pBuffer, ref int lenBuffer)
+		[DllImport("NorbeLor.dll", CharSet = CharSet.Unicode)]
+		internal static extern short djFLACGetUserField(string szFieldId, [In, Out] char[] pBuffer, ref int lenBuffer);
+		public override short FLACGetUserField(String szFieldId, char [] pBuffer, ref int lenBuffer)
 		{
 			return djFLACGetUserField(szFieldId, pBuffer, ref lenBuffer);
 		}
 
 
-		public short FLACGetUserField(String szFieldId, IntPtr pBuffer, ref int lenBuffer)
+		[DllImport("NorbeLor.dll", CharSet = CharSet.Unicode)]
+		internal static extern short djFLACGetUserField(string szFieldId, IntPtr pBuffer, ref int lenBuffer);
+		public override short FLACGetUserField(String szFieldId, IntPtr pBuffer, ref int lenBuffer)
 		{
 			return djFLACGetUserField(szFieldId, pBuffer, ref lenBuffer);
 		}
 
 		
-		public short FLACSetUserField(String szFieldId, String szText)
+		[DllImport("NorbeLor.dll", CharSet = CharSet.Unicode)]
+		internal static extern short djFLACSetUserField(string szFieldId, string szText);
+		public override short FLACSetUserField(String szFieldId, String szText)
 		{
 			return djFLACSetUserField(szFieldId, szText);
 		}
@@ -649,86 +846,114 @@ namespace JalteBex
 
 
 		// nInfo: DJ_EDITOR_INFO_PICTURE_DESCRIPTION, DJ_EDITOR_INFO_PICTURE_MIME_TYPE
-		public short FLACPictureFrameInfoGet(short nIndex, short nInfo, char [] pBuffer, ref int lenBuffer)
+		[DllImport("NorbeLor.dll", CharSet = CharSet.Unicode)]
+		internal static extern short djFLACPictureFrameInfoGet(short nIndex, short nInfo, [In, Out] char[] pBuffer, ref int lenBuffer);
+		public override short FLACPictureFrameInfoGet(short nIndex, short nInfo, char [] pBuffer, ref int lenBuffer)
 		{
 			return djFLACPictureFrameInfoGet(nIndex, nInfo, pBuffer, ref lenBuffer);
 		}
 
 
-		public short FLACPictureFrameTypeGet(short nIndex, ref int nPictureType)
+		[DllImport("NorbeLor.dll")]
+		internal static extern short djFLACPictureFrameTypeGet(short nIndex, ref int nPictureType);
+		public override short FLACPictureFrameTypeGet(short nIndex, ref int nPictureType)
 		{
 			return djFLACPictureFrameTypeGet(nIndex, ref nPictureType);
 		}
 
 
-		public short FLACPictureFrameSizeGet(short nIndex, ref int nSize)
+		[DllImport("NorbeLor.dll")]
+		internal static extern short djFLACPictureFrameSizeGet(short nIndex, ref int nSize);
+		public override short FLACPictureFrameSizeGet(short nIndex, ref int nSize)
 		{
 			return djFLACPictureFrameSizeGet(nIndex, ref nSize);
 		}
 
 
-		public short FLACPictureFrameBitmapGet(short nIndex, ref int hBitmap, ref int nOriginalWidth, ref int nOriginalHeight, int nResizeWidth, int nResizeHeight)
+		[DllImport("NorbeLor.dll")]
+		internal static extern short djFLACPictureFrameBitmapGet(short nIndex, ref int hBitmap, ref int nOriginalWidth, ref int nOriginalHeight, int nResizeWidth, int nResizeHeight);
+		public override short FLACPictureFrameBitmapGet(short nIndex, ref int hBitmap, ref int nOriginalWidth, ref int nOriginalHeight, int nResizeWidth, int nResizeHeight)
 		{
 			return djFLACPictureFrameBitmapGet(nIndex, ref hBitmap, ref nOriginalWidth, ref nOriginalHeight, nResizeWidth, nResizeHeight);
 		}
 
 
-		public short FLACPictureFrameFileGet(short nIndex, String strPathname, short nFormat, int nFormatParameter)
+		[DllImport("NorbeLor.dll", CharSet = CharSet.Unicode)]
+		internal static extern short djFLACPictureFrameFileGet(short nIndex, string strPathname, short nFormat, int nFormatParameter);
+		public override short FLACPictureFrameFileGet(short nIndex, String strPathname, short nFormat, int nFormatParameter)
 		{
 			return djFLACPictureFrameFileGet(nIndex, strPathname, nFormat, nFormatParameter);
 		}
 
 
-		public short FLACPictureFrameMemoryFileGet(short nIndex, byte [] pBuffer, int lenBuffer)
+		[DllImport("NorbeLor.dll")]
+		internal static extern short djFLACPictureFrameMemoryFileGet(short nIndex, byte[] pBuffer, int lenBuffer);
+		public override short FLACPictureFrameMemoryFileGet(short nIndex, byte [] pBuffer, int lenBuffer)
 		{
 			return djFLACPictureFrameMemoryFileGet(nIndex, pBuffer, lenBuffer);
 		}
 
 
-		public short FLACPictureFrameMemoryFileGet(short nIndex, IntPtr pBuffer, int lenBuffer)
+		[DllImport("NorbeLor.dll")]
+		internal static extern short djFLACPictureFrameMemoryFileGet(short nIndex, IntPtr pBuffer, int lenBuffer);
+		public override short FLACPictureFrameMemoryFileGet(short nIndex, IntPtr pBuffer, int lenBuffer)
 		{
 			return djFLACPictureFrameMemoryFileGet(nIndex, pBuffer, lenBuffer);
 		}
 
 
 
-		public short FLACPictureFrameBitmapSet(int hBitmap, String strDescription, short nPictureType, short nFormat, int nFormatParameter)
+		[DllImport("NorbeLor.dll", CharSet = CharSet.Unicode)]
+		internal static extern short djFLACPictureFrameBitmapSet(int hBitmap, string strDescription, short nPictureType, short nFormat, int nFormatParameter);
+		public override short FLACPictureFrameBitmapSet(int hBitmap, String strDescription, short nPictureType, short nFormat, int nFormatParameter)
 		{
 			return djFLACPictureFrameBitmapSet(hBitmap, strDescription, nPictureType, nFormat, nFormatParameter);
 		}
 
 
-		public short FLACPictureFrameFileSet(String strPathname, String strDescription, short nPictureType, bool bAsLink)
+		[DllImport("NorbeLor.dll", CharSet = CharSet.Unicode)]
+		internal static extern short djFLACPictureFrameFileSet(string strPathname, string strDescription, short nPictureType, bool bAsLink);
+		public override short FLACPictureFrameFileSet(String strPathname, String strDescription, short nPictureType, bool bAsLink)
 		{
 			return djFLACPictureFrameFileSet(strPathname, strDescription, nPictureType, bAsLink);
 		}
 
 
-		public short FLACPictureFrameMemoryFileSet(byte [] pBuffer, int lenBuffer, String strDescription, short nPictureType)
+		[DllImport("NorbeLor.dll", CharSet = CharSet.Unicode)]
+		internal static extern short djFLACPictureFrameMemoryFileSet(byte[] pBuffer, int lenBuffer, string strDescription, short nPictureType);
+		public override short FLACPictureFrameMemoryFileSet(byte [] pBuffer, int lenBuffer, String strDescription, short nPictureType)
 		{
 			return djFLACPictureFrameMemoryFileSet(pBuffer, lenBuffer, strDescription, nPictureType);
 		}
 
 
-		public short FLACPictureFrameMemoryFileSet(IntPtr pBuffer, int lenBuffer, String strDescription, short nPictureType)
+		[DllImport("NorbeLor.dll", CharSet = CharSet.Unicode)]
+		internal static extern short djFLACPictureFrameMemoryFileSet(IntPtr pBuffer, int lenBuffer, string strDescription, short nPictureType);
+		public override short FLACPictureFrameMemoryFileSet(IntPtr pBuffer, int lenBuffer, String strDescription, short nPictureType)
 		{
 			return djFLACPictureFrameMemoryFileSet(pBuffer, lenBuffer, strDescription, nPictureType);
 		}
 
 
-		public short FLACPictureFrameRemove(short nIndex)
+		[DllImport("NorbeLor.dll")]
+		internal static extern short djFLACPictureFrameRemove(short nIndex);
+		public override short FLACPictureFrameRemove(short nIndex)
 		{
 			return djFLACPictureFrameRemove(nIndex);
 		}
 
 
-		public short FLACPictureFrameCount()
+		[DllImport("NorbeLor.dll")]
+		internal static extern short djFLACPictureFrameCount();
+		public override short FLACPictureFrameCount()
 		{
 			return djFLACPictureFrameCount();
 		}
 
 
-		public short FLACAllFramesRemove()
+		[DllImport("NorbeLor.dll")]
+		internal static extern short djFLACAllFramesRemove();
+		public override short FLACAllFramesRemove()
 		{
 			return djFLACAllFramesRemove();
 		}
@@ -737,139 +962,183 @@ namespace JalteBex
 
 
 		#region Interface for WAV files and associated TAGS
-		public short WAVSaveChanges()
+		[DllImport("NorbeLor.dll")]
+		internal static extern short djWAVSaveChanges();
+		public override short WAVSaveChanges()
 		{
 			return djWAVSaveChanges();
 		}
 
 
 
-		public short WAVCartChunkRemove(bool bExternal)
+		[DllImport("NorbeLor.dll")]
+		internal static extern short djWAVCartChunkRemove(bool bExternal);
+		public override short WAVCartChunkRemove(bool bExternal)
 		{
 			return djWAVCartChunkRemove(bExternal);
 		}
 
 
-		public short WAVCartChunkGetTextField(short nField, char [] pBuffer, ref int lenBuffer)
+		[DllImport("NorbeLor.dll", CharSet = CharSet.Unicode)]
+		internal static extern short djWAVCartChunkGetTextField(short nField, [In, Out] char[] pBuffer, ref int lenBuffer);
+		public override short WAVCartChunkGetTextField(short nField, char [] pBuffer, ref int lenBuffer)
 		{
 			return djWAVCartChunkGetTextField(nField, pBuffer, ref lenBuffer);
 		}
 
 
-		public short WAVCartChunkGetTextField(short nField, IntPtr pBuffer, ref int lenBuffer)
+		[DllImport("NorbeLor.dll")]
+		internal static extern short djWAVCartChunkGetTextField(short nField, IntPtr pBuffer, ref int lenBuffer);
+		public override short WAVCartChunkGetTextField(short nField, IntPtr pBuffer, ref int lenBuffer)
 		{
 			return djWAVCartChunkGetTextField(nField, pBuffer, ref lenBuffer);
 		}
 
 		
-		public short WAVCartChunkSetTextField(short nField, String szText)
+		[DllImport("NorbeLor.dll", CharSet = CharSet.Unicode)]
+		internal static extern short djWAVCartChunkSetTextField(short nField, string szText);
+		public override short WAVCartChunkSetTextField(short nField, String szText)
 		{
 			return djWAVCartChunkSetTextField(nField, szText);
 		}
 
 
 
-		public short WAVCartChunkGetTimerField(short nField, ref int nPositionInSamples, char [] pBuffer, ref int lenBuffer)
+		[DllImport("NorbeLor.dll", CharSet = CharSet.Unicode)]
+		internal static extern short djWAVCartChunkGetTimerField(short nField, ref int nPositionInSamples, [In, Out] char[] pBuffer, ref int lenBuffer);
+		public override short WAVCartChunkGetTimerField(short nField, ref int nPositionInSamples, char [] pBuffer, ref int lenBuffer)
 		{
 			return djWAVCartChunkGetTimerField(nField, ref nPositionInSamples, pBuffer, ref lenBuffer);
 		}
 
 		
-		public short WAVCartChunkSetTimerField(short nField, String szFourccId, int nPositionInSamples)
+		[DllImport("NorbeLor.dll", CharSet = CharSet.Unicode)]
+		internal static extern short djWAVCartChunkSetTimerField(short nField, string szFourccId, int nPositionInSamples);
+		public override short WAVCartChunkSetTimerField(short nField, String szFourccId, int nPositionInSamples)
 		{
 			return djWAVCartChunkSetTimerField(nField, szFourccId, nPositionInSamples);
 		}
 
 
 
-		public short WAVBextChunkRemove(bool bExternal)
+		[DllImport("NorbeLor.dll")]
+		internal static extern short djWAVBextChunkRemove(bool bExternal);
+		public override short WAVBextChunkRemove(bool bExternal)
 		{
 			return djWAVBextChunkRemove(bExternal);
 		}
 
 
-		public short WAVBextChunkGetTextField(short nField, char [] pBuffer, ref int lenBuffer)
+		[DllImport("NorbeLor.dll", CharSet = CharSet.Unicode)]
+		internal static extern short djWAVBextChunkGetTextField(short nField, [In, Out] char[] pBuffer, ref int lenBuffer);
+		public override short WAVBextChunkGetTextField(short nField, char [] pBuffer, ref int lenBuffer)
 		{
 			return djWAVBextChunkGetTextField(nField, pBuffer, ref lenBuffer);
 		}
 
 
-		public short WAVBextChunkGetTextField(short nField, IntPtr pBuffer, ref int lenBuffer)
+		[DllImport("NorbeLor.dll")]
+		internal static extern short djWAVBextChunkGetTextField(short nField, IntPtr pBuffer, ref int lenBuffer);
+		public override short WAVBextChunkGetTextField(short nField, IntPtr pBuffer, ref int lenBuffer)
 		{
 			return djWAVBextChunkGetTextField(nField, pBuffer, ref lenBuffer);
 		}
 
 		
-		public short WAVBextChunkSetTextField(short nField, String szText)
+		[DllImport("NorbeLor.dll", CharSet = CharSet.Unicode)]
+		internal static extern short djWAVBextChunkSetTextField(short nField, string szText);
+		public override short WAVBextChunkSetTextField(short nField, String szText)
 		{
 			return djWAVBextChunkSetTextField(nField, szText);
 		}
 
 
 
-		public short WAVBextChunkGetBinaryField(short nField, byte [] pBuffer, ref int lenBuffer)
+		[DllImport("NorbeLor.dll")]
+		internal static extern short djWAVBextChunkGetBinaryField(short nField, byte[] pBuffer, ref int lenBuffer);
+		public override short WAVBextChunkGetBinaryField(short nField, byte [] pBuffer, ref int lenBuffer)
 		{
 			return djWAVBextChunkGetBinaryField(nField, pBuffer, ref lenBuffer);
 		}
 
 
-		public short WAVBextChunkGetBinaryField(short nField, IntPtr pBuffer, ref int lenBuffer)
+		[DllImport("NorbeLor.dll")]
+		internal static extern short djWAVBextChunkGetBinaryField(short nField, IntPtr pBuffer, ref int lenBuffer);
+		public override short WAVBextChunkGetBinaryField(short nField, IntPtr pBuffer, ref int lenBuffer)
 		{
 			return djWAVBextChunkGetBinaryField(nField, pBuffer, ref lenBuffer);
 		}
 
 		
-		public short WAVBextChunkSetBinaryField(short nField, byte [] pBuffer, int lenBuffer)
+		[DllImport("NorbeLor.dll")]
+		internal static extern short djWAVBextChunkSetBinaryField(short nField, byte[] pBuffer, int lenBuffer);
+		public override short WAVBextChunkSetBinaryField(short nField, byte [] pBuffer, int lenBuffer)
 		{
 			return djWAVBextChunkSetBinaryField(nField, pBuffer, lenBuffer);
 		}
 
 
-		public short WAVBextChunkSetBinaryField(short nField, IntPtr pBuffer, int lenBuffer)
+		[DllImport("NorbeLor.dll")]
+		internal static extern short djWAVBextChunkSetBinaryField(short nField, IntPtr pBuffer, int lenBuffer);
+		public override short WAVBextChunkSetBinaryField(short nField, IntPtr pBuffer, int lenBuffer)
 		{
 			return djWAVBextChunkSetBinaryField(nField, pBuffer, lenBuffer);
 		}
 
 
 
-		public short WAVListInfoChunkRemove(bool bExternal)
+		[DllImport("NorbeLor.dll")]
+		internal static extern short djWAVListInfoChunkRemove(bool bExternal);
+		public override short WAVListInfoChunkRemove(bool bExternal)
 		{
 			return djWAVListInfoChunkRemove(bExternal);
 		}
 
 
-		public short WAVListInfoChunkGetTextField(String strFrameId, char [] pBuffer, ref int lenBuffer)
+		[DllImport("NorbeLor.dll", CharSet = CharSet.Unicode)]
+		internal static extern short djWAVListInfoChunkGetTextField(string strFrameId, [In, Out] char[] pBuffer, ref int lenBuffer);
+		public override short WAVListInfoChunkGetTextField(String strFrameId, char [] pBuffer, ref int lenBuffer)
 		{
 			return djWAVListInfoChunkGetTextField(strFrameId, pBuffer, ref lenBuffer);
 		}
 
 
-		public short WAVListInfoChunkGetTextField(String strFrameId, IntPtr pBuffer, ref int lenBuffer)
+		[DllImport("NorbeLor.dll", CharSet = CharSet.Unicode)]
+		internal static extern short djWAVListInfoChunkGetTextField(string strFrameId, IntPtr pBuffer, ref int lenBuffer);
+		public override short WAVListInfoChunkGetTextField(String strFrameId, IntPtr pBuffer, ref int lenBuffer)
 		{
 			return djWAVListInfoChunkGetTextField(strFrameId, pBuffer, ref lenBuffer);
 		}
 
 		
-		public short WAVListInfoChunkSetTextField(String strFrameId, String szText)
+		[DllImport("NorbeLor.dll", CharSet = CharSet.Unicode)]
+		internal static extern short djWAVListInfoChunkSetTextField(string strFrameId, string szText);
+		public override short WAVListInfoChunkSetTextField(String strFrameId, String szText)
 		{
 			return djWAVListInfoChunkSetTextField(strFrameId, szText);
 		}
 
 
 
-		public short WAVDisplayChunkGetText(char [] pBuffer, ref int lenBuffer)
+		[DllImport("NorbeLor.dll", CharSet = CharSet.Unicode)]
+		internal static extern short djWAVDisplayChunkGetText([In, Out] char[] pBuffer, ref int lenBuffer);
+		public override short WAVDisplayChunkGetText(char [] pBuffer, ref int lenBuffer)
 		{
 			return djWAVDisplayChunkGetText(pBuffer, ref lenBuffer);
 		}
 
 
-		public short WAVDisplayChunkGetText(IntPtr pBuffer, ref int lenBuffer)
+		[DllImport("NorbeLor.dll")]
+		internal static extern short djWAVDisplayChunkGetText(IntPtr pBuffer, ref int lenBuffer);
+		public override short WAVDisplayChunkGetText(IntPtr pBuffer, ref int lenBuffer)
 		{
 			return djWAVDisplayChunkGetText(pBuffer, ref lenBuffer);
 		}
 
 
-		public short WAVDisplayChunkSetText(String szText)
+		[DllImport("NorbeLor.dll", CharSet = CharSet.Unicode)]
+		internal static extern short djWAVDisplayChunkSetText(string szText);
+		public override short WAVDisplayChunkSetText(String szText)
 		{
 			return djWAVDisplayChunkSetText(szText);
 		}
@@ -878,31 +1147,41 @@ namespace JalteBex
 
 
 		#region Interface for TIME CONVERSIONS
-		public short EditorGetFileInfo(short nEditor, short nInfo, char [] pBuffer, int lenBuffer)
+		[DllImport("NorbeLor.dll", CharSet = CharSet.Unicode)]
+		internal static extern short djEditorGetFileInfo(short nEditor, short nInfo, [In, Out] char[] pBuffer, int lenBuffer);
+		public override short EditorGetFileInfo(short nEditor, short nInfo, char [] pBuffer, int lenBuffer)
 		{
 			return djEditorGetFileInfo(nEditor, nInfo, pBuffer, lenBuffer);
 		}
 
 
-		public short GetFormattedTimeFromSamples(short nPlayer, long nTimeInSamples, char [] pBuffer, int lenBuffer, bool bShowHour, bool bShowMs)
+		[DllImport("NorbeLor.dll", CharSet = CharSet.Unicode)]
+		internal static extern short djGetFormattedTimeFromSamples(short nPlayer, long nTimeInSamples, [In, Out] char[] pBuffer, int lenBuffer, bool bShowHour, bool bShowMs);
+		public override short GetFormattedTimeFromSamples(short nPlayer, long nTimeInSamples, char [] pBuffer, int lenBuffer, bool bShowHour, bool bShowMs)
 		{
 			return djGetFormattedTimeFromSamples(nPlayer, nTimeInSamples, pBuffer, lenBuffer, bShowHour, bShowMs);
 		}
 
 
-		public short GetFormattedTimeFromMs(long nTimeInMs, char [] pBuffer, int lenBuffer, bool bShowHour, bool bShowMs)
+		[DllImport("NorbeLor.dll", CharSet = CharSet.Unicode)]
+		internal static extern short djGetFormattedTimeFromMs(long nTimeInMs, [In, Out] char[] pBuffer, int lenBuffer, bool bShowHour, bool bShowMs);
+		public override short GetFormattedTimeFromMs(long nTimeInMs, char [] pBuffer, int lenBuffer, bool bShowHour, bool bShowMs)
 		{
 			return djGetFormattedTimeFromMs(nTimeInMs, pBuffer, lenBuffer, bShowHour, bShowMs);
 		}
 
 
-		public long GetMsFromSamples(short nPlayer, long nTimeInSamples)
+		[DllImport("NorbeLor.dll")]
+		internal static extern long djGetMsFromSamples(short nPlayer, long nTimeInSamples);
+		public override long GetMsFromSamples(short nPlayer, long nTimeInSamples)
 		{
 			return djGetMsFromSamples(nPlayer, nTimeInSamples);
 		}
 
 
-		public long GetSamplesFromMs(short nPlayer, long nTimeInMs)
+		[DllImport("NorbeLor.dll")]
+		internal static extern long djGetSamplesFromMs(short nPlayer, long nTimeInMs);
+		public override long GetSamplesFromMs(short nPlayer, long nTimeInMs)
 		{
 			return djGetSamplesFromMs(nPlayer, nTimeInMs);
 		}
@@ -911,13 +1190,17 @@ namespace JalteBex
 
 
 		#region Interface for WAVEFORM ANALYZER
-		public short WaveformAnalyzerSetPositionLineWidth(short nPlayer, short nWidthInPixels)
+		[DllImport("NorbeLor.dll")]
+		internal static extern short djWaveformAnalyzerSetPositionLineWidth(short nPlayer, short nWidthInPixels);
+		public override short WaveformAnalyzerSetPositionLineWidth(short nPlayer, short nWidthInPixels)
 		{
 			return djWaveformAnalyzerSetPositionLineWidth(nPlayer, nWidthInPixels);
 		}
 
 
-		public short WaveformAnalyzerSetPlaybackLineWidth(short nPlayer, short nWidthInPixels)
+		[DllImport("NorbeLor.dll")]
+		internal static extern short djWaveformAnalyzerSetPlaybackLineWidth(short nPlayer, short nWidthInPixels);
+		public override short WaveformAnalyzerSetPlaybackLineWidth(short nPlayer, short nWidthInPixels)
 		{
 			return djWaveformAnalyzerSetPlaybackLineWidth(nPlayer, nWidthInPixels);
 		}
@@ -926,7 +1209,9 @@ namespace JalteBex
 
 
 		#region Interface for RECORDING SPLIT
-		public short GetRecordingSplitSize(short nRecorder, ref long nSizeLeft, ref long nSizeRight)
+		[DllImport("NorbeLor.dll")]
+		internal static extern short djGetRecordingSplitSize(short nRecorder, ref long nSizeLeft, ref long nSizeRight);
+		public override short GetRecordingSplitSize(short nRecorder, ref long nSizeLeft, ref long nSizeRight)
 		{
 			return djGetRecordingSplitSize(nRecorder, ref nSizeLeft, ref nSizeRight);
 		}
@@ -935,13 +1220,17 @@ namespace JalteBex
 
 
 		#region Interface for SPLIT TO FILE
-		public short EditorRequestSplitToFileW(short nEditor, int nStartPosition, int nEndPosition, String strPathnameLeft, String strPathnameRight)
+		[DllImport("NorbeLor.dll", CharSet = CharSet.Unicode)]
+		internal static extern short djEditorRequestSplitToFileW(short nEditor, int nStartPosition, int nEndPosition, string strPathnameLeft, string strPathnameRight);
+		public override short EditorRequestSplitToFileW(short nEditor, int nStartPosition, int nEndPosition, String strPathnameLeft, String strPathnameRight)
 		{
 			return djEditorRequestSplitToFileW(nEditor, nStartPosition, nEndPosition, strPathnameLeft, strPathnameRight);
 		}
 
 
-		public short EditorRequestSplitChannelsToFileW(short nEditor, short nFirstChannel, bool bStereoOut, int nStartPosition, int nEndPosition, String strPathname)
+		[DllImport("NorbeLor.dll", CharSet = CharSet.Unicode)]
+		internal static extern short djEditorRequestSplitChannelsToFileW(short nEditor, short nFirstChannel, bool bStereoOut, int nStartPosition, int nEndPosition, string strPathname);
+		public override short EditorRequestSplitChannelsToFileW(short nEditor, short nFirstChannel, bool bStereoOut, int nStartPosition, int nEndPosition, String strPathname)
 		{
 			return djEditorRequestSplitChannelsToFileW(nEditor, nFirstChannel, bStereoOut, nStartPosition, nEndPosition, strPathname);
 		}
@@ -951,43 +1240,57 @@ namespace JalteBex
 
 		#region Interface for POSITION MARKERS
 		#region POSITION MARKERS v2.0
-		public short PositionMarkerAdd(short nRecorder, int nUniqueId, String strDescription)
+		[DllImport("NorbeLor.dll", CharSet = CharSet.Unicode)]
+		internal static extern short djPositionMarkerAdd(short nRecorder, int nUniqueId, string strDescription);
+		public override short PositionMarkerAdd(short nRecorder, int nUniqueId, String strDescription)
 		{
 			return djPositionMarkerAdd(nRecorder, nUniqueId, strDescription);
 		}
 
 
-		public short PositionMarkerCountGet(short nRecorder, ref short nCount)
+		[DllImport("NorbeLor.dll")]
+		internal static extern short djPositionMarkerCountGet(short nRecorder, ref short nCount);
+		public override short PositionMarkerCountGet(short nRecorder, ref short nCount)
 		{
 			return djPositionMarkerCountGet(nRecorder, ref nCount);
 		}
 
 
-		public short PositionMarkerUniqueIdGet(short nRecorder, short nIndex, ref int nUniqueId)
+		[DllImport("NorbeLor.dll")]
+		internal static extern short djPositionMarkerUniqueIdGet(short nRecorder, short nIndex, ref int nUniqueId);
+		public override short PositionMarkerUniqueIdGet(short nRecorder, short nIndex, ref int nUniqueId)
 		{
 			return djPositionMarkerUniqueIdGet(nRecorder, nIndex, ref nUniqueId);
 		}
 
 
-		public short PositionMarkerDescGet(short nRecorder, int nUniqueId, char [] pBuffer, ref int lenBuffer)
+		[DllImport("NorbeLor.dll", CharSet = CharSet.Unicode)]
+		internal static extern short djPositionMarkerDescGet(short nRecorder, int nUniqueId, [In, Out] char[] pBuffer, ref int lenBuffer);
+		public override short PositionMarkerDescGet(short nRecorder, int nUniqueId, char [] pBuffer, ref int lenBuffer)
 		{
 			return djPositionMarkerDescGet(nRecorder, nUniqueId, pBuffer, ref lenBuffer);
 		}
 
 
-		public short PositionMarkerPosGet(short nRecorder, int nUniqueId, ref int nNewPositionInMs)
+		[DllImport("NorbeLor.dll")]
+		internal static extern short djPositionMarkerPosGet(short nRecorder, int nUniqueId, ref int nNewPositionInMs);
+		public override short PositionMarkerPosGet(short nRecorder, int nUniqueId, ref int nNewPositionInMs)
 		{
 			return djPositionMarkerPosGet(nRecorder, nUniqueId, ref nNewPositionInMs);
 		}
 
 
-		public short PositionMarkerPosSet(short nRecorder, int nUniqueId, int nNewPositionInMs)
+		[DllImport("NorbeLor.dll")]
+		internal static extern short djPositionMarkerPosSet(short nRecorder, int nUniqueId, int nNewPositionInMs);
+		public override short PositionMarkerPosSet(short nRecorder, int nUniqueId, int nNewPositionInMs)
 		{
 			return djPositionMarkerPosSet(nRecorder, nUniqueId, nNewPositionInMs);
 		}
 
 
-		public short PositionMarkerRemove(short nRecorder, int nUniqueId)
+		[DllImport("NorbeLor.dll")]
+		internal static extern short djPositionMarkerRemove(short nRecorder, int nUniqueId);
+		public override short PositionMarkerRemove(short nRecorder, int nUniqueId)
 		{
 			return djPositionMarkerRemove(nRecorder, nUniqueId);
 		}
@@ -997,13 +1300,17 @@ namespace JalteBex
 
 
 		#region Interface for FROM VIDEO TO AUDIO AND BACK
-		public int RecorderExtractAudioFromVideoFileW(short nPlayer, short nFormatIndex, String strOutputPath, String strInputPath)
+		[DllImport("NorbeLor.dll", CharSet = CharSet.Unicode)]
+		internal static extern int djRecorderExtractAudioFromVideoFileW(short nPlayer, short nFormatIndex, string strOutputPath, string strInputPath);
+		public override int RecorderExtractAudioFromVideoFileW(short nPlayer, short nFormatIndex, String strOutputPath, String strInputPath)
 		{
 			return djRecorderExtractAudioFromVideoFileW(nPlayer, nFormatIndex, strOutputPath, strInputPath);
 		}
 
 
-		public int ExtractAudioFromVideoFileParamW(short nPlayer, int nFrequency, int nChannels, int nBits, String strOutputPath, String strInputPath)
+		[DllImport("NorbeLor.dll", CharSet = CharSet.Unicode)]
+		internal static extern int djExtractAudioFromVideoFileParamW(short nPlayer, int nFrequency, int nChannels, int nBits, string strOutputPath, string strInputPath);
+		public override int ExtractAudioFromVideoFileParamW(short nPlayer, int nFrequency, int nChannels, int nBits, String strOutputPath, String strInputPath)
 		{
 			return djExtractAudioFromVideoFileParamW(nPlayer, nFrequency, nChannels, nBits, strOutputPath, strInputPath);
 		}
@@ -1012,13 +1319,17 @@ namespace JalteBex
 
 
 		#region Interface for PERFORMANCE ENHANCEMENT
-		public short RecorderDisableSecondaryThreads(short nRecorder, bool bDisable)
+		[DllImport("NorbeLor.dll")]
+		internal static extern short djRecorderDisableSecondaryThreads(short nRecorder, bool bDisable);
+		public override short RecorderDisableSecondaryThreads(short nRecorder, bool bDisable)
 		{
 			return djRecorderDisableSecondaryThreads(nRecorder, bDisable);
 		}
 
 
-		public short EditorDisableSecondaryThreads(short nEditor, bool bDisable)
+		[DllImport("NorbeLor.dll")]
+		internal static extern short djEditorDisableSecondaryThreads(short nEditor, bool bDisable);
+		public override short EditorDisableSecondaryThreads(short nEditor, bool bDisable)
 		{
 			return djEditorDisableSecondaryThreads(nEditor, bDisable);
 		}
@@ -1027,19 +1338,25 @@ namespace JalteBex
 
 
 		#region Interface for AUDIO CLOUD via FTP
-		public short EditorRequestUploadFileToFTP(short nEditor, String szInputPathname, String szHost, String szUsername, String szPassword, int nPort, bool bPassiveMode, String szDirectory, String szFilename)
+		[DllImport("NorbeLor.dll", CharSet = CharSet.Unicode)]
+		internal static extern short djEditorRequestUploadFileToFTP(short nEditor, string szInputPathname, string szHost, string szUsername, string szPassword, int nPort, bool bPassiveMode, string szDirectory, string szFilename);
+		public override short EditorRequestUploadFileToFTP(short nEditor, String szInputPathname, String szHost, String szUsername, String szPassword, int nPort, bool bPassiveMode, String szDirectory, String szFilename)
 		{
 			return djEditorRequestUploadFileToFTP(nEditor, szInputPathname, szHost, szUsername, szPassword, nPort, bPassiveMode, szDirectory, szFilename);
 		}
 
 
-		public short EditorRequestUploadToFTP(short nEditor, String szHost, String szUsername, String szPassword, int nPort, bool bPassiveMode, String szDirectory, String szFilename)
+		[DllImport("NorbeLor.dll", CharSet = CharSet.Unicode)]
+		internal static extern short djEditorRequestUploadToFTP(short nEditor, string szHost, string szUsername, string szPassword, int nPort, bool bPassiveMode, string szDirectory, string szFilename);
+		public override short EditorRequestUploadToFTP(short nEditor, String szHost, String szUsername, String szPassword, int nPort, bool bPassiveMode, String szDirectory, String szFilename)
 		{
 			return djEditorRequestUploadToFTP(nEditor, szHost, szUsername, szPassword, nPort, bPassiveMode, szDirectory, szFilename);
 		}
 
 
-		public short EditorCancelUploadToFTP(short nEditor)
+		[DllImport("NorbeLor.dll")]
+		internal static extern short djEditorCancelUploadToFTP(short nEditor);
+		public override short EditorCancelUploadToFTP(short nEditor)
 		{
 			return djEditorCancelUploadToFTP(nEditor);
 		}
@@ -1048,31 +1365,41 @@ namespace JalteBex
 
 
 		#region Interface for VERTICAL LINES in WAVEFORM ANALYZER
-		public short WaveformAnalyzerVerticalLineAddWithName(short nPlayer, short nUniqueId, String strFriendlyName, int nPosition, int color, short nMode, short nWidth)
+		[DllImport("NorbeLor.dll", CharSet = CharSet.Unicode)]
+		internal static extern short djWaveformAnalyzerVerticalLineAddWithName(short nPlayer, short nUniqueId, string strFriendlyName, int nPosition, int color, short nMode, short nWidth);
+		public override short WaveformAnalyzerVerticalLineAddWithName(short nPlayer, short nUniqueId, String strFriendlyName, int nPosition, int color, short nMode, short nWidth)
 		{
 			return djWaveformAnalyzerVerticalLineAddWithName(nPlayer, nUniqueId, strFriendlyName, nPosition, color, nMode, nWidth);
 		}
 
 
-		public short WaveformAnalyzerVerticalLineGetName(short nPlayer, short nUniqueId, char [] pBuffer, int lenBuffer)
+		[DllImport("NorbeLor.dll", CharSet = CharSet.Unicode)]
+		internal static extern short djWaveformAnalyzerVerticalLineGetName(short nPlayer, short nUniqueId, [In, Out] char[] pBuffer, int lenBuffer);
+		public override short WaveformAnalyzerVerticalLineGetName(short nPlayer, short nUniqueId, char [] pBuffer, int lenBuffer)
 		{
 			return djWaveformAnalyzerVerticalLineGetName(nPlayer, nUniqueId, pBuffer, lenBuffer);
 		}
 
 
-		public short WaveformAnalyzerVerticalLineSetName(short nPlayer, short nUniqueId, String strFriendlyName)
+		[DllImport("NorbeLor.dll", CharSet = CharSet.Unicode)]
+		internal static extern short djWaveformAnalyzerVerticalLineSetName(short nPlayer, short nUniqueId, string strFriendlyName);
+		public override short WaveformAnalyzerVerticalLineSetName(short nPlayer, short nUniqueId, String strFriendlyName)
 		{
 			return djWaveformAnalyzerVerticalLineSetName(nPlayer, nUniqueId, strFriendlyName);
 		}
 
 
-		public short WaveformAnalyzerVerticalLinesLoad(short nPlayer, String szPathname)
+		[DllImport("NorbeLor.dll", CharSet = CharSet.Unicode)]
+		internal static extern short djWaveformAnalyzerVerticalLinesLoad(short nPlayer, string szPathname);
+		public override short WaveformAnalyzerVerticalLinesLoad(short nPlayer, String szPathname)
 		{
 			return djWaveformAnalyzerVerticalLinesLoad(nPlayer, szPathname);
 		}
 
 
-		public short WaveformAnalyzerVerticalLinesSave(short nPlayer, String szPathname)
+		[DllImport("NorbeLor.dll", CharSet = CharSet.Unicode)]
+		internal static extern short djWaveformAnalyzerVerticalLinesSave(short nPlayer, string szPathname);
+		public override short WaveformAnalyzerVerticalLinesSave(short nPlayer, String szPathname)
 		{
 			return djWaveformAnalyzerVerticalLinesSave(nPlayer, szPathname);
 		}
@@ -1081,7 +1408,9 @@ namespace JalteBex
 
 
 		#region Interface for WAVEFORM ANALYZER SCROLLBARS DURING PLAYBACK
-		public short EnableScrollbarsDuringPlayback(short nPlayer, bool bEnable)
+		[DllImport("NorbeLor.dll")]
+		internal static extern short djEnableScrollbarsDuringPlayback(short nPlayer, bool bEnable);
+		public override short EnableScrollbarsDuringPlayback(short nPlayer, bool bEnable)
 		{
 			return djEnableScrollbarsDuringPlayback(nPlayer, bEnable);
 		}
@@ -1090,13 +1419,17 @@ namespace JalteBex
 
 
 		#region Interface for VIDEO WINDOW
-		public short VideoWindowGetHWND(short nPlayer, int nID, ref int hWnd)
+		[DllImport("NorbeLor.dll")]
+		internal static extern short djVideoWindowGetHWND(short nPlayer, int nID, ref int hWnd);
+		public override short VideoWindowGetHWND(short nPlayer, int nID, ref int hWnd)
 		{
 			return djVideoWindowGetHWND(nPlayer, nID, ref hWnd);
 		}
 
 
-		public short VideoMixerGetHWND(int nMixerUniqueId, ref int hWnd)
+		[DllImport("NorbeLor.dll")]
+		internal static extern short djVideoMixerGetHWND(int nMixerUniqueId, ref int hWnd);
+		public override short VideoMixerGetHWND(int nMixerUniqueId, ref int hWnd)
 		{
 			return djVideoMixerGetHWND(nMixerUniqueId, ref hWnd);
 		}
@@ -1105,7 +1438,9 @@ namespace JalteBex
 
 
 		#region Interface for VIDEO FILTERS
-		public void VideoFiltersBlacklistDisable(bool bDisable)
+		[DllImport("NorbeLor.dll")]
+		internal static extern void djVideoFiltersBlacklistDisable(bool bDisable);
+		public override void VideoFiltersBlacklistDisable(bool bDisable)
 		{
 			djVideoFiltersBlacklistDisable(bDisable);
 		}
@@ -1115,13 +1450,17 @@ namespace JalteBex
 
 
 		#region Interface for ffdShow DECODER
-		public bool FfdShowIsAvailable()
+		[DllImport("NorbeLor.dll")]
+		internal static extern bool djFfdShowIsAvailable();
+		public override bool FfdShowIsAvailable()
 		{
 			return djFfdShowIsAvailable();
 		}
 
 
-		public short FfdShowDecoderGet(String strVideoFormat, ref short nDecoder)
+		[DllImport("NorbeLor.dll", CharSet = CharSet.Unicode)]
+		internal static extern short djFfdShowDecoderGet(string strVideoFormat, ref short nDecoder);
+		public override short FfdShowDecoderGet(String strVideoFormat, ref short nDecoder)
 		{
 			return djFfdShowDecoderGet(strVideoFormat, ref nDecoder);
 		}

@@ -147,7 +147,7 @@ namespace AudioSoundEditorApi
         {
             short l_res;
             short isExclusive = 1;
-            l_res = m_editor.DJ.WasapiDeviceIsFormatSupported((short)nDeviceIndex, 0, nFrequency, nChannels, (int)isExclusive);
+            l_res = m_editor.DJ.WasapiDeviceIsFormatSupported((short)nDeviceIndex, 0, nFrequency, nChannels, isExclusive);
             if (l_res >= 0)
             {
                 m_editor.m_errorLast = enumErrorCodes.ERR_NOERROR;

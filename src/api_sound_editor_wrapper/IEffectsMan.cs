@@ -401,5 +401,17 @@ namespace AudioSoundEditorApi
         enumErrorCodes DynamicAmplifierApply(int nStartPosition, int nEndPosition, enumChannelMasks nAffectedChannel, float fTarget, float fQuiet, float fRate, float fGain, float fDelay);
 
         enumErrorCodes PlayerSettingsApply(int nStartPosition, int nEndPosition, int nPlayerHandle);
+
+        [ComVisible(false)]
+        enumErrorCodes ChannelsRemapApply(enumRemapChannels[] mapChans, short nChannelsToMap);
+
+        [ComVisible(false)]
+        enumErrorCodes CustomDspInternalSetFunction(int nIdDsp, DSPCallbackFunction function);
+
+        [ComVisible(false)]
+        enumErrorCodes VstEditorGetInfo(int nIdVST, ref VstEditorInfo Info);
+
+        [ComVisible(false)]
+        enumErrorCodes VstGetInfo(int nIdVST, ref VstEffectInfo Info);
     }
 }

@@ -52,8 +52,7 @@ namespace AudioSoundEditorApi
         /// <summary>
         /// Gets and sets a string which specifies the custom command line to use.
         /// </summary>
-        [MarshalAs(UnmanagedType.BStr)]
-        string CustomString { get; set; }
+        string CustomString { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
 
 
         /// <summary>

@@ -32,8 +32,7 @@ namespace AudioSoundEditorApi
         /// <summary>
         /// Gets and sets a string which specifies the custom command line to use.
         /// </summary>
-        [MarshalAs(UnmanagedType.BStr)]
-        string CustomString { get; set; }
+        string CustomString { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
 
         /// <summary>
         /// Gets and sets a Boolean value, which specifies if the ogg file will be in mono or stereo format.

@@ -1,3 +1,4 @@
+using System.Runtime.InteropServices;
 using System;
 using System.Windows.Forms;
 
@@ -7,48 +8,60 @@ namespace JalteBex
     partial class DJx86 : djWrapper
     {
         #region Encrypted version
+        [DllImport("NorbeLor.dll", CharSet = CharSet.Unicode)]
+        internal static extern uint djLoadEncryptedSoundFromMemorySync(short nPlayer, byte[] pBuffer, int lenBuffer, string strPassword);
         public new UInt32 LoadEncryptedSoundFromMemorySync(short nPlayer, byte[] pBuffer, int lenBuffer, String strPassword)
         {
-            return base.djLoadEncryptedSoundFromMemorySync(nPlayer, pBuffer, lenBuffer, strPassword);
+            return djLoadEncryptedSoundFromMemorySync(nPlayer, pBuffer, lenBuffer, strPassword);
         }
 
+        [DllImport("NorbeLor.dll", CharSet = CharSet.Unicode)]
+        internal static extern uint djLoadEncryptedSoundFromMemorySync(short nPlayer, IntPtr pBuffer, int lenBuffer, string strPassword);
         public new UInt32 LoadEncryptedSoundFromMemorySync(short nPlayer, IntPtr pBuffer, int lenBuffer, String strPassword)
         {
-            return base.djLoadEncryptedSoundFromMemorySync(nPlayer, pBuffer, lenBuffer, strPassword);
+            return djLoadEncryptedSoundFromMemorySync(nPlayer, pBuffer, lenBuffer, strPassword);
         }
 
+        [DllImport("NorbeLor.dll", CharSet = CharSet.Unicode)]
+        internal static extern uint djLoadEncryptedSoundFromMemorySyncForMixing(short nPlayer, byte[] pBuffer, int lenBuffer, string strPassword);
         public new UInt32 LoadEncryptedSoundFromMemorySyncForMixing(short nPlayer, byte[] pBuffer, int lenBuffer, String strPassword)
         {
-            return base.djLoadEncryptedSoundFromMemorySyncForMixing(nPlayer, pBuffer, lenBuffer, strPassword);
+            return djLoadEncryptedSoundFromMemorySyncForMixing(nPlayer, pBuffer, lenBuffer, strPassword);
         }
 
+        [DllImport("NorbeLor.dll", CharSet = CharSet.Unicode)]
+        internal static extern uint djLoadEncryptedSoundFromMemorySyncForMixing(short nPlayer, IntPtr pBuffer, int lenBuffer, string strPassword);
         public new UInt32 LoadEncryptedSoundFromMemorySyncForMixing(short nPlayer, IntPtr pBuffer, int lenBuffer, String strPassword)
         {
-            return base.djLoadEncryptedSoundFromMemorySyncForMixing(nPlayer, pBuffer, lenBuffer, strPassword);
+            return djLoadEncryptedSoundFromMemorySyncForMixing(nPlayer, pBuffer, lenBuffer, strPassword);
         }
         #endregion //Encrypted version
 
-        public new short EditorRequestTrimSilence
+        [DllImport("NorbeLor.dll")]
+        internal static extern short djEditorRequestTrimSilence(short nEditor, short nSilenceThreshold);
+        public override short EditorRequestTrimSilence
         (
             Int16 nEditor,
             Int16 nSilenceThreshold
         )
         {
-            return base.djEditorRequestTrimSilence
+            return djEditorRequestTrimSilence
             (
                 nEditor,
                 nSilenceThreshold
             );
         }
 
-        public new short EditorRequestTrimSilenceEnh
+        [DllImport("NorbeLor.dll")]
+        internal static extern short djEditorRequestTrimSilenceEnh(short nEditor, short nSilenceThresholdInitial, short nSilenceThresholdFinal);
+        public override short EditorRequestTrimSilenceEnh
         (
             Int16 nEditor,
             Int16 nSilenceThresholdInitial,
             Int16 nSilenceThresholdFinal
         )
         {
-            return base.djEditorRequestTrimSilenceEnh
+            return djEditorRequestTrimSilenceEnh
             (
                 nEditor,
                 nSilenceThresholdInitial,
@@ -56,19 +69,23 @@ namespace JalteBex
             );
         }
 
+        [DllImport("NorbeLor.dll")]
+        internal static extern short djRecordedSoundRequestTrimSilence(short nEditor, short nSilenceThreshold);
         public new short RecordedSoundRequestTrimSilence
         (
             Int16 nEditor,
             Int16 nSilenceThreshold
         )
         {
-            return base.djRecordedSoundRequestTrimSilence
+            return djRecordedSoundRequestTrimSilence
             (
                 nEditor,
                 nSilenceThreshold
             );
         }
 
+        [DllImport("NorbeLor.dll")]
+        internal static extern short djRecordedSoundRequestTrimSilenceEnh(short nEditor, short nSilenceThresholdInitial, short nSilenceThresholdFinal);
         public new short RecordedSoundRequestTrimSilenceEnh
         (
             Int16 nEditor,
@@ -76,7 +93,7 @@ namespace JalteBex
             Int16 nSilenceThresholdFinal
         )
         {
-            return base.djRecordedSoundRequestTrimSilenceEnh
+            return djRecordedSoundRequestTrimSilenceEnh
             (
                 nEditor,
                 nSilenceThresholdInitial,
@@ -85,20 +102,26 @@ namespace JalteBex
         }
 
         #region MIDI Sound Fonts
+        [DllImport("NorbeLor.dll")]
+        internal static extern short djMidiSoundFontListApplyAsDefault(short nPlayer);
         public new Int16 MidiSoundFontListApplyAsDefault(Int16 nPlayer)
         {
-            return base.djMidiSoundFontListApplyAsDefault(nPlayer);
+            return djMidiSoundFontListApplyAsDefault(nPlayer);
         }
         #endregion //MIDI Sound Fonts
 
         #region RAW/PCM
+        [DllImport("NorbeLor.dll")]
+        internal static extern short djSetRawEndianness(short nRecorder, short bUseBigEndian);
         public new Int16 SetRawEndianness(Int16 nRecorder, Int16 bUseBigEndian)
         {
-            return base.djSetRawEndianness(nRecorder, bUseBigEndian);
+            return djSetRawEndianness(nRecorder, bUseBigEndian);
         }
         #endregion //RAW/PCM
 
         #region Sound Generator
+        [DllImport("NorbeLor.dll")]
+        internal static extern short djSoundGeneratorStreamCreate(short nPlayer, int nSampleRate, short nSpeakers);
         public new Int16 SoundGeneratorStreamCreate
         (
             Int16 nPlayer,
@@ -106,7 +129,7 @@ namespace JalteBex
             Int16 nSpeakers
         )
         {
-            return base.djSoundGeneratorStreamCreate
+            return djSoundGeneratorStreamCreate
             (
                 nPlayer,
                 nSampleRate,
@@ -114,6 +137,8 @@ namespace JalteBex
             );
         }
 
+        [DllImport("NorbeLor.dll")]
+        internal static extern short djSoundGeneratorStreamChannelAddTone(short nPlayer, short nSpeaker, short nWaveType, float fFrequency, float fAmplitude, int nDurationMs, int nOffsetMs, ref int nUniqueId);
         public new Int16 SoundGeneratorStreamChannelAddTone
         (
             Int16 nPlayer,
@@ -126,7 +151,7 @@ namespace JalteBex
             ref Int32 nUniqueId
         )
         {
-            return base.djSoundGeneratorStreamChannelAddTone
+            return djSoundGeneratorStreamChannelAddTone
             (
                 nPlayer,
                 nSpeaker,
@@ -139,6 +164,8 @@ namespace JalteBex
             );
         }
 
+        [DllImport("NorbeLor.dll")]
+        internal static extern short djSoundGeneratorStreamChannelAddNoise(short nPlayer, short nSpeaker, short nNoiseType, float fReservedForFrequency, float fAmplitude, int nDurationMs, int nOffsetMs, ref int nUniqueId);
         public new Int16 SoundGeneratorStreamChannelAddNoise
         (
             Int16 nPlayer,
@@ -151,7 +178,7 @@ namespace JalteBex
             ref Int32 nUniqueId
         )
         {
-            return base.djSoundGeneratorStreamChannelAddNoise
+            return djSoundGeneratorStreamChannelAddNoise
             (
                 nPlayer,
                 nSpeaker,
@@ -164,39 +191,51 @@ namespace JalteBex
             );
         }
 
+        [DllImport("NorbeLor.dll")]
+        internal static extern short djSoundGeneratorStreamChannelEmpty(short nPlayer, short nSpeaker);
         public new Int16 SoundGeneratorStreamChannelEmpty
         (
             Int16 nPlayer,
             Int16 nSpeaker
         )
         {
-            return base.djSoundGeneratorStreamChannelEmpty
+            return djSoundGeneratorStreamChannelEmpty
             (
                 nPlayer,
                 nSpeaker
             );
         }
 
-        public new Int16 SoundGeneratorStreamChannelFrequencySet(Int16 nPlayer, Int32 nUniqueId, Single fFrequency)
+        [DllImport("NorbeLor.dll")]
+        internal static extern short djSoundGeneratorStreamChannelFrequencySet(short nPlayer, int nUniqueId, float fFrequency);
+        public override Int16 SoundGeneratorStreamChannelFrequencySet(Int16 nPlayer, Int32 nUniqueId, Single fFrequency)
         {
-            return base.djSoundGeneratorStreamChannelFrequencySet(nPlayer, nUniqueId, fFrequency);
+            return djSoundGeneratorStreamChannelFrequencySet(nPlayer, nUniqueId, fFrequency);
         }
 
-        public new Int16 SoundGeneratorStreamChannelFrequencyGet(Int16 nPlayer, Int32 nUniqueId, ref Single fFrequency)
+        [DllImport("NorbeLor.dll")]
+        internal static extern short djSoundGeneratorStreamChannelFrequencyGet(short nPlayer, int nUniqueId, ref float fFrequency);
+        public override Int16 SoundGeneratorStreamChannelFrequencyGet(Int16 nPlayer, Int32 nUniqueId, ref Single fFrequency)
         {
-            return base.djSoundGeneratorStreamChannelFrequencyGet(nPlayer, nUniqueId, ref fFrequency);
+            return djSoundGeneratorStreamChannelFrequencyGet(nPlayer, nUniqueId, ref fFrequency);
         }
 
-        public new Int16 SoundGeneratorStreamChannelAmplitudeSet(Int16 nPlayer, Int32 nUniqueId, Single fAmplitude)
+        [DllImport("NorbeLor.dll")]
+        internal static extern short djSoundGeneratorStreamChannelAmplitudeSet(short nPlayer, int nUniqueId, float fAmplitude);
+        public override Int16 SoundGeneratorStreamChannelAmplitudeSet(Int16 nPlayer, Int32 nUniqueId, Single fAmplitude)
         {
-            return base.djSoundGeneratorStreamChannelAmplitudeSet(nPlayer, nUniqueId, fAmplitude);
+            return djSoundGeneratorStreamChannelAmplitudeSet(nPlayer, nUniqueId, fAmplitude);
         }
 
-        public new Int16 SoundGeneratorStreamChannelAmplitudeGet(Int16 nPlayer, Int32 nUniqueId, ref Single fAmplitude)
+        [DllImport("NorbeLor.dll")]
+        internal static extern short djSoundGeneratorStreamChannelAmplitudeGet(short nPlayer, int nUniqueId, ref float fAmplitude);
+        public override Int16 SoundGeneratorStreamChannelAmplitudeGet(Int16 nPlayer, Int32 nUniqueId, ref Single fAmplitude)
         {
-            return base.djSoundGeneratorStreamChannelAmplitudeGet(nPlayer, nUniqueId, ref fAmplitude);
+            return djSoundGeneratorStreamChannelAmplitudeGet(nPlayer, nUniqueId, ref fAmplitude);
         }
 
+        [DllImport("NorbeLor.dll", CharSet = CharSet.Unicode)]
+        internal static extern short djSoundGeneratorStreamCreateDtmfString(short nPlayer, int nSampleRate, bool bMono, string szDtmf, int nToneDurationMs, int nSilenceMs, int nFadeInMs, int nFadeOutMs, float fAmplitude);
         public new Int16 SoundGeneratorStreamCreateDtmfString
         (
             Int16 nPlayer,
@@ -210,7 +249,7 @@ namespace JalteBex
             Single fAmplitude
         )
         {
-            return base.djSoundGeneratorStreamCreateDtmfString
+            return djSoundGeneratorStreamCreateDtmfString
             (
                 nPlayer,
                 nSampleRate,
@@ -224,6 +263,8 @@ namespace JalteBex
             );
         }
 
+        [DllImport("NorbeLor.dll", CharSet = CharSet.Unicode)]
+        internal static extern short djSoundGeneratorStreamChannelAddDtmfString(short nPlayer, short nSpeaker, string szDtmf, int nToneDurationMs, int nSilenceMs, int nOffsetMs, int nFadeInMs, int nFadeOutMs, float fAmplitude, ref int nUniqueId);
         public new Int16 SoundGeneratorStreamChannelAddDtmfString
         (
             Int16 nPlayer,
@@ -238,7 +279,7 @@ namespace JalteBex
             ref Int32 nUniqueId
         )
         {
-            return base.djSoundGeneratorStreamChannelAddDtmfString
+            return djSoundGeneratorStreamChannelAddDtmfString
             (
                 nPlayer,
                 nSpeaker,
@@ -253,6 +294,8 @@ namespace JalteBex
             );
         }
 
+        [DllImport("NorbeLor.dll")]
+        internal static extern short djSoundGeneratorStreamCreateSlidingTone(short nPlayer, int nSampleRate, bool bMono, short nWaveType, float fFrequencyStart, float fFrequencyEnd, float fAmplitudeStart, float fAmplitudeEnd, bool bLogInterpolation, int nDurationMs, int nFadeInMs, int nFadeOutMs);
         public new Int16 SoundGeneratorStreamCreateSlidingTone
         (
             Int16 nPlayer,
@@ -269,7 +312,7 @@ namespace JalteBex
             Int32 nFadeOutMs
         )
         {
-            return base.djSoundGeneratorStreamCreateSlidingTone
+            return djSoundGeneratorStreamCreateSlidingTone
             (
                 nPlayer,
                 nSampleRate,
@@ -286,6 +329,8 @@ namespace JalteBex
             );
         }
 
+        [DllImport("NorbeLor.dll")]
+        internal static extern short djSoundGeneratorStreamChannelAddSlidingTone(short nPlayer, short nSpeaker, short nWaveType, float fFrequencyStart, float fFrequencyEnd, float fAmplitudeStart, float fAmplitudeEnd, bool bLogInterpolation, int nDurationMs, int nOffsetMs, int nFadeInMs, int nFadeOutMs, ref int nUniqueId);
         public new Int16 SoundGeneratorStreamChannelAddSlidingTone
         (
             Int16 nPlayer,
@@ -303,7 +348,7 @@ namespace JalteBex
             ref Int32 nUniqueId
         )
         {
-            return base.djSoundGeneratorStreamChannelAddSlidingTone
+            return djSoundGeneratorStreamChannelAddSlidingTone
             (
                 nPlayer,
                 nSpeaker,
@@ -321,42 +366,58 @@ namespace JalteBex
             );
         }
 
+        [DllImport("NorbeLor.dll")]
+        internal static extern short djSoundGeneratorStreamChannelIsEmpty(short nPlayer, short nSpeaker, ref bool bIsEmpty);
         public new Int16 SoundGeneratorStreamChannelIsEmpty(Int16 nPlayer, Int16 nSpeaker, ref Boolean bIsEmpty)
         {
-            return base.djSoundGeneratorStreamChannelIsEmpty(nPlayer, nSpeaker, ref bIsEmpty);
+            return djSoundGeneratorStreamChannelIsEmpty(nPlayer, nSpeaker, ref bIsEmpty);
         }
 
+        [DllImport("NorbeLor.dll")]
+        internal static extern short djSoundGeneratorStreamRemoveElement(short nPlayer, int nUniqueId);
         public new Int16 SoundGeneratorStreamRemoveElement(Int16 nPlayer, Int32 nUniqueId)
         {
-            return base.djSoundGeneratorStreamRemoveElement(nPlayer, nUniqueId);
+            return djSoundGeneratorStreamRemoveElement(nPlayer, nUniqueId);
         }
 
+        [DllImport("NorbeLor.dll")]
+        internal static extern short djSoundGeneratorStreamChannelElementsCountGet(short nPlayer, short nSpeaker, ref int nElements);
         public new Int16 SoundGeneratorStreamChannelElementsCountGet(Int16 nPlayer, Int16 nSpeaker, ref Int32 nElements)
         {
-            return base.djSoundGeneratorStreamChannelElementsCountGet(nPlayer, nSpeaker, ref nElements);
+            return djSoundGeneratorStreamChannelElementsCountGet(nPlayer, nSpeaker, ref nElements);
         }
 
+        [DllImport("NorbeLor.dll")]
+        internal static extern short djSoundGeneratorStreamChannelElementUniqueIdGet(short nPlayer, short nSpeaker, int nElement, ref int nUniqueId);
         public new Int16 SoundGeneratorStreamChannelElementUniqueIdGet(Int16 nPlayer, Int16 nSpeaker, Int32 nElement, ref Int32 nUniqueId)
         {
-            return base.djSoundGeneratorStreamChannelElementUniqueIdGet(nPlayer, nSpeaker, nElement, ref nUniqueId);
+            return djSoundGeneratorStreamChannelElementUniqueIdGet(nPlayer, nSpeaker, nElement, ref nUniqueId);
         }
 
-        public new Int16 SoundGeneratorStreamElementTypeGet(Int16 nPlayer, Int32 nUniqueId, ref Int32 nType)
+        [DllImport("NorbeLor.dll")]
+        internal static extern short djSoundGeneratorStreamElementTypeGet(short nPlayer, int nUniqueId, ref int nType);
+        public override Int16 SoundGeneratorStreamElementTypeGet(Int16 nPlayer, Int32 nUniqueId, ref Int32 nType)
         {
-            return base.djSoundGeneratorStreamElementTypeGet(nPlayer, nUniqueId, ref nType);
+            return djSoundGeneratorStreamElementTypeGet(nPlayer, nUniqueId, ref nType);
         }
 
-        public new Int16 SoundGeneratorStreamElementToneTypeGet(Int16 nPlayer, Int32 nUniqueId, ref Int32 nType)
+        [DllImport("NorbeLor.dll")]
+        internal static extern short djSoundGeneratorStreamElementToneTypeGet(short nPlayer, int nUniqueId, ref int nType);
+        public override Int16 SoundGeneratorStreamElementToneTypeGet(Int16 nPlayer, Int32 nUniqueId, ref Int32 nType)
         {
-            return base.djSoundGeneratorStreamElementToneTypeGet(nPlayer, nUniqueId, ref nType);
+            return djSoundGeneratorStreamElementToneTypeGet(nPlayer, nUniqueId, ref nType);
         }
 
-        public new Int16 SoundGeneratorStreamElementSlidingToneTypeGet(Int16 nPlayer, Int32 nUniqueId, ref Int32 nType)
+        [DllImport("NorbeLor.dll")]
+        internal static extern short djSoundGeneratorStreamElementSlidingToneTypeGet(short nPlayer, int nUniqueId, ref int nType);
+        public override Int16 SoundGeneratorStreamElementSlidingToneTypeGet(Int16 nPlayer, Int32 nUniqueId, ref Int32 nType)
         {
-            return base.djSoundGeneratorStreamElementSlidingToneTypeGet(nPlayer, nUniqueId, ref nType);
+            return djSoundGeneratorStreamElementSlidingToneTypeGet(nPlayer, nUniqueId, ref nType);
         }
 
-        public new Int16 SoundGeneratorStreamElementSlidingToneLimitsGet(
+        [DllImport("NorbeLor.dll")]
+        internal static extern short djSoundGeneratorStreamElementSlidingToneLimitsGet(short nPlayer, int nUniqueId, ref float fFreqStart, ref float fFreqEnd, ref float fAmplitudeStart, ref float fAmplitudeEnd);
+        public override Int16 SoundGeneratorStreamElementSlidingToneLimitsGet(
             Int16 nPlayer,
             Int32 nUniqueId,
             ref Single fFreqStart,
@@ -364,7 +425,7 @@ namespace JalteBex
             ref Single fAmplitudeStart,
             ref Single fAmplitudeEnd)
         {
-            return base.djSoundGeneratorStreamElementSlidingToneLimitsGet(
+            return djSoundGeneratorStreamElementSlidingToneLimitsGet(
                 nPlayer,
                 nUniqueId,
                 ref fFreqStart,
@@ -373,21 +434,29 @@ namespace JalteBex
                 ref fAmplitudeEnd);
         }
 
-        public new Int16 SoundGeneratorStreamElementNoiseTypeGet(Int16 nPlayer, Int32 nUniqueId, ref Int32 nType)
+        [DllImport("NorbeLor.dll")]
+        internal static extern short djSoundGeneratorStreamElementNoiseTypeGet(short nPlayer, int nUniqueId, ref int nType);
+        public override Int16 SoundGeneratorStreamElementNoiseTypeGet(Int16 nPlayer, Int32 nUniqueId, ref Int32 nType)
         {
-            return base.djSoundGeneratorStreamElementNoiseTypeGet(nPlayer, nUniqueId, ref nType);
+            return djSoundGeneratorStreamElementNoiseTypeGet(nPlayer, nUniqueId, ref nType);
         }
 
-        public new Int16 SoundGeneratorStreamElementDtmfStringGetLength(Int16 nPlayer, Int32 nUniqueId, ref Int32 nLength)
+        [DllImport("NorbeLor.dll")]
+        internal static extern short djSoundGeneratorStreamElementDtmfStringGetLength(short nPlayer, int nUniqueId, ref int nLength);
+        public override Int16 SoundGeneratorStreamElementDtmfStringGetLength(Int16 nPlayer, Int32 nUniqueId, ref Int32 nLength)
         {
-            return base.djSoundGeneratorStreamElementDtmfStringGetLength(nPlayer, nUniqueId, ref nLength);
+            return djSoundGeneratorStreamElementDtmfStringGetLength(nPlayer, nUniqueId, ref nLength);
         }
 
-        public new Int16 SoundGeneratorStreamElementDtmfStringGet(Int16 nPlayer, Int32 nUniqueId, Char[] pBuffer, Int32 lenBuffer, ref Int32 nToneDurationMs, ref Int32 nSilenceMs, ref Int32 nFadeInMs, ref Int32 nFadeOutMs)
+        [DllImport("NorbeLor.dll", CharSet = CharSet.Unicode)]
+        internal static extern short djSoundGeneratorStreamElementDtmfStringGet(short nPlayer, int nUniqueId, [In, Out] char[] pBuffer, int lenBuffer, ref int nToneDurationMs, ref int nSilenceMs, ref int nFadeInMs, ref int nFadeOutMs);
+        public override Int16 SoundGeneratorStreamElementDtmfStringGet(Int16 nPlayer, Int32 nUniqueId, Char[] pBuffer, Int32 lenBuffer, ref Int32 nToneDurationMs, ref Int32 nSilenceMs, ref Int32 nFadeInMs, ref Int32 nFadeOutMs)
         {
-            return base.djSoundGeneratorStreamElementDtmfStringGet(nPlayer, nUniqueId, pBuffer, lenBuffer, ref nToneDurationMs, ref nSilenceMs, ref nFadeInMs, ref nFadeOutMs);
+            return djSoundGeneratorStreamElementDtmfStringGet(nPlayer, nUniqueId, pBuffer, lenBuffer, ref nToneDurationMs, ref nSilenceMs, ref nFadeInMs, ref nFadeOutMs);
         }
 
+        [DllImport("NorbeLor.dll")]
+        internal static extern short djSoundGeneratorStreamCreateTone(short nPlayer, int nSampleRate, bool bMono, short nWaveType, float fFrequency, float fAmplitude, int nDurationMs, int nFadeInMs, int nFadeOutMs);
         public new Int16 SoundGeneratorStreamCreateTone
         (
             Int16 nPlayer,
@@ -401,7 +470,7 @@ namespace JalteBex
             Int32 nFadeOutMs
         )
         {
-            return base.djSoundGeneratorStreamCreateTone
+            return djSoundGeneratorStreamCreateTone
             (
                 nPlayer,
                 nSampleRate,
@@ -415,6 +484,8 @@ namespace JalteBex
             );
         }
 
+        [DllImport("NorbeLor.dll")]
+        internal static extern short djSoundGeneratorStreamCreateNoise(short nPlayer, int nSampleRate, bool bMono, short nNoiseType, float fReservedForFrequency, float fAmplitude, int nDurationMs, int nFadeInMs, int nFadeOutMs);
         public new Int16 SoundGeneratorStreamCreateNoise
         (
             Int16 nPlayer,
@@ -428,7 +499,7 @@ namespace JalteBex
             Int32 nFadeOutMs
         )
         {
-            return base.djSoundGeneratorStreamCreateNoise
+            return djSoundGeneratorStreamCreateNoise
             (
                 nPlayer,
                 nSampleRate,
@@ -442,7 +513,9 @@ namespace JalteBex
             );
         }
 
-        public new Int16 SoundGeneratorEditorCreateTone
+        [DllImport("NorbeLor.dll")]
+        internal static extern short djSoundGeneratorEditorCreateTone(short nEditor, short nWaveType, int nSampleRate, short nChannels, float fFrequency, float fAmplitude, int nDurationMs, int nFadeInMs, int nFadeOutMs);
+        public override Int16 SoundGeneratorEditorCreateTone
         (
             Int16 nEditor,
             Int16 nWaveType,
@@ -455,7 +528,7 @@ namespace JalteBex
             Int32 nFadeOutMs
         )
         {
-            return base.djSoundGeneratorEditorCreateTone
+            return djSoundGeneratorEditorCreateTone
             (
                 nEditor,
                 nWaveType,
@@ -469,7 +542,9 @@ namespace JalteBex
             );
         }
 
-        public new Int16 SoundGeneratorEditorCreateNoise
+        [DllImport("NorbeLor.dll")]
+        internal static extern short djSoundGeneratorEditorCreateNoise(short nEditor, short nNoiseType, int nSampleRate, short nChannels, float fReservedForFrequency, float fAmplitude, int nDurationMs, int nFadeInMs, int nFadeOutMs);
+        public override Int16 SoundGeneratorEditorCreateNoise
         (
             Int16 nEditor,
             Int16 nNoiseType,
@@ -482,7 +557,7 @@ namespace JalteBex
             Int32 nFadeOutMs
         )
         {
-            return base.djSoundGeneratorEditorCreateNoise
+            return djSoundGeneratorEditorCreateNoise
             (
                 nEditor,
                 nNoiseType,
@@ -496,7 +571,9 @@ namespace JalteBex
             );
         }
 
-        public new Int16 SoundGeneratorEditorCreateDtmfString
+        [DllImport("NorbeLor.dll", CharSet = CharSet.Unicode)]
+        internal static extern short djSoundGeneratorEditorCreateDtmfString(short nEditor, string szDtmf, int nSampleRate, short nChannels, int nToneDurationMs, int nSilenceMs, int nFadeInMs, int nFadeOutMs, float fAmplitude);
+        public override Int16 SoundGeneratorEditorCreateDtmfString
         (
             Int16 nEditor,
             String szDtmf,
@@ -509,7 +586,7 @@ namespace JalteBex
             Single fAmplitude
         )
         {
-            return base.djSoundGeneratorEditorCreateDtmfString
+            return djSoundGeneratorEditorCreateDtmfString
             (
                 nEditor,
                 szDtmf,
@@ -523,7 +600,9 @@ namespace JalteBex
             );
         }
 
-        public new Int16 SoundGeneratorEditorCreateSlidingTone
+        [DllImport("NorbeLor.dll")]
+        internal static extern short djSoundGeneratorEditorCreateSlidingTone(short nEditor, short nWaveType, int nSampleRate, short nChannels, float fFrequencyStart, float fFrequencyEnd, float fAmplitudeStart, float fAmplitudeEnd, bool bLogInterpolation, int nDurationMs, int nFadeInMs, int nFadeOutMs);
+        public override Int16 SoundGeneratorEditorCreateSlidingTone
         (
             Int16 nEditor,
             Int16 nWaveType,
@@ -539,7 +618,7 @@ namespace JalteBex
             Int32 nFadeOutMs
         )
         {
-            return base.djSoundGeneratorEditorCreateSlidingTone
+            return djSoundGeneratorEditorCreateSlidingTone
             (
                 nEditor,
                 nWaveType,
@@ -556,14 +635,16 @@ namespace JalteBex
             );
         }
 
-        public new Int16 SoundGeneratorEditorCompositeTonePrepare
+        [DllImport("NorbeLor.dll")]
+        internal static extern short djSoundGeneratorEditorCompositeTonePrepare(short nEditor, int nSampleRate, short nChannels);
+        public override Int16 SoundGeneratorEditorCompositeTonePrepare
         (
             Int16 nEditor,
             Int32 nSampleRate,
             Int16 nChannels
         )
         {
-            return base.djSoundGeneratorEditorCompositeTonePrepare
+            return djSoundGeneratorEditorCompositeTonePrepare
             (
                 nEditor,
                 nSampleRate,
@@ -571,7 +652,9 @@ namespace JalteBex
             );
         }
 
-        public new Int16 SoundGeneratorEditorCompositeToneAddNewTone
+        [DllImport("NorbeLor.dll")]
+        internal static extern short djSoundGeneratorEditorCompositeToneAddNewTone(short nEditor, short nWaveType, float fFrequency, float fAmplitude, int nDurationMs, int nOffsetMs, short nChannel);
+        public override Int16 SoundGeneratorEditorCompositeToneAddNewTone
         (
             Int16 nEditor,
             Int16 nWaveType,
@@ -582,7 +665,7 @@ namespace JalteBex
             Int16 nChannel
         )
         {
-            return base.djSoundGeneratorEditorCompositeToneAddNewTone
+            return djSoundGeneratorEditorCompositeToneAddNewTone
             (
                 nEditor,
                 nWaveType,
@@ -594,14 +677,16 @@ namespace JalteBex
             );
         }
 
-        public new Int16 SoundGeneratorEditorCompositeToneGenerate
+        [DllImport("NorbeLor.dll")]
+        internal static extern short djSoundGeneratorEditorCompositeToneGenerate(short nEditor, int nFadeInMs, int nFadeOutMs);
+        public override Int16 SoundGeneratorEditorCompositeToneGenerate
         (
             Int16 nEditor,
             Int32 nFadeInMs,
             Int32 nFadeOutMs
         )
         {
-            return base.djSoundGeneratorEditorCompositeToneGenerate
+            return djSoundGeneratorEditorCompositeToneGenerate
             (
                 nEditor,
                 nFadeInMs,
@@ -609,16 +694,22 @@ namespace JalteBex
             );
         }
 
-        public new Int16 EditorMultiChannelLoadingModeSet(Int16 nEditor, Int16 nMode)
+        [DllImport("NorbeLor.dll")]
+        internal static extern short djEditorMultiChannelLoadingModeSet(short nEditor, short nMode);
+        public override Int16 EditorMultiChannelLoadingModeSet(Int16 nEditor, Int16 nMode)
         {
-            return base.djEditorMultiChannelLoadingModeSet(nEditor, nMode);
+            return djEditorMultiChannelLoadingModeSet(nEditor, nMode);
         }
 
-        public new Int16 EditorMultiChannelLoadingModeGet(Int16 nEditor, ref Int32 nMode)
+        [DllImport("NorbeLor.dll")]
+        internal static extern short djEditorMultiChannelLoadingModeGet(short nEditor, ref int nMode);
+        public override Int16 EditorMultiChannelLoadingModeGet(Int16 nEditor, ref Int32 nMode)
         {
-            return base.djEditorMultiChannelLoadingModeGet(nEditor, ref nMode);
+            return djEditorMultiChannelLoadingModeGet(nEditor, ref nMode);
         }
 
+        [DllImport("NorbeLor.dll", CharSet = CharSet.Unicode)]
+        internal static extern short djSoundGeneratorStreamCreateSpeechFromFileW(short nPlayer, int nSampleRate, bool bMono, string szPathname, int nVoice, float fAmplitude, bool bRemoveFinalSilence);
         public new Int16 SoundGeneratorStreamCreateSpeechFromFileW
         (
             Int16 nPlayer,
@@ -630,7 +721,7 @@ namespace JalteBex
             Boolean bRemoveFinalSilence
         )
         {
-            return base.djSoundGeneratorStreamCreateSpeechFromFileW
+            return djSoundGeneratorStreamCreateSpeechFromFileW
             (
                 nPlayer,
                 nSampleRate,
@@ -642,6 +733,8 @@ namespace JalteBex
             );
         }
 
+        [DllImport("NorbeLor.dll", CharSet = CharSet.Unicode)]
+        internal static extern short djSoundGeneratorStreamCreateSpeechFromString(short nPlayer, int nSampleRate, bool bMono, string szTextToSpeech, int nVoice, float fAmplitude, bool bRemoveFinalSilence);
         public new Int16 SoundGeneratorStreamCreateSpeechFromString
         (
             Int16 nPlayer,
@@ -653,7 +746,7 @@ namespace JalteBex
             Boolean bRemoveFinalSilence
         )
         {
-            return base.djSoundGeneratorStreamCreateSpeechFromString
+            return djSoundGeneratorStreamCreateSpeechFromString
             (
                 nPlayer,
                 nSampleRate,
@@ -665,6 +758,8 @@ namespace JalteBex
             );
         }
 
+        [DllImport("NorbeLor.dll", CharSet = CharSet.Unicode)]
+        internal static extern short djSoundGeneratorStreamChannelAddSpeechFromFileW(short nPlayer, short nSpeaker, string szPathname, int nVoice, float fAmplitude, int nOffsetMs, bool bRemoveFinalSilence, ref int nUniqueId);
         public new Int16 SoundGeneratorStreamChannelAddSpeechFromFileW
         (
             Int16 nPlayer,
@@ -677,7 +772,7 @@ namespace JalteBex
             ref Int32 nUniqueId
         )
         {
-            return base.djSoundGeneratorStreamChannelAddSpeechFromFileW
+            return djSoundGeneratorStreamChannelAddSpeechFromFileW
             (
                 nPlayer,
                 nSpeaker,
@@ -690,6 +785,8 @@ namespace JalteBex
             );
         }
 
+        [DllImport("NorbeLor.dll", CharSet = CharSet.Unicode)]
+        internal static extern short djSoundGeneratorStreamChannelAddSpeechFromString(short nPlayer, short nSpeaker, string szTextToSpeech, int nVoice, float fAmplitude, int nOffsetMs, bool bRemoveFinalSilence, ref int nUniqueId);
         public new Int16 SoundGeneratorStreamChannelAddSpeechFromString
         (
             Int16 nPlayer,
@@ -702,7 +799,7 @@ namespace JalteBex
             ref Int32 nUniqueId
         )
         {
-            return base.djSoundGeneratorStreamChannelAddSpeechFromString
+            return djSoundGeneratorStreamChannelAddSpeechFromString
             (
                 nPlayer,
                 nSpeaker,
@@ -715,12 +812,16 @@ namespace JalteBex
             );
         }
 
-        public new Int16 SapiVoicesGetNum(ref Int32 nVoices)
+        [DllImport("NorbeLor.dll")]
+        internal static extern short djSapiVoicesGetNum(ref int nVoices);
+        public override Int16 SapiVoicesGetNum(ref Int32 nVoices)
         {
-            return base.djSapiVoicesGetNum(ref nVoices);
+            return djSapiVoicesGetNum(ref nVoices);
         }
 
-        public new Int16 SapiVoiceGetAttribute
+        [DllImport("NorbeLor.dll", CharSet = CharSet.Unicode)]
+        internal static extern short djSapiVoiceGetAttribute(int nVoice, short nAttribute, [In, Out] char[] pBuffer, ref int lenBuffer);
+        public override Int16 SapiVoiceGetAttribute
         (
             Int32 nVoice,
             Int16 nAttribute,
@@ -728,20 +829,26 @@ namespace JalteBex
             ref Int32 lenBuffer
         )
         {
-            return base.djSapiVoiceGetAttribute(nVoice, nAttribute, pBuffer, ref lenBuffer);
+            return djSapiVoiceGetAttribute(nVoice, nAttribute, pBuffer, ref lenBuffer);
         }
 
-        public new Int16 SoundGeneratorStreamElementSpeechVoiceGet(Int16 nPlayer, Int32 nUniqueId, ref Int32 nVoice)
+        [DllImport("NorbeLor.dll")]
+        internal static extern short djSoundGeneratorStreamElementSpeechVoiceGet(short nPlayer, int nUniqueId, ref int nVoice);
+        public override Int16 SoundGeneratorStreamElementSpeechVoiceGet(Int16 nPlayer, Int32 nUniqueId, ref Int32 nVoice)
         {
-            return base.djSoundGeneratorStreamElementSpeechVoiceGet(nPlayer, nUniqueId, ref nVoice);
+            return djSoundGeneratorStreamElementSpeechVoiceGet(nPlayer, nUniqueId, ref nVoice);
         }
 
-        public new Int16 SoundGeneratorStreamElementSpeechTextGetLength(Int16 nPlayer, Int32 nUniqueId, ref Int32 nLength)
+        [DllImport("NorbeLor.dll")]
+        internal static extern short djSoundGeneratorStreamElementSpeechTextGetLength(short nPlayer, int nUniqueId, ref int nLength);
+        public override Int16 SoundGeneratorStreamElementSpeechTextGetLength(Int16 nPlayer, Int32 nUniqueId, ref Int32 nLength)
         {
-            return base.djSoundGeneratorStreamElementSpeechTextGetLength(nPlayer, nUniqueId, ref nLength);
+            return djSoundGeneratorStreamElementSpeechTextGetLength(nPlayer, nUniqueId, ref nLength);
         }
 
-        public new Int16 SoundGeneratorStreamElementSpeechTextGet
+        [DllImport("NorbeLor.dll", CharSet = CharSet.Unicode)]
+        internal static extern short djSoundGeneratorStreamElementSpeechTextGet(short nPlayer, int nUniqueId, ref int bIsFile, [In, Out] char[] pBuffer, ref int lenBuffer);
+        public override Int16 SoundGeneratorStreamElementSpeechTextGet
         (
             Int16 nPlayer,
             Int32 nUniqueId,
@@ -750,20 +857,26 @@ namespace JalteBex
             ref Int32 lenBuffer
         )
         {
-            return base.djSoundGeneratorStreamElementSpeechTextGet(nPlayer, nUniqueId, ref bIsFile, pBuffer, ref lenBuffer);
+            return djSoundGeneratorStreamElementSpeechTextGet(nPlayer, nUniqueId, ref bIsFile, pBuffer, ref lenBuffer);
         }
 
-        public new Int16 SoundGeneratorStreamElementSpeechFileSet(Int16 nPlayer, Int32 nUniqueId, String szPathname)
+        [DllImport("NorbeLor.dll", CharSet = CharSet.Unicode)]
+        internal static extern short djSoundGeneratorStreamElementSpeechFileSet(short nPlayer, int nUniqueId, string szPathname);
+        public override Int16 SoundGeneratorStreamElementSpeechFileSet(Int16 nPlayer, Int32 nUniqueId, String szPathname)
         {
-            return base.djSoundGeneratorStreamElementSpeechFileSet(nPlayer, nUniqueId, szPathname);
+            return djSoundGeneratorStreamElementSpeechFileSet(nPlayer, nUniqueId, szPathname);
         }
 
-        public new Int16 SoundGeneratorStreamElementSpeechStringSet(Int16 nPlayer, Int32 nUniqueId, String szTextToSpeech)
+        [DllImport("NorbeLor.dll", CharSet = CharSet.Unicode)]
+        internal static extern short djSoundGeneratorStreamElementSpeechStringSet(short nPlayer, int nUniqueId, string szTextToSpeech);
+        public override Int16 SoundGeneratorStreamElementSpeechStringSet(Int16 nPlayer, Int32 nUniqueId, String szTextToSpeech)
         {
-            return base.djSoundGeneratorStreamElementSpeechStringSet(nPlayer, nUniqueId, szTextToSpeech);
+            return djSoundGeneratorStreamElementSpeechStringSet(nPlayer, nUniqueId, szTextToSpeech);
         }
 
-        public new Int16 SoundGeneratorEditorCreateSpeechFromString
+        [DllImport("NorbeLor.dll", CharSet = CharSet.Unicode)]
+        internal static extern short djSoundGeneratorEditorCreateSpeechFromString(short nEditor, int nSampleRate, short nChannels, string szTextToSpeech, int nVoice, float fAmplitude, bool bRemoveFinalSilence);
+        public override Int16 SoundGeneratorEditorCreateSpeechFromString
         (
             Int16 nEditor,
             Int32 nSampleRate,
@@ -774,7 +887,7 @@ namespace JalteBex
             Boolean bRemoveFinalSilence
         )
         {
-            return base.djSoundGeneratorEditorCreateSpeechFromString
+            return djSoundGeneratorEditorCreateSpeechFromString
             (
                 nEditor,
                 nSampleRate,
@@ -786,7 +899,9 @@ namespace JalteBex
             );
         }
 
-        public new Int16 SoundGeneratorEditorCreateSpeechFromFile
+        [DllImport("NorbeLor.dll", CharSet = CharSet.Unicode)]
+        internal static extern short djSoundGeneratorEditorCreateSpeechFromFile(short nEditor, int nSampleRate, short nChannels, string szPathname, int nVoice, float fAmplitude, bool bRemoveFinalSilence);
+        public override Int16 SoundGeneratorEditorCreateSpeechFromFile
         (
             Int16 nEditor,
             Int32 nSampleRate,
@@ -797,7 +912,7 @@ namespace JalteBex
             Boolean bRemoveFinalSilence
         )
         {
-            return base.djSoundGeneratorEditorCreateSpeechFromFile
+            return djSoundGeneratorEditorCreateSpeechFromFile
             (
                 nEditor,
                 nSampleRate,
@@ -809,26 +924,32 @@ namespace JalteBex
             );
         }
 
-        public new Int16 SoundGeneratorStreamElementDurationGet(Int16 nPlayer, Int32 nUniqueId, ref Int32 nDurationInMs)
+        [DllImport("NorbeLor.dll")]
+        internal static extern short djSoundGeneratorStreamElementDurationGet(short nPlayer, int nUniqueId, ref int nDurationInMs);
+        public override Int16 SoundGeneratorStreamElementDurationGet(Int16 nPlayer, Int32 nUniqueId, ref Int32 nDurationInMs)
         {
-            return base.djSoundGeneratorStreamElementDurationGet(nPlayer, nUniqueId, ref nDurationInMs);
+            return djSoundGeneratorStreamElementDurationGet(nPlayer, nUniqueId, ref nDurationInMs);
         }
 
-        public new Int16 SoundGeneratorStreamElementOffsetGet(Int16 nPlayer, Int32 nUniqueId, ref Int32 nOffsetInMs)
+        [DllImport("NorbeLor.dll")]
+        internal static extern short djSoundGeneratorStreamElementOffsetGet(short nPlayer, int nUniqueId, ref int nOffsetInMs);
+        public override Int16 SoundGeneratorStreamElementOffsetGet(Int16 nPlayer, Int32 nUniqueId, ref Int32 nOffsetInMs)
         {
-            return base.djSoundGeneratorStreamElementOffsetGet(nPlayer, nUniqueId, ref nOffsetInMs);
+            return djSoundGeneratorStreamElementOffsetGet(nPlayer, nUniqueId, ref nOffsetInMs);
         }
         #endregion //Sound Generator
 
         #region Sound Composer
-        public new Int16 SoundComposerEditorSoundPrepare
+        [DllImport("NorbeLor.dll")]
+        internal static extern short djSoundComposerEditorSoundPrepare(short nEditor, int nSampleRate, short nChannels);
+        public override Int16 SoundComposerEditorSoundPrepare
         (
             Int16 nEditor,
             Int32 nSampleRate,
             Int16 nChannels
         )
         {
-            return base.djSoundComposerEditorSoundPrepare
+            return djSoundComposerEditorSoundPrepare
             (
                 nEditor,
                 nSampleRate,
@@ -836,17 +957,23 @@ namespace JalteBex
             );
         }
 
-        public new Int16 SoundComposerEditorSoundCreate(Int16 nEditor)
+        [DllImport("NorbeLor.dll")]
+        internal static extern short djSoundComposerEditorSoundCreate(short nEditor);
+        public override Int16 SoundComposerEditorSoundCreate(Int16 nEditor)
         {
-            return base.djSoundComposerEditorSoundCreate(nEditor);
+            return djSoundComposerEditorSoundCreate(nEditor);
         }
 
-        public new Int16 SoundComposerEditorItemRemove(Int16 nEditor, Int32 nUniqueId)
+        [DllImport("NorbeLor.dll")]
+        internal static extern short djSoundComposerEditorItemRemove(short nEditor, int nUniqueId);
+        public override Int16 SoundComposerEditorItemRemove(Int16 nEditor, Int32 nUniqueId)
         {
-            return base.djSoundComposerEditorItemRemove(nEditor, nUniqueId);
+            return djSoundComposerEditorItemRemove(nEditor, nUniqueId);
         }
 
-        public new Int16 SoundComposerEditorAddTone
+        [DllImport("NorbeLor.dll", CharSet = CharSet.Unicode)]
+        internal static extern short djSoundComposerEditorAddTone(short nEditor, string strFriendlyName, short nChannel, short nWaveType, float fFrequency, float fAmplitude, int nDurationMs, int nOffsetMs, ref int nUniqueId);
+        public override Int16 SoundComposerEditorAddTone
         (
             Int16 nEditor,
             String strFriendlyName,
@@ -859,7 +986,7 @@ namespace JalteBex
             ref Int32 nUniqueId
         )
         {
-            return base.djSoundComposerEditorAddTone
+            return djSoundComposerEditorAddTone
             (
                 nEditor,
                 strFriendlyName,
@@ -873,7 +1000,9 @@ namespace JalteBex
             );
         }
 
-        public new Int16 SoundComposerEditorAddNoise
+        [DllImport("NorbeLor.dll", CharSet = CharSet.Unicode)]
+        internal static extern short djSoundComposerEditorAddNoise(short nEditor, string strFriendlyName, short nChannel, short nNoiseType, float fReservedForFrequency, float fAmplitude, int nDurationMs, int nOffsetMs, ref int nUniqueId);
+        public override Int16 SoundComposerEditorAddNoise
         (
             Int16 nEditor,
             String strFriendlyName,
@@ -886,7 +1015,7 @@ namespace JalteBex
             ref Int32 nUniqueId
         )
         {
-            return base.djSoundComposerEditorAddNoise
+            return djSoundComposerEditorAddNoise
             (
                 nEditor,
                 strFriendlyName,
@@ -900,7 +1029,9 @@ namespace JalteBex
             );
         }
 
-        public new Int16 SoundComposerEditorAddDtmfString
+        [DllImport("NorbeLor.dll", CharSet = CharSet.Unicode)]
+        internal static extern short djSoundComposerEditorAddDtmfString(short nEditor, string strFriendlyName, short nChannel, string szDtmf, int nToneDurationMs, int nSilenceMs, int nFadeInMs, int nFadeOutMs, float fAmplitude, int nOffsetMs, ref int nUniqueId);
+        public override Int16 SoundComposerEditorAddDtmfString
         (
             Int16 nEditor,
             String strFriendlyName,
@@ -915,7 +1046,7 @@ namespace JalteBex
             ref Int32 nUniqueId
         )
         {
-            return base.djSoundComposerEditorAddDtmfString
+            return djSoundComposerEditorAddDtmfString
             (
                 nEditor,
                 strFriendlyName,
@@ -931,7 +1062,9 @@ namespace JalteBex
             );
         }
 
-        public new Int16 SoundComposerEditorAddSlidingTone
+        [DllImport("NorbeLor.dll", CharSet = CharSet.Unicode)]
+        internal static extern short djSoundComposerEditorAddSlidingTone(short nEditor, string strFriendlyName, short nChannel, short nWaveType, float fFrequencyStart, float fFrequencyEnd, float fAmplitudeStart, float fAmplitudeEnd, bool bLogInterpolation, int nDurationMs, int nOffsetMs, int nFadeInMs, int nFadeOutMs, ref int nUniqueId);
+        public override Int16 SoundComposerEditorAddSlidingTone
         (
             Int16 nEditor,
             String strFriendlyName,
@@ -949,7 +1082,7 @@ namespace JalteBex
             ref Int32 nUniqueId
         )
         {
-            return base.djSoundComposerEditorAddSlidingTone
+            return djSoundComposerEditorAddSlidingTone
             (
                 nEditor,
                 strFriendlyName,
@@ -968,7 +1101,9 @@ namespace JalteBex
             );
         }
 
-        public new Int16 SoundComposerEditorAddFileW
+        [DllImport("NorbeLor.dll", CharSet = CharSet.Unicode)]
+        internal static extern short djSoundComposerEditorAddFileW(short nEditor, string strFriendlyName, short nChannel, string szPathname, bool bDownMixToMono, float fAmplitude, int nOffsetMs, ref int nUniqueId);
+        public override Int16 SoundComposerEditorAddFileW
         (
             Int16 nEditor,
             String strFriendlyName,
@@ -980,7 +1115,7 @@ namespace JalteBex
             ref Int32 nUniqueId
         )
         {
-            return base.djSoundComposerEditorAddFileW
+            return djSoundComposerEditorAddFileW
             (
                 nEditor,
                 strFriendlyName,
@@ -993,7 +1128,9 @@ namespace JalteBex
             );
         }
 
-        public new Int16 SoundComposerEditorAddMemory
+        [DllImport("NorbeLor.dll", CharSet = CharSet.Unicode)]
+        internal static extern short djSoundComposerEditorAddMemory(short nEditor, string strFriendlyName, short nChannel, byte[] pBuffer, int nBufferLen, bool bDownMixToMono, float fAmplitude, int nOffsetMs, ref int nUniqueId);
+        public override Int16 SoundComposerEditorAddMemory
         (
             Int16 nEditor,
             String strFriendlyName,
@@ -1006,7 +1143,7 @@ namespace JalteBex
             ref Int32 nUniqueId
         )
         {
-            return base.djSoundComposerEditorAddMemory
+            return djSoundComposerEditorAddMemory
             (
                 nEditor,
                 strFriendlyName,
@@ -1020,7 +1157,9 @@ namespace JalteBex
             );
         }
 
-        public new Int16 SoundComposerEditorAddMemory
+        [DllImport("NorbeLor.dll", CharSet = CharSet.Unicode)]
+        internal static extern short djSoundComposerEditorAddMemory(short nEditor, string strFriendlyName, short nChannel, IntPtr pBuffer, int nBufferLen, bool bDownMixToMono, float fAmplitude, int nOffsetMs, ref int nUniqueId);
+        public override Int16 SoundComposerEditorAddMemory
         (
             Int16 nEditor,
             String strFriendlyName,
@@ -1033,7 +1172,7 @@ namespace JalteBex
             ref Int32 nUniqueId
         )
         {
-            return base.djSoundComposerEditorAddMemory
+            return djSoundComposerEditorAddMemory
             (
                 nEditor,
                 strFriendlyName,
@@ -1047,7 +1186,9 @@ namespace JalteBex
             );
         }
 
-        public new Int16 SoundComposerEditorAddFileRawW
+        [DllImport("NorbeLor.dll", CharSet = CharSet.Unicode)]
+        internal static extern short djSoundComposerEditorAddFileRawW(short nEditor, string strFriendlyName, short nChannel, string szPathname, short nEncodeMode, bool bIsBigEndian, int nFrequency, int nChannels, bool bDownMixToMono, float fAmplitude, int nOffsetMs, ref int nUniqueId);
+        public override Int16 SoundComposerEditorAddFileRawW
         (
             Int16 nEditor,
             String strFriendlyName,
@@ -1063,7 +1204,7 @@ namespace JalteBex
             ref Int32 nUniqueId
         )
         {
-            return base.djSoundComposerEditorAddFileRawW
+            return djSoundComposerEditorAddFileRawW
             (
                 nEditor,
                 strFriendlyName,
@@ -1080,7 +1221,9 @@ namespace JalteBex
             );
         }
 
-        public new Int16 SoundComposerEditorAddMemoryRaw
+        [DllImport("NorbeLor.dll", CharSet = CharSet.Unicode)]
+        internal static extern short djSoundComposerEditorAddMemoryRaw(short nEditor, string strFriendlyName, short nChannel, byte[] pBuffer, int nBufferLen, short nEncodeMode, bool bIsBigEndian, int nFrequency, int nChannels, bool bDownMixToMono, float fAmplitude, int nOffsetMs, ref int nUniqueId);
+        public override Int16 SoundComposerEditorAddMemoryRaw
         (
             Int16 nEditor,
             String strFriendlyName,
@@ -1097,7 +1240,7 @@ namespace JalteBex
             ref Int32 nUniqueId
         )
         {
-            return base.djSoundComposerEditorAddMemoryRaw
+            return djSoundComposerEditorAddMemoryRaw
             (
                 nEditor,
                 strFriendlyName,
@@ -1115,7 +1258,9 @@ namespace JalteBex
             );
         }
 
-        public new Int16 SoundComposerEditorAddMemoryRaw
+        [DllImport("NorbeLor.dll", CharSet = CharSet.Unicode)]
+        internal static extern short djSoundComposerEditorAddMemoryRaw(short nEditor, string strFriendlyName, short nChannel, IntPtr pBuffer, int nBufferLen, short nEncodeMode, bool bIsBigEndian, int nFrequency, int nChannels, bool bDownMixToMono, float fAmplitude, int nOffsetMs, ref int nUniqueId);
+        public override Int16 SoundComposerEditorAddMemoryRaw
         (
             Int16 nEditor,
             String strFriendlyName,
@@ -1132,7 +1277,7 @@ namespace JalteBex
             ref Int32 nUniqueId
         )
         {
-            return base.djSoundComposerEditorAddMemoryRaw
+            return djSoundComposerEditorAddMemoryRaw
             (
                 nEditor,
                 strFriendlyName,
@@ -1150,7 +1295,9 @@ namespace JalteBex
             );
         }
 
-        public new Int16 SoundComposerEditorAddInstance
+        [DllImport("NorbeLor.dll", CharSet = CharSet.Unicode)]
+        internal static extern short djSoundComposerEditorAddInstance(short nEditor, string strFriendlyName, short nChannel, int hWndCtrl, bool bDownMixToMono, float fAmplitude, int nOffsetMs, ref int nUniqueId);
+        public override Int16 SoundComposerEditorAddInstance
         (
             Int16 nEditor,
             String strFriendlyName,
@@ -1162,7 +1309,7 @@ namespace JalteBex
             ref Int32 nUniqueId
         )
         {
-            return base.djSoundComposerEditorAddInstance
+            return djSoundComposerEditorAddInstance
             (
                 nEditor,
                 strFriendlyName,
@@ -1175,7 +1322,9 @@ namespace JalteBex
             );
         }
 
-        public new Int16 SoundComposerEditorAddSpeechFromString
+        [DllImport("NorbeLor.dll", CharSet = CharSet.Unicode)]
+        internal static extern short djSoundComposerEditorAddSpeechFromString(short nEditor, string strFriendlyName, short nChannel, string szTextToSpeech, int nVoice, float fAmplitude, int nOffsetMs, bool bRemoveFinalSilence, ref int nUniqueId);
+        public override Int16 SoundComposerEditorAddSpeechFromString
         (
             Int16 nEditor,
             String strFriendlyName,
@@ -1188,7 +1337,7 @@ namespace JalteBex
             ref Int32 nUniqueId
         )
         {
-            return base.djSoundComposerEditorAddSpeechFromString
+            return djSoundComposerEditorAddSpeechFromString
             (
                 nEditor,
                 strFriendlyName,
@@ -1202,7 +1351,9 @@ namespace JalteBex
             );
         }
 
-        public new Int16 SoundComposerEditorAddSpeechFromFile
+        [DllImport("NorbeLor.dll", CharSet = CharSet.Unicode)]
+        internal static extern short djSoundComposerEditorAddSpeechFromFile(short nEditor, string strFriendlyName, short nChannel, string szPathname, int nVoice, float fAmplitude, int nOffsetMs, bool bRemoveFinalSilence, ref int nUniqueId);
+        public override Int16 SoundComposerEditorAddSpeechFromFile
         (
             Int16 nEditor,
             String strFriendlyName,
@@ -1215,7 +1366,7 @@ namespace JalteBex
             ref Int32 nUniqueId
         )
         {
-            return base.djSoundComposerEditorAddSpeechFromFile
+            return djSoundComposerEditorAddSpeechFromFile
             (
                 nEditor,
                 strFriendlyName,
@@ -1229,7 +1380,9 @@ namespace JalteBex
             );
         }
 
-        public new Int16 SoundComposerEditorItemSoundFileVolumeFadingSet
+        [DllImport("NorbeLor.dll")]
+        internal static extern short djSoundComposerEditorItemSoundFileVolumeFadingSet(short nEditor, int nUniqueId, bool bFadeIn, int nFadeMs, short nCurveType, int nLeftX, int nLeftY, int nRightX, int nRightY);
+        public override Int16 SoundComposerEditorItemSoundFileVolumeFadingSet
         (
             Int16 nEditor,
             Int32 nUniqueId,
@@ -1242,7 +1395,7 @@ namespace JalteBex
             Int32 nRightY
         )
         {
-            return base.djSoundComposerEditorItemSoundFileVolumeFadingSet
+            return djSoundComposerEditorItemSoundFileVolumeFadingSet
             (
                 nEditor,
                 nUniqueId,
@@ -1256,29 +1409,39 @@ namespace JalteBex
             );
         }
 
-        public new Int16 SoundComposerEditorItemsCountGet(Int16 nEditor, ref Int32 nItems)
+        [DllImport("NorbeLor.dll")]
+        internal static extern short djSoundComposerEditorItemsCountGet(short nEditor, ref int nItems);
+        public override Int16 SoundComposerEditorItemsCountGet(Int16 nEditor, ref Int32 nItems)
         {
-            return base.djSoundComposerEditorItemsCountGet(nEditor, ref nItems);
+            return djSoundComposerEditorItemsCountGet(nEditor, ref nItems);
         }
 
-        public new Int16 SoundComposerEditorItemUniqueIdGet(Int16 nEditor, Int32 nItem, ref Int32 nUniqueId)
+        [DllImport("NorbeLor.dll")]
+        internal static extern short djSoundComposerEditorItemUniqueIdGet(short nEditor, int nItem, ref int nUniqueId);
+        public override Int16 SoundComposerEditorItemUniqueIdGet(Int16 nEditor, Int32 nItem, ref Int32 nUniqueId)
         {
-            return base.djSoundComposerEditorItemUniqueIdGet(nEditor, nItem, ref nUniqueId);
+            return djSoundComposerEditorItemUniqueIdGet(nEditor, nItem, ref nUniqueId);
         }
         #endregion //Sound Composer
 
         #region Generic segment data specifiers
-        public new Int16 SoundGeneratorStreamElementDurationSet(Int16 nPlayer, Int32 nUniqueId, Int32 nDurationMs)
+        [DllImport("NorbeLor.dll")]
+        internal static extern short djSoundGeneratorStreamElementDurationSet(short nPlayer, int nUniqueId, int nDurationMs);
+        public override Int16 SoundGeneratorStreamElementDurationSet(Int16 nPlayer, Int32 nUniqueId, Int32 nDurationMs)
         {
-            return base.djSoundGeneratorStreamElementDurationSet(nPlayer, nUniqueId, nDurationMs);
+            return djSoundGeneratorStreamElementDurationSet(nPlayer, nUniqueId, nDurationMs);
         }
 
-        public new Int16 SoundGeneratorStreamElementOffsetSet(Int16 nPlayer, Int32 nUniqueId, Int32 nOffsetMs)
+        [DllImport("NorbeLor.dll")]
+        internal static extern short djSoundGeneratorStreamElementOffsetSet(short nPlayer, int nUniqueId, int nOffsetMs);
+        public override Int16 SoundGeneratorStreamElementOffsetSet(Int16 nPlayer, Int32 nUniqueId, Int32 nOffsetMs)
         {
-            return base.djSoundGeneratorStreamElementOffsetSet(nPlayer, nUniqueId, nOffsetMs);
+            return djSoundGeneratorStreamElementOffsetSet(nPlayer, nUniqueId, nOffsetMs);
         }
 
-        public new Int16 SoundComposerEditorItemSoundFileLoadRangeGet
+        [DllImport("NorbeLor.dll")]
+        internal static extern short djSoundComposerEditorItemSoundFileLoadRangeGet(short nEditor, int nUniqueId, ref int nStartPositionMs, ref int nEndPositionMs);
+        public override Int16 SoundComposerEditorItemSoundFileLoadRangeGet
         (
             Int16 nEditor,
             Int32 nUniqueId,
@@ -1286,7 +1449,7 @@ namespace JalteBex
             ref Int32 nEndPositionMs
         )
         {
-            return base.djSoundComposerEditorItemSoundFileLoadRangeGet
+            return djSoundComposerEditorItemSoundFileLoadRangeGet
             (
                 nEditor,
                 nUniqueId,
@@ -1295,7 +1458,9 @@ namespace JalteBex
             );
         }
 
-        public new Int16 SoundComposerEditorItemSoundFileLoadRangeSet
+        [DllImport("NorbeLor.dll")]
+        internal static extern short djSoundComposerEditorItemSoundFileLoadRangeSet(short nEditor, int nUniqueId, int nStartPositionMs, int nEndPositionMs);
+        public override Int16 SoundComposerEditorItemSoundFileLoadRangeSet
         (
             Int16 nEditor,
             Int32 nUniqueId,
@@ -1303,7 +1468,7 @@ namespace JalteBex
             Int32 nEndPositionMs
         )
         {
-            return base.djSoundComposerEditorItemSoundFileLoadRangeSet
+            return djSoundComposerEditorItemSoundFileLoadRangeSet
             (
                 nEditor,
                 nUniqueId,
@@ -1312,39 +1477,49 @@ namespace JalteBex
             );
         }
 
-        public new Int16 SoundComposerEditorItemSoundFileDurationGet(
+        [DllImport("NorbeLor.dll")]
+        internal static extern short djSoundComposerEditorItemSoundFileDurationGet(short nEditor, int nUniqueId, ref int nDurationMs);
+        public override Int16 SoundComposerEditorItemSoundFileDurationGet(
             Int16 nEditor,
             Int32 nUniqueId,
             ref Int32 nDurationMs)
         {
-            return base.djSoundComposerEditorItemSoundFileDurationGet(
+            return djSoundComposerEditorItemSoundFileDurationGet(
                 nEditor,
                 nUniqueId,
                 ref nDurationMs);
         }
 
-        public new Int16 SoundComposerEditorItemSoundFileStretch(
+        [DllImport("NorbeLor.dll")]
+        internal static extern short djSoundComposerEditorItemSoundFileStretch(short nEditor, int nUniqueId, int nDurationMs);
+        public override Int16 SoundComposerEditorItemSoundFileStretch(
             Int16 nEditor,
             Int32 nUniqueId,
             Int32 nDurationMs)
         {
-            return base.djSoundComposerEditorItemSoundFileStretch(
+            return djSoundComposerEditorItemSoundFileStretch(
                 nEditor,
                 nUniqueId,
                 nDurationMs);
         }
 
-        public new Int16 SoundGeneratorStreamElementToneTypeSet(Int16 nPlayer, Int32 nUniqueId, Int16 nType)
+        [DllImport("NorbeLor.dll")]
+        internal static extern short djSoundGeneratorStreamElementToneTypeSet(short nPlayer, int nUniqueId, short nType);
+        public override Int16 SoundGeneratorStreamElementToneTypeSet(Int16 nPlayer, Int32 nUniqueId, Int16 nType)
         {
-            return base.djSoundGeneratorStreamElementToneTypeSet(nPlayer, nUniqueId, nType);
+            return djSoundGeneratorStreamElementToneTypeSet(nPlayer, nUniqueId, nType);
         }
 
-        public new Int16 SoundGeneratorStreamElementSlidingToneTypeSet(Int16 nPlayer, Int32 nUniqueId, Int16 nType)
+        [DllImport("NorbeLor.dll")]
+        internal static extern short djSoundGeneratorStreamElementSlidingToneTypeSet(short nPlayer, int nUniqueId, short nType);
+        public override Int16 SoundGeneratorStreamElementSlidingToneTypeSet(Int16 nPlayer, Int32 nUniqueId, Int16 nType)
         {
-            return base.djSoundGeneratorStreamElementSlidingToneTypeSet(nPlayer, nUniqueId, nType);
+            return djSoundGeneratorStreamElementSlidingToneTypeSet(nPlayer, nUniqueId, nType);
         }
 
-        public new Int16 SoundGeneratorStreamElementSlidingToneLimitsSet
+        [DllImport("NorbeLor.dll")]
+        internal static extern short djSoundGeneratorStreamElementSlidingToneLimitsSet(short nPlayer, int nUniqueId, float fFreqStart, float fFreqEnd, float fAmplitudeStart, float fAmplitudeEnd);
+        public override Int16 SoundGeneratorStreamElementSlidingToneLimitsSet
         (
             Int16 nPlayer,
             Int32 nUniqueId,
@@ -1354,7 +1529,7 @@ namespace JalteBex
             Single fAmplitudeEnd
         )
         {
-            return base.djSoundGeneratorStreamElementSlidingToneLimitsSet
+            return djSoundGeneratorStreamElementSlidingToneLimitsSet
             (
                 nPlayer,
                 nUniqueId,
@@ -1365,17 +1540,23 @@ namespace JalteBex
             );
         }
 
-        public new Int16 SoundGeneratorStreamElementNoiseTypeSet(Int16 nPlayer, Int32 nUniqueId, Int16 nType)
+        [DllImport("NorbeLor.dll")]
+        internal static extern short djSoundGeneratorStreamElementNoiseTypeSet(short nPlayer, int nUniqueId, short nType);
+        public override Int16 SoundGeneratorStreamElementNoiseTypeSet(Int16 nPlayer, Int32 nUniqueId, Int16 nType)
         {
-            return base.djSoundGeneratorStreamElementNoiseTypeSet(nPlayer, nUniqueId, nType);
+            return djSoundGeneratorStreamElementNoiseTypeSet(nPlayer, nUniqueId, nType);
         }
 
-        public new Int16 SoundGeneratorStreamElementSpeechVoiceSet(Int16 nEditor, Int32 nUniqueId, Int32 nVoice)
+        [DllImport("NorbeLor.dll")]
+        internal static extern short djSoundGeneratorStreamElementSpeechVoiceSet(short nEditor, int nUniqueId, int nVoice);
+        public override Int16 SoundGeneratorStreamElementSpeechVoiceSet(Int16 nEditor, Int32 nUniqueId, Int32 nVoice)
         {
-            return base.djSoundGeneratorStreamElementSpeechVoiceSet(nEditor, nUniqueId, nVoice);
+            return djSoundGeneratorStreamElementSpeechVoiceSet(nEditor, nUniqueId, nVoice);
         }
 
-        public new Int16 SoundComposerEditorItemDtmfStringSet
+        [DllImport("NorbeLor.dll", CharSet = CharSet.Unicode)]
+        internal static extern short djSoundComposerEditorItemDtmfStringSet(short nEditor, int nUniqueId, string szDtmf, int nWaveToneDurationMs, int nSilenceMs, int nFadeInMs, int nFadeOutMs);
+        public override Int16 SoundComposerEditorItemDtmfStringSet
         (
             Int16 nEditor,
             Int32 nUniqueId,
@@ -1386,7 +1567,7 @@ namespace JalteBex
             Int32 nFadeOutMs
         )
         {
-            return base.djSoundComposerEditorItemDtmfStringSet
+            return djSoundComposerEditorItemDtmfStringSet
             (
                 nEditor,
                 nUniqueId,
@@ -1398,30 +1579,36 @@ namespace JalteBex
             );
         }
 
-        public new Int16 SoundComposerEditorItemSoundFileDownmixToMonoGet(
+        [DllImport("NorbeLor.dll")]
+        internal static extern short djSoundComposerEditorItemSoundFileDownmixToMonoGet(short nEditor, int nUniqueId, ref bool bDownMixToMono);
+        public override Int16 SoundComposerEditorItemSoundFileDownmixToMonoGet(
             Int16 nEditor,
             Int32 nUniqueId,
             ref Boolean bDownMixToMono)
         {
-            return base.djSoundComposerEditorItemSoundFileDownmixToMonoGet(
+            return djSoundComposerEditorItemSoundFileDownmixToMonoGet(
                 nEditor,
                 nUniqueId,
                 ref bDownMixToMono);
         }
 
-        public new Int16 SoundComposerEditorItemSoundFileDownmixToMonoSet(
+        [DllImport("NorbeLor.dll")]
+        internal static extern short djSoundComposerEditorItemSoundFileDownmixToMonoSet(short nEditor, int nUniqueId, bool bDownMixToMono);
+        public override Int16 SoundComposerEditorItemSoundFileDownmixToMonoSet(
             Int16 nEditor,
             Int32 nUniqueId,
             Boolean bDownMixToMono)
         {
-            return base.djSoundComposerEditorItemSoundFileDownmixToMonoSet(
+            return djSoundComposerEditorItemSoundFileDownmixToMonoSet(
                 nEditor,
                 nUniqueId,
                 bDownMixToMono);
         }
         #endregion //Generic segment data specifiers
 
-        public new Int16 EditorFillWithSilence
+        [DllImport("NorbeLor.dll")]
+        internal static extern short djEditorFillWithSilence(short nEditor, int nSampleRate, short nChannels, int nSilenceMs);
+        public override Int16 EditorFillWithSilence
         (
             Int16 nEditor,
             Int32 nSampleRate,
@@ -1429,7 +1616,7 @@ namespace JalteBex
             Int32 nSilenceMs
         )
         {
-            return base.djEditorFillWithSilence
+            return djEditorFillWithSilence
             (
                 nEditor,
                 nSampleRate,
@@ -1439,14 +1626,16 @@ namespace JalteBex
         }
 
         #region WaveformGenerator
-        public new Int16 WaveformAnalyzerSetEmptySettings
+        [DllImport("NorbeLor.dll")]
+        internal static extern short djWaveformAnalyzerSetEmptySettings(short nPlayer, int nDurationMs, short nChannels);
+        public override Int16 WaveformAnalyzerSetEmptySettings
         (
             Int16 nPlayer,
             Int32 nDurationMs,
             Int16 nChannels
         )
         {
-            return base.djWaveformAnalyzerSetEmptySettings
+            return djWaveformAnalyzerSetEmptySettings
             (
                 nPlayer,
                 nDurationMs,
@@ -1455,29 +1644,39 @@ namespace JalteBex
         }
         #endregion //Waveform Generator
 
-        public new Int16 SoundGeneratorStreamElementFriendlyNameGet(Int16 nPlayer, Int32 nUniqueId, Char[] pBuffer, ref Int32 lenBuffer)
+        [DllImport("NorbeLor.dll", CharSet = CharSet.Unicode)]
+        internal static extern short djSoundGeneratorStreamElementFriendlyNameGet(short nPlayer, int nUniqueId, [In, Out] char[] pBuffer, ref int lenBuffer);
+        public override Int16 SoundGeneratorStreamElementFriendlyNameGet(Int16 nPlayer, Int32 nUniqueId, Char[] pBuffer, ref Int32 lenBuffer)
         {
-            return base.djSoundGeneratorStreamElementFriendlyNameGet(nPlayer, nUniqueId, pBuffer, ref lenBuffer);
+            return djSoundGeneratorStreamElementFriendlyNameGet(nPlayer, nUniqueId, pBuffer, ref lenBuffer);
         }
 
-        public new Int16 SoundGeneratorStreamElementFriendlyNameSet(Int16 nPlayer, Int32 nUniqueId, String strFriendlyName)
+        [DllImport("NorbeLor.dll", CharSet = CharSet.Unicode)]
+        internal static extern short djSoundGeneratorStreamElementFriendlyNameSet(short nPlayer, int nUniqueId, string strFriendlyName);
+        public override Int16 SoundGeneratorStreamElementFriendlyNameSet(Int16 nPlayer, Int32 nUniqueId, String strFriendlyName)
         {
-            return base.djSoundGeneratorStreamElementFriendlyNameSet(nPlayer, nUniqueId, strFriendlyName);
+            return djSoundGeneratorStreamElementFriendlyNameSet(nPlayer, nUniqueId, strFriendlyName);
         }
 
-        public new Int16 SoundGeneratorStreamElementChannelGet(Int16 nPlayer, Int32 nUniqueId, ref Int16 nChannel)
+        [DllImport("NorbeLor.dll")]
+        internal static extern short djSoundGeneratorStreamElementChannelGet(short nPlayer, int nUniqueId, ref short nChannel);
+        public override Int16 SoundGeneratorStreamElementChannelGet(Int16 nPlayer, Int32 nUniqueId, ref Int16 nChannel)
         {
-            return base.djSoundGeneratorStreamElementChannelGet(nPlayer, nUniqueId, ref nChannel);
+            return djSoundGeneratorStreamElementChannelGet(nPlayer, nUniqueId, ref nChannel);
         }
 
-        public new Int16 SoundGeneratorStreamElementChannelSet(Int16 nPlayer, Int32 nUniqueId, Int16 nChannel)
+        [DllImport("NorbeLor.dll")]
+        internal static extern short djSoundGeneratorStreamElementChannelSet(short nPlayer, int nUniqueId, short nChannel);
+        public override Int16 SoundGeneratorStreamElementChannelSet(Int16 nPlayer, Int32 nUniqueId, Int16 nChannel)
         {
-            return base.djSoundGeneratorStreamElementChannelSet(nPlayer, nUniqueId, nChannel);
+            return djSoundGeneratorStreamElementChannelSet(nPlayer, nUniqueId, nChannel);
         }
 
-        public new Int16 SoundComposerEditorItemSoundFileVolumeFadingRemove(Int16 nEditor, Int32 nUniqueId, Boolean bFadeIn)
+        [DllImport("NorbeLor.dll")]
+        internal static extern short djSoundComposerEditorItemSoundFileVolumeFadingRemove(short nEditor, int nUniqueId, bool bFadeIn);
+        public override Int16 SoundComposerEditorItemSoundFileVolumeFadingRemove(Int16 nEditor, Int32 nUniqueId, Boolean bFadeIn)
         {
-            return base.djSoundComposerEditorItemSoundFileVolumeFadingRemove(nEditor, nUniqueId, bFadeIn);
+            return djSoundComposerEditorItemSoundFileVolumeFadingRemove(nEditor, nUniqueId, bFadeIn);
         }
     }
     #endregion //DJx86/windows

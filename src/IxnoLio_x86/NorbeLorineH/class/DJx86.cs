@@ -1,3 +1,4 @@
+using System.Runtime.InteropServices;
 using System;
 
 namespace JalteBex
@@ -11,7 +12,9 @@ internal partial class DJx86 : djWrapper
 /*
 Move and resize a TracksBoard.
 */
-public short TrackBoardMove (short nPlayer, int dwX, int dwY, int dwWidth, int dwHeight)
+[DllImport("NorbeLor.dll")]
+internal static extern short djTrackBoardMove(short nPlayer, int dwX, int dwY, int dwWidth, int dwHeight);
+public override short TrackBoardMove (short nPlayer, int dwX, int dwY, int dwWidth, int dwHeight)
 {
 		return djTrackBoardMove (nPlayer, dwX, dwY, dwWidth, dwHeight);
 }
@@ -19,7 +22,9 @@ public short TrackBoardMove (short nPlayer, int dwX, int dwY, int dwWidth, int d
 /*
 Show or hide a TracksBoard window.
 */
-public short TrackBoardShow (short nPlayer, bool bShow)
+[DllImport("NorbeLor.dll")]
+internal static extern short djTrackBoardShow(short nPlayer, bool bShow);
+public override short TrackBoardShow (short nPlayer, bool bShow)
 {
 		return djTrackBoardShow (nPlayer, bShow);
 }
@@ -27,7 +32,9 @@ public short TrackBoardShow (short nPlayer, bool bShow)
 /*
 Destroys a TrackBoard (it cannot be shown anymore).
 */
-public short TrackBoardDestroy (short nPlayer)
+[DllImport("NorbeLor.dll")]
+internal static extern short djTrackBoardDestroy(short nPlayer);
+public override short TrackBoardDestroy (short nPlayer)
 {
 		return djTrackBoardDestroy (nPlayer);
 }
@@ -35,7 +42,9 @@ public short TrackBoardDestroy (short nPlayer)
 /*
 Refreshes a TrackBoard.
 */
-public short TrackBoardRefresh (short nPlayer)
+[DllImport("NorbeLor.dll")]
+internal static extern short djTrackBoardRefresh(short nPlayer);
+public override short TrackBoardRefresh (short nPlayer)
 {
 		return djTrackBoardRefresh (nPlayer);
 }
@@ -43,7 +52,9 @@ public short TrackBoardRefresh (short nPlayer)
 /*
 Frees all data structures currently used by the WValume (for example the drawn wave).
 */
-public short TrackBoardFreeMemory (short nPlayer)
+[DllImport("NorbeLor.dll")]
+internal static extern short djTrackBoardFreeMemory(short nPlayer);
+public override short TrackBoardFreeMemory (short nPlayer)
 {
 		return djTrackBoardFreeMemory (nPlayer);
 }
@@ -51,7 +62,9 @@ public short TrackBoardFreeMemory (short nPlayer)
 /*
 TrackBoard display. Get the time length of the wave currently displayed.
 */
-public short TrackBoardGetDisplayRange (short nPlayer, ref int nStartPosInMs,
+[DllImport("NorbeLor.dll")]
+internal static extern short djTrackBoardGetDisplayRange(short nPlayer, ref int nStartPosInMs, ref int nEndPosInMs);
+public override short TrackBoardGetDisplayRange (short nPlayer, ref int nStartPosInMs,
 		ref int nEndPosInMs)
 {
 		return djTrackBoardGetDisplayRange (nPlayer, ref nStartPosInMs, ref nEndPosInMs);
@@ -60,7 +73,9 @@ public short TrackBoardGetDisplayRange (short nPlayer, ref int nStartPosInMs,
 /*
 TrackBoard display. Set the time length of the wave currently displayed.
 */
-public short TrackBoardSetDisplayRange (short nPlayer, int nStartPosInMs, int nEndPosInMs)
+[DllImport("NorbeLor.dll")]
+internal static extern short djTrackBoardSetDisplayRange(short nPlayer, int nStartPosInMs, int nEndPosInMs);
+public override short TrackBoardSetDisplayRange (short nPlayer, int nStartPosInMs, int nEndPosInMs)
 {
 		return djTrackBoardSetDisplayRange (nPlayer, nStartPosInMs, nEndPosInMs);
 }
@@ -68,7 +83,9 @@ public short TrackBoardSetDisplayRange (short nPlayer, int nStartPosInMs, int nE
 /*
 TrackBoard playhead. Get the current position of the playhead.
 */
-public short TrackBoardGetPlayHeadPosition (short nPlayer, ref bool bPlayHeadAvailable,
+[DllImport("NorbeLor.dll")]
+internal static extern short djTrackBoardGetPlayHeadPosition(short nPlayer, ref bool bPlayHeadAvailable, ref int nPosInMs);
+public override short TrackBoardGetPlayHeadPosition (short nPlayer, ref bool bPlayHeadAvailable,
 		ref int nPosInMs)
 {
 		return djTrackBoardGetPlayHeadPosition (nPlayer, ref bPlayHeadAvailable, ref nPosInMs);
@@ -77,7 +94,9 @@ public short TrackBoardGetPlayHeadPosition (short nPlayer, ref bool bPlayHeadAva
 /*
 TrackBoard playhead. Set the current position of the playhead.
 */
-public short TrackBoardSetPlayHeadPosition (short nPlayer, bool bPlayHeadAvailable,
+[DllImport("NorbeLor.dll")]
+internal static extern short djTrackBoardSetPlayHeadPosition(short nPlayer, bool bPlayHeadAvailable, int nPosInMs);
+public override short TrackBoardSetPlayHeadPosition (short nPlayer, bool bPlayHeadAvailable,
 		int nPosInMs)
 {
 		return djTrackBoardSetPlayHeadPosition (nPlayer, bPlayHeadAvailable,
@@ -87,7 +106,9 @@ public short TrackBoardSetPlayHeadPosition (short nPlayer, bool bPlayHeadAvailab
 /*
 TrackBoard display. Get the time length and/or the pixels of the wave currently displayed.
 */
-public short TrackBoardGetDisplayWidth (short nPlayer, ref int nWidthInMs,
+[DllImport("NorbeLor.dll")]
+internal static extern short djTrackBoardGetDisplayWidth(short nPlayer, ref int nWidthInMs, ref int nWidthInPixels);
+public override short TrackBoardGetDisplayWidth (short nPlayer, ref int nWidthInMs,
 		ref int nWidthInPixels)
 {
 		return djTrackBoardGetDisplayWidth (nPlayer, ref nWidthInMs, ref nWidthInPixels);
@@ -96,7 +117,9 @@ public short TrackBoardGetDisplayWidth (short nPlayer, ref int nWidthInMs,
 /*
 TrackBoard display. Horizontal or vertical scrolling.
 */
-public short TrackBoardScroll (short nPlayer, bool bHorizontal, int nAmount)
+[DllImport("NorbeLor.dll")]
+internal static extern short djTrackBoardScroll(short nPlayer, bool bHorizontal, int nAmount);
+public override short TrackBoardScroll (short nPlayer, bool bHorizontal, int nAmount)
 {
 		return djTrackBoardScroll (nPlayer, bHorizontal, nAmount);
 }
@@ -104,7 +127,9 @@ public short TrackBoardScroll (short nPlayer, bool bHorizontal, int nAmount)
 /*
 TrackBoard display. Zoom to the whole sound file length (all visible).
 */
-public short TrackBoardZoomToFullSound (short nPlayer)
+[DllImport("NorbeLor.dll")]
+internal static extern short djTrackBoardZoomToFullSound(short nPlayer);
+public override short TrackBoardZoomToFullSound (short nPlayer)
 {
 		return djTrackBoardZoomToFullSound (nPlayer);
 }
@@ -112,7 +137,9 @@ public short TrackBoardZoomToFullSound (short nPlayer)
 /*
 TrackBoard display. Horizontal or vertical zoom (in or out).
 */
-public short TrackBoardZoom (short nPlayer, bool bHorizontal, short nZoomDirection)
+[DllImport("NorbeLor.dll")]
+internal static extern short djTrackBoardZoom(short nPlayer, bool bHorizontal, short nZoomDirection);
+public override short TrackBoardZoom (short nPlayer, bool bHorizontal, short nZoomDirection)
 {
 		return djTrackBoardZoom (nPlayer, bHorizontal, nZoomDirection);
 }
@@ -121,7 +148,9 @@ public short TrackBoardZoom (short nPlayer, bool bHorizontal, short nZoomDirecti
 TrackBoard cursors. Change default TracksBoard mouse cursors.
 
 */
-public short TrackBoardSetCursors (short nPlayer, short nCursorMode, IntPtr hCursorResize,
+[DllImport("NorbeLor.dll")]
+internal static extern short djTrackBoardSetCursors(short nPlayer, short nCursorMode, IntPtr hCursorResize, IntPtr hCursorPan);
+public override short TrackBoardSetCursors (short nPlayer, short nCursorMode, IntPtr hCursorResize,
 		IntPtr hCursorPan)
 {
 		return djTrackBoardSetCursors (nPlayer, nCursorMode, hCursorResize, hCursorPan);
@@ -132,7 +161,9 @@ TrackBoard picture background. Set the background picture from a file (virtually
 detailed support is listed in the product generic documentation).
 Requires a full window refresh to be correctly displayed.
 */
-public short TrackBoardSetBackPictureFromFile (short nPlayer, string szPathname,
+[DllImport("NorbeLor.dll", CharSet = CharSet.Unicode)]
+internal static extern short djTrackBoardSetBackPictureFromFile(short nPlayer, string szPathname, short nMode);
+public override short TrackBoardSetBackPictureFromFile (short nPlayer, string szPathname,
 		short nMode)
 {
 		return djTrackBoardSetBackPictureFromFile (nPlayer, szPathname, nMode);
@@ -142,7 +173,9 @@ public short TrackBoardSetBackPictureFromFile (short nPlayer, string szPathname,
 TrackBoard picture background. Set the background picture from an HBITMAP object.
 Requires a full window refresh to be correctly displayed.
 */
-public short TrackBoardSetBackPictureFromHandle (short nPlayer, IntPtr hBitmap, short nMode)
+[DllImport("NorbeLor.dll")]
+internal static extern short djTrackBoardSetBackPictureFromHandle(short nPlayer, IntPtr hBitmap, short nMode);
+public override short TrackBoardSetBackPictureFromHandle (short nPlayer, IntPtr hBitmap, short nMode)
 {
 		return djTrackBoardSetBackPictureFromHandle (nPlayer, hBitmap, nMode);
 }
@@ -153,6 +186,8 @@ Used to amplify all amplitudes, to better reflect what the speakers are actually
 To control a single file use VolumePointAdd and VolumePointSetAmplitude,
 and set the Y value to 1.0.
 */
+[DllImport("NorbeLor.dll")]
+internal static extern short djTrackBoardSetVerticalZoomFactor(short nPlayer, short nZoomPercentage);
 public short TrackBoardSetVerticalZoomFactor (short nPlayer, short nZoomPercentage)
 {
 		return djTrackBoardSetVerticalZoomFactor (nPlayer, nZoomPercentage);
@@ -163,6 +198,8 @@ TrackBoard mouse. Get the current mouse actions triggered by the user.
 Normally you have to call this function every time you got a MOUSE_MESSAGE
 message.
 */
+[DllImport("NorbeLor.dll")]
+internal static extern short djTrackBoardMouseActionGet(short nPlayer, int dwUniqueId, MOUSE_ACTION_DESC_2 pMouseActionDesc);
 public short TrackBoardMouseActionGet (short nPlayer, Int32 dwUniqueId, MOUSE_ACTION_DESC_2 pMouseActionDesc)
 {
 		return djTrackBoardMouseActionGet (nPlayer, dwUniqueId, pMouseActionDesc);
@@ -171,7 +208,9 @@ public short TrackBoardMouseActionGet (short nPlayer, Int32 dwUniqueId, MOUSE_AC
 /*
 TrackBoard. Get rectangle coordinates.
 */
-public short TrackBoardGetRectangle (short nPlayer, short nIdRectangle, Int32 nFirstId, Int32 nSecondId,
+[DllImport("NorbeLor.dll")]
+internal static extern short djTrackBoardGetRectangle(short nPlayer, short nIdRectangle, int nFirstId, int nSecondId, ref int nLeft, ref int nTop, ref int nWidth, ref int nHeight);
+public override short TrackBoardGetRectangle (short nPlayer, short nIdRectangle, Int32 nFirstId, Int32 nSecondId,
 		ref int nLeft, ref int nTop, ref int nWidth, ref int nHeight)
 {
 		return djTrackBoardGetRectangle (nPlayer, nIdRectangle, nFirstId, nSecondId,
@@ -185,6 +224,8 @@ public short TrackBoardGetRectangle (short nPlayer, short nIdRectangle, Int32 nF
 TrackBoard playhead movement. Enable or disable moving the red line that identifies
 the playhead with the mouse. Default: disabled.
 */
+[DllImport("NorbeLor.dll")]
+internal static extern short djTrackBoardEnableVertLineMouseMove(short nPlayer, bool bEnable);
 public short TrackBoardEnableVertLineMouseMove (short nPlayer,
 		bool bEnable)
 {
@@ -194,7 +235,9 @@ public short TrackBoardEnableVertLineMouseMove (short nPlayer,
 /*
 TrackBoard playhead line. Manually set the thickness of the playhead line.
 */
-public short TrackBoardSetPlayHeadLineWidth (short nPlayer, short nWidthInPixels)
+[DllImport("NorbeLor.dll")]
+internal static extern short djTrackBoardSetPlayHeadLineWidth(short nPlayer, short nWidthInPixels);
+public override short TrackBoardSetPlayHeadLineWidth (short nPlayer, short nWidthInPixels)
 {
 		return djTrackBoardSetPlayHeadLineWidth (nPlayer, nWidthInPixels);
 }
@@ -202,7 +245,9 @@ public short TrackBoardSetPlayHeadLineWidth (short nPlayer, short nWidthInPixels
 /*
 TrackBoard customization. Get various TrackBoard options.
 */
-public short TrackBoardGetGeneralSettings (short nPlayer, ref TRACKSBOARD_GENERAL_SETTINGS_DLL pDesc)
+[DllImport("NorbeLor.dll")]
+internal static extern short djTrackBoardGetGeneralSettings(short nPlayer, ref TRACKSBOARD_GENERAL_SETTINGS_DLL pDesc);
+public override short TrackBoardGetGeneralSettings (short nPlayer, ref TRACKSBOARD_GENERAL_SETTINGS_DLL pDesc)
 {
 		return djTrackBoardGetGeneralSettings (nPlayer, ref pDesc);
 }
@@ -210,7 +255,9 @@ public short TrackBoardGetGeneralSettings (short nPlayer, ref TRACKSBOARD_GENERA
 /*
 TrackBoard customization. Set various TrackBoard options.
 */
-public short TrackBoardSetGeneralSettings (short nPlayer, ref TRACKSBOARD_GENERAL_SETTINGS_DLL pDesc)
+[DllImport("NorbeLor.dll")]
+internal static extern short djTrackBoardSetGeneralSettings(short nPlayer, ref TRACKSBOARD_GENERAL_SETTINGS_DLL pDesc);
+public override short TrackBoardSetGeneralSettings (short nPlayer, ref TRACKSBOARD_GENERAL_SETTINGS_DLL pDesc)
 {
 		return djTrackBoardSetGeneralSettings (nPlayer, ref pDesc);
 }
@@ -218,7 +265,9 @@ public short TrackBoardSetGeneralSettings (short nPlayer, ref TRACKSBOARD_GENERA
 /*
 TrackBoard customization. Get some scroll bar options.
 */
-public short TrackBoardGetScrollbarsSettings (short nPlayer,
+[DllImport("NorbeLor.dll")]
+internal static extern short djTrackBoardGetScrollbarsSettings(short nPlayer, ref TRACKSBOARD_SCROLLBARS_SETTINGS_DLL pDesc);
+public override short TrackBoardGetScrollbarsSettings (short nPlayer,
 		ref TRACKSBOARD_SCROLLBARS_SETTINGS_DLL pDesc)
 {
 		return djTrackBoardGetScrollbarsSettings (nPlayer, ref pDesc);
@@ -227,7 +276,9 @@ public short TrackBoardGetScrollbarsSettings (short nPlayer,
 /*
 TrackBoard customization. Set some scroll bar options.
 */
-public short TrackBoardSetScrollbarsSettings (short nPlayer,
+[DllImport("NorbeLor.dll")]
+internal static extern short djTrackBoardSetScrollbarsSettings(short nPlayer, ref TRACKSBOARD_SCROLLBARS_SETTINGS_DLL pDesc);
+public override short TrackBoardSetScrollbarsSettings (short nPlayer,
 		ref TRACKSBOARD_SCROLLBARS_SETTINGS_DLL pDesc)
 {
 		return djTrackBoardSetScrollbarsSettings (nPlayer, ref pDesc);
@@ -236,7 +287,9 @@ public short TrackBoardSetScrollbarsSettings (short nPlayer,
 /*
 TrackBoard customization. Get some Rulers options.
 */
-public short TrackBoardGetRulersSettings (short nPlayer, ref TRACKSBOARD_RULERS_SETTINGS_DLL config, ref QUAVONIX_LOGFONT_DLL logfont, char[] pBuffer, ref int lenBuffer)
+[DllImport("NorbeLor.dll", CharSet = CharSet.Unicode)]
+internal static extern short djTrackBoardGetRulersSettings(short nPlayer, ref TRACKSBOARD_RULERS_SETTINGS_DLL config, ref QUAVONIX_LOGFONT_DLL logfont, [In, Out] char[] pBuffer, ref int lenBuffer);
+public override short TrackBoardGetRulersSettings (short nPlayer, ref TRACKSBOARD_RULERS_SETTINGS_DLL config, ref QUAVONIX_LOGFONT_DLL logfont, char[] pBuffer, ref int lenBuffer)
 {
 		return djTrackBoardGetRulersSettings (nPlayer, ref config, ref logfont, pBuffer, ref lenBuffer);
 }
@@ -244,7 +297,9 @@ public short TrackBoardGetRulersSettings (short nPlayer, ref TRACKSBOARD_RULERS_
 /*
 TrackBoard customization. Set some Rulers options.
 */
-public short TrackBoardSetRulersSettings (short nPlayer, ref TRACKSBOARD_RULERS_SETTINGS_DLL config, int hFont)
+[DllImport("NorbeLor.dll")]
+internal static extern short djTrackBoardSetRulersSettings(short nPlayer, ref TRACKSBOARD_RULERS_SETTINGS_DLL config, int hFont);
+public override short TrackBoardSetRulersSettings (short nPlayer, ref TRACKSBOARD_RULERS_SETTINGS_DLL config, int hFont)
 {
 		return djTrackBoardSetRulersSettings (nPlayer, ref config, hFont);
 }
@@ -252,7 +307,9 @@ public short TrackBoardSetRulersSettings (short nPlayer, ref TRACKSBOARD_RULERS_
 /*
 TrackBoard waveform. Get some wave options.
 */
-public short TrackBoardGetWaveSettings (short nPlayer, ref TRACKSBOARD_WAVEFORM_SETTINGS_DLL config)
+[DllImport("NorbeLor.dll")]
+internal static extern short djTrackBoardGetWaveSettings(short nPlayer, ref TRACKSBOARD_WAVEFORM_SETTINGS_DLL config);
+public override short TrackBoardGetWaveSettings (short nPlayer, ref TRACKSBOARD_WAVEFORM_SETTINGS_DLL config)
 {
 		return djTrackBoardGetWaveSettings (nPlayer, ref config);
 }
@@ -260,7 +317,9 @@ public short TrackBoardGetWaveSettings (short nPlayer, ref TRACKSBOARD_WAVEFORM_
 /*
 TrackBoard waveform. Set some wave options.
 */
-public short TrackBoardSetWaveSettings (short nPlayer, ref TRACKSBOARD_WAVEFORM_SETTINGS_DLL config)
+[DllImport("NorbeLor.dll")]
+internal static extern short djTrackBoardSetWaveSettings(short nPlayer, ref TRACKSBOARD_WAVEFORM_SETTINGS_DLL config);
+public override short TrackBoardSetWaveSettings (short nPlayer, ref TRACKSBOARD_WAVEFORM_SETTINGS_DLL config)
 {
 		return djTrackBoardSetWaveSettings (nPlayer, ref config);
 }
@@ -268,7 +327,9 @@ public short TrackBoardSetWaveSettings (short nPlayer, ref TRACKSBOARD_WAVEFORM_
 /*
 TrackBoard customization. Get some Clip options.
 */
-public short TrackBoardGetItemSettings (short nPlayer, ref TRACKSBOARD_ITEM_SETTINGS_DLL config, ref QUAVONIX_LOGFONT_DLL logfont, char[] pBuffer, ref int lenBuffer)
+[DllImport("NorbeLor.dll", CharSet = CharSet.Unicode)]
+internal static extern short djTrackBoardGetItemSettings(short nPlayer, ref TRACKSBOARD_ITEM_SETTINGS_DLL config, ref QUAVONIX_LOGFONT_DLL logfont, [In, Out] char[] pBuffer, ref int lenBuffer);
+public override short TrackBoardGetItemSettings (short nPlayer, ref TRACKSBOARD_ITEM_SETTINGS_DLL config, ref QUAVONIX_LOGFONT_DLL logfont, char[] pBuffer, ref int lenBuffer)
 {
 		return djTrackBoardGetItemSettings (nPlayer, ref config, ref logfont, pBuffer, ref lenBuffer);
 }
@@ -276,7 +337,9 @@ public short TrackBoardGetItemSettings (short nPlayer, ref TRACKSBOARD_ITEM_SETT
 /*
 TrackBoard customization. Set some Clip options.
 */
-public short TrackBoardSetItemSettings (short nPlayer, ref TRACKSBOARD_ITEM_SETTINGS_DLL config, int hFont)
+[DllImport("NorbeLor.dll")]
+internal static extern short djTrackBoardSetItemSettings(short nPlayer, ref TRACKSBOARD_ITEM_SETTINGS_DLL config, int hFont);
+public override short TrackBoardSetItemSettings (short nPlayer, ref TRACKSBOARD_ITEM_SETTINGS_DLL config, int hFont)
 {
 		return djTrackBoardSetItemSettings (nPlayer, ref config, hFont);
 }
@@ -286,7 +349,9 @@ TrackBoard. Load the current TrackBoard configuration from an .ini file (saved w
 Load sound files and volumes, too.
 Not normally needed (try with TrackBoardSaveSessionLoad).
 */
-public short TrackBoardLoadSettings (short nPlayer, string szPathname)
+[DllImport("NorbeLor.dll", CharSet = CharSet.Unicode)]
+internal static extern short djTrackBoardLoadSettings(short nPlayer, string szPathname);
+public override short TrackBoardLoadSettings (short nPlayer, string szPathname)
 {
 		return djTrackBoardLoadSettings (nPlayer, szPathname);
 }
@@ -296,7 +361,9 @@ TrackBoard. Load the current TrackBoard configuration from a binary buffer (save
 Load sound files and volumes, too.
 Not normally needed (try with TrackBoardSaveSessionLoad).
 */
-public short TrackBoardLoadSettingsFromBuffer (short nPlayer, byte[] pBuffer, int nBufferlen)
+[DllImport("NorbeLor.dll")]
+internal static extern short djTrackBoardLoadSettingsFromBuffer(short nPlayer, byte[] pBuffer, int nBufferlen);
+public override short TrackBoardLoadSettingsFromBuffer (short nPlayer, byte[] pBuffer, int nBufferlen)
 {
 		return djTrackBoardLoadSettingsFromBuffer (nPlayer, pBuffer, nBufferlen);
 }
@@ -306,7 +373,9 @@ TrackBoard. Save the current TrackBoard configuration to an .ini file (to be re-
 Save sound files and volumes, too.
 Not normally needed (try with TrackBoardSaveSessionSave).
 */
-public short TrackBoardSaveSettings (short nPlayer, string szPathname)
+[DllImport("NorbeLor.dll", CharSet = CharSet.Unicode)]
+internal static extern short djTrackBoardSaveSettings(short nPlayer, string szPathname);
+public override short TrackBoardSaveSettings (short nPlayer, string szPathname)
 {
 		return djTrackBoardSaveSettings (nPlayer, szPathname);
 }
@@ -315,7 +384,9 @@ public short TrackBoardSaveSettings (short nPlayer, string szPathname)
 /*
 TrackBoard view mode.
 */
-public short TrackBoardViewModeSet (short nPlayer, short nMode)
+[DllImport("NorbeLor.dll")]
+internal static extern short djTrackBoardViewModeSet(short nPlayer, short nMode);
+public override short TrackBoardViewModeSet (short nPlayer, short nMode)
 {
 		return djTrackBoardViewModeSet (nPlayer, nMode);
 }
@@ -323,7 +394,9 @@ public short TrackBoardViewModeSet (short nPlayer, short nMode)
 /*
 TrackBoard view mode.
 */
-public short TrackBoardViewModeGet (short nPlayer, ref int nMode)
+[DllImport("NorbeLor.dll")]
+internal static extern short djTrackBoardViewModeGet(short nPlayer, ref int nMode);
+public override short TrackBoardViewModeGet (short nPlayer, ref int nMode)
 {
 		return djTrackBoardViewModeGet (nPlayer, ref nMode);
 }
@@ -332,7 +405,9 @@ public short TrackBoardViewModeGet (short nPlayer, ref int nMode)
 TrackBoard. Customize how times must be displayed.
 Requires TrackBoardPreserveSettings to be active.
 */
-public short TrackBoardFormattedTimeSettings (short nPlayer, bool bShowHours,
+[DllImport("NorbeLor.dll", CharSet = CharSet.Unicode)]
+internal static extern short djTrackBoardFormattedTimeSettings(short nPlayer, bool bShowHours, string strHourSeparator, string strMsSeparator, short nNumberOfMsDigits, bool bRemoveZeroes);
+public override short TrackBoardFormattedTimeSettings (short nPlayer, bool bShowHours,
 		string strHourSeparator, string strMsSeparator,
 		short nNumberOfMsDigits, bool bRemoveZeroes)
 {
@@ -344,6 +419,8 @@ public short TrackBoardFormattedTimeSettings (short nPlayer, bool bShowHours,
 /*
 TrackBoard. Enable/disable vertical auto zoom.
 */
+[DllImport("NorbeLor.dll")]
+internal static extern short djTrackBoardAutoZoomEnable(short nPlayer, bool bAutoVertZoom);
 public short TrackBoardAutoZoomEnable (short nPlayer, bool bAutoVertZoom)
 {
 		return djTrackBoardAutoZoomEnable (nPlayer, bAutoVertZoom);
@@ -352,6 +429,8 @@ public short TrackBoardAutoZoomEnable (short nPlayer, bool bAutoVertZoom)
 /*
 TrackBoard snapshot. Saves a snapshot in various formats of the current TrackBoard window.
 */
+[DllImport("NorbeLor.dll", CharSet = CharSet.Unicode)]
+internal static extern short djTrackBoardSnapshotWindowSaveToFileW(short nPlayer, string szPathname, short nFormat, int nFormatParameter);
 public short TrackBoardSnapshotWindowSaveToFileW (short nPlayer,
 		string szPathname,
 		short nFormat,
@@ -365,7 +444,9 @@ public short TrackBoardSnapshotWindowSaveToFileW (short nPlayer,
 /*
 TrackBoard. Get rectangle and items from mouse position.
 */
-public short TrackBoardMouseActionRectangleGet (short nPlayer,
+[DllImport("NorbeLor.dll")]
+internal static extern short djTrackBoardMouseActionRectangleGet(short nPlayer, int xPos, int yPos, ref short nRectangle, ref short nTrack, ref int nItemUniqueId, ref int nItemVolumePointIndex);
+public override short TrackBoardMouseActionRectangleGet (short nPlayer,
 		Int32 xPos, Int32 yPos,
 		ref short nRectangle, ref short nTrack,
 		ref Int32 nItemUniqueId,
@@ -380,6 +461,8 @@ public short TrackBoardMouseActionRectangleGet (short nPlayer,
 /*
 TrackBoard. Get mouse actions.
 */
+[DllImport("NorbeLor.dll")]
+internal static extern short djTrackBoardMouseActionGet3(short nPlayer, int dwUniqueId, MOUSE_ACTION_DESC_3 MouseActionDesc);
 public short TrackBoardMouseActionGet3 (short nPlayer, Int32 dwUniqueId,
 		MOUSE_ACTION_DESC_3 MouseActionDesc)
 {
@@ -391,6 +474,8 @@ public short TrackBoardMouseActionGet3 (short nPlayer, Int32 dwUniqueId,
 TrackBoard. Allow or forbid the user to use the scrollbars while "playing" (more precisely,
 while in control of the playhead position).
 */
+[DllImport("NorbeLor.dll")]
+internal static extern short djTrackBoardEnableScrollbarsDuringPlayback(short nPlayer, bool bEnable);
 public short TrackBoardEnableScrollbarsDuringPlayback (short nPlayer,
 		bool bEnable)
 {
@@ -401,7 +486,9 @@ public short TrackBoardEnableScrollbarsDuringPlayback (short nPlayer,
 /*
 TrackBoard. Get the unique ID of the specified item.
 */
-public short TrackBoardItemUniqueIdGet (short nPlayer, Int32 nItem,
+[DllImport("NorbeLor.dll")]
+internal static extern short djTrackBoardItemUniqueIdGet(short nPlayer, int nItem, ref int nUniqueId);
+public override short TrackBoardItemUniqueIdGet (short nPlayer, Int32 nItem,
 		ref Int32 nUniqueId)
 {
 		return djTrackBoardItemUniqueIdGet (nPlayer, nItem,
@@ -411,7 +498,9 @@ public short TrackBoardItemUniqueIdGet (short nPlayer, Int32 nItem,
 /*
 TrackBoard. Remove the specified item.
 */
-public short TrackBoardItemRemove (short nPlayer, Int32 nUniqueId)
+[DllImport("NorbeLor.dll")]
+internal static extern short djTrackBoardItemRemove(short nPlayer, int nUniqueId);
+public override short TrackBoardItemRemove (short nPlayer, Int32 nUniqueId)
 {
 		return djTrackBoardItemRemove (nPlayer, nUniqueId);
 }
@@ -419,7 +508,9 @@ public short TrackBoardItemRemove (short nPlayer, Int32 nUniqueId)
 /*
 TrackBoard. Get number of items in the project, all tracks all counted as single items.
 */
-public short TrackBoardItemsCountGet (short nPlayer, ref Int32 nItems)
+[DllImport("NorbeLor.dll")]
+internal static extern short djTrackBoardItemsCountGet(short nPlayer, ref int nItems);
+public override short TrackBoardItemsCountGet (short nPlayer, ref Int32 nItems)
 {
 		return djTrackBoardItemsCountGet (nPlayer, ref nItems);
 }
@@ -427,7 +518,9 @@ public short TrackBoardItemsCountGet (short nPlayer, ref Int32 nItems)
 /*
 TrackBoard item. Get item really used internally: item in TB_DIALOG_PROJECTISORT_MONO, track in TB_DIALOG_PROJECTISORT_MULTI, item in TB_MUSIC.
 */
-public short TrackBoardItemTypeGet (short nPlayer, Int32 nUniqueId, ref Int32 nType)
+[DllImport("NorbeLor.dll")]
+internal static extern short djTrackBoardItemTypeGet(short nPlayer, int nUniqueId, ref int nType);
+public override short TrackBoardItemTypeGet (short nPlayer, Int32 nUniqueId, ref Int32 nType)
 {
 		return djTrackBoardItemTypeGet (nPlayer, nUniqueId, ref nType);
 }
@@ -435,7 +528,9 @@ public short TrackBoardItemTypeGet (short nPlayer, Int32 nUniqueId, ref Int32 nT
 /*
 TrackBoard. Get item friendly name.
 */
-public short TrackBoardItemFriendlyNameGet (short nPlayer, Int32 nUniqueId,
+[DllImport("NorbeLor.dll", CharSet = CharSet.Unicode)]
+internal static extern short djTrackBoardItemFriendlyNameGet(short nPlayer, int nUniqueId, [In, Out] char[] pBuffer, ref int lenBuffer);
+public override short TrackBoardItemFriendlyNameGet (short nPlayer, Int32 nUniqueId,
 		char[] pBuffer,
 		ref Int32 lenBuffer)
 {
@@ -446,7 +541,9 @@ public short TrackBoardItemFriendlyNameGet (short nPlayer, Int32 nUniqueId,
 /*
 TrackBoard. Set item friendly name.
 */
-public short TrackBoardItemFriendlyNameSet (short nPlayer, Int32 nUniqueId,
+[DllImport("NorbeLor.dll", CharSet = CharSet.Unicode)]
+internal static extern short djTrackBoardItemFriendlyNameSet(short nPlayer, int nUniqueId, string strFriendlyName);
+public override short TrackBoardItemFriendlyNameSet (short nPlayer, Int32 nUniqueId,
 		string strFriendlyName)
 {
 		return djTrackBoardItemFriendlyNameSet (nPlayer, nUniqueId,
@@ -456,7 +553,9 @@ public short TrackBoardItemFriendlyNameSet (short nPlayer, Int32 nUniqueId,
 /*
 TrackBoard. Get item loaded duration, and percentage.
 */
-public short TrackBoardItemDurationGet (short nPlayer, Int32 nUniqueId,
+[DllImport("NorbeLor.dll")]
+internal static extern short djTrackBoardItemDurationGet(short nPlayer, int nUniqueId, ref int nLoadedDurationMs, ref int nOriginalDurationMs);
+public override short TrackBoardItemDurationGet (short nPlayer, Int32 nUniqueId,
 		ref Int32 nLoadedDurationMs,
 		ref Int32 nOriginalDurationMs)
 {
@@ -469,7 +568,9 @@ public short TrackBoardItemDurationGet (short nPlayer, Int32 nUniqueId,
 TrackBoard. Get item relative position to the beginning of the whole project.
 Items may overlay among them.
 */
-public short TrackBoardItemOffsetGet (short nPlayer, Int32 nUniqueId,
+[DllImport("NorbeLor.dll")]
+internal static extern short djTrackBoardItemOffsetGet(short nPlayer, int nUniqueId, ref int nOffsetMs);
+public override short TrackBoardItemOffsetGet (short nPlayer, Int32 nUniqueId,
 		ref Int32 nOffsetMs)
 {
 		return djTrackBoardItemOffsetGet (nPlayer, nUniqueId,
@@ -480,7 +581,9 @@ public short TrackBoardItemOffsetGet (short nPlayer, Int32 nUniqueId,
 TrackBoard. Set item relative position to the beginning of the whole project.
 Items may overlay among them.
 */
-public short TrackBoardItemOffsetSet (short nPlayer, Int32 nUniqueId,
+[DllImport("NorbeLor.dll")]
+internal static extern short djTrackBoardItemOffsetSet(short nPlayer, int nUniqueId, int nOffsetMs);
+public override short TrackBoardItemOffsetSet (short nPlayer, Int32 nUniqueId,
 		Int32 nOffsetMs)
 {
 		return djTrackBoardItemOffsetSet (nPlayer, nUniqueId,
@@ -491,7 +594,9 @@ public short TrackBoardItemOffsetSet (short nPlayer, Int32 nUniqueId,
 TrackBoard. Get item track number.
 You shuold move items from one track to another only for TB_DIALOG_PROJECTISORT_MULTI projects, using this function.
 */
-public short TrackBoardItemTrackGet (short nPlayer, Int32 nUniqueId, ref short nTrack)
+[DllImport("NorbeLor.dll")]
+internal static extern short djTrackBoardItemTrackGet(short nPlayer, int nUniqueId, ref short nTrack);
+public override short TrackBoardItemTrackGet (short nPlayer, Int32 nUniqueId, ref short nTrack)
 {
 		return djTrackBoardItemTrackGet (nPlayer, nUniqueId,
 		ref nTrack);
@@ -501,7 +606,9 @@ public short TrackBoardItemTrackGet (short nPlayer, Int32 nUniqueId, ref short n
 TrackBoard. Set item track number.
 You shuold move items from one track to another only for TB_DIALOG_PROJECTISORT_MULTI projects, using this function.
 */
-public short TrackBoardItemTrackSet (short nPlayer, Int32 nUniqueId,
+[DllImport("NorbeLor.dll")]
+internal static extern short djTrackBoardItemTrackSet(short nPlayer, int nUniqueId, short nTrack);
+public override short TrackBoardItemTrackSet (short nPlayer, Int32 nUniqueId,
 		short nTrack)
 {
 		return djTrackBoardItemTrackSet (nPlayer, nUniqueId,
@@ -511,6 +618,8 @@ public short TrackBoardItemTrackSet (short nPlayer, Int32 nUniqueId,
 /*
 TrackBoard. Get item sound file path name (local to the client, e.g. "C:\prompt.wav").
 */
+[DllImport("NorbeLor.dll", CharSet = CharSet.Unicode)]
+internal static extern short djTrackBoardItemSoundFilePathnameGet(short nPlayer, int nUniqueId, [In, Out] char[] pBuffer, ref int lenBuffer);
 public short TrackBoardItemSoundFilePathnameGet (short nPlayer, Int32 nUniqueId,
 		char[] pBuffer,
 		ref Int32 lenBuffer)
@@ -522,7 +631,9 @@ public short TrackBoardItemSoundFilePathnameGet (short nPlayer, Int32 nUniqueId,
 /*
 TrackBoard. Get item sound file path name (global, to the server's use, e.g. "/adjmmspub/T1/memory/source/project/1_42168234.wav").
 */
-public short TrackBoardItemSoundFileTempPathGet (short nPlayer, Int32 nUniqueId,
+[DllImport("NorbeLor.dll", CharSet = CharSet.Unicode)]
+internal static extern short djTrackBoardItemSoundFileTempPathGet(short nPlayer, int nUniqueId, [In, Out] char[] pBuffer, ref int lenBuffer);
+public override short TrackBoardItemSoundFileTempPathGet (short nPlayer, Int32 nUniqueId,
 		char[] pBuffer,
 		ref Int32 lenBuffer)
 {
@@ -533,7 +644,9 @@ public short TrackBoardItemSoundFileTempPathGet (short nPlayer, Int32 nUniqueId,
 /*
 TrackBoard. Get item sub-section sound.
 */
-public short TrackBoardItemSoundFileLoadRangeGet (short nPlayer, Int32 nUniqueId,
+[DllImport("NorbeLor.dll")]
+internal static extern short djTrackBoardItemSoundFileLoadRangeGet(short nPlayer, int nUniqueId, ref int nStartPositionMs, ref int nEndPositionMs);
+public override short TrackBoardItemSoundFileLoadRangeGet (short nPlayer, Int32 nUniqueId,
 		ref Int32 nStartPositionMs,
 		ref Int32 nEndPositionMs)
 {
@@ -545,7 +658,9 @@ public short TrackBoardItemSoundFileLoadRangeGet (short nPlayer, Int32 nUniqueId
 /*
 TrackBoard. Set item sub-section sound.
 */
-public short TrackBoardItemSoundFileLoadRangeSet (short nPlayer, Int32 nUniqueId,
+[DllImport("NorbeLor.dll")]
+internal static extern short djTrackBoardItemSoundFileLoadRangeSet(short nPlayer, int nUniqueId, int nStartPositionMs, int nEndPositionMs, bool bAutoRefresh);
+public override short TrackBoardItemSoundFileLoadRangeSet (short nPlayer, Int32 nUniqueId,
 		Int32 nStartPositionMs,
 		Int32 nEndPositionMs,
 		bool bAutoRefresh)
@@ -559,7 +674,9 @@ public short TrackBoardItemSoundFileLoadRangeSet (short nPlayer, Int32 nUniqueId
 /*
 TrackBoard. Get index of the object (not of the unique id, different thing), considering sorting among tracks and position.
 */
-public short TrackBoardItemIndexGet (short nPlayer, Int32 nUniqueId, ref Int32 nIndex)
+[DllImport("NorbeLor.dll")]
+internal static extern short djTrackBoardItemIndexGet(short nPlayer, int nUniqueId, ref int nIndex);
+public override short TrackBoardItemIndexGet (short nPlayer, Int32 nUniqueId, ref Int32 nIndex)
 {
 		return djTrackBoardItemIndexGet (nPlayer, nUniqueId, ref nIndex);
 }
@@ -567,7 +684,9 @@ public short TrackBoardItemIndexGet (short nPlayer, Int32 nUniqueId, ref Int32 n
 /*
 TrackBoard. Select item.
 */
-public short TrackBoardItemSelect (short nPlayer, Int32 nUniqueId)
+[DllImport("NorbeLor.dll")]
+internal static extern short djTrackBoardItemSelect(short nPlayer, int nUniqueId);
+public override short TrackBoardItemSelect (short nPlayer, Int32 nUniqueId)
 {
 		return djTrackBoardItemSelect (nPlayer, nUniqueId);
 }
@@ -575,7 +694,9 @@ public short TrackBoardItemSelect (short nPlayer, Int32 nUniqueId)
 /*
 TrackBoard. Split an item.
 */
-public short TrackBoardItemSplit (short nPlayer, Int32 nUniqueId,
+[DllImport("NorbeLor.dll")]
+internal static extern short djTrackBoardItemSplit(short nPlayer, int nUniqueId, int nPositionMs);
+public override short TrackBoardItemSplit (short nPlayer, Int32 nUniqueId,
 		Int32 nPositionMs)
 {
 		return djTrackBoardItemSplit (nPlayer, nUniqueId,
@@ -585,7 +706,9 @@ public short TrackBoardItemSplit (short nPlayer, Int32 nUniqueId,
 /*
 TrackBoard. Insert a track if the project type is TB_DIALOG_PROJECTISORT_MULTI.
 */
-public short TrackBoardTrackAdd (short nPlayer, short nIndex)
+[DllImport("NorbeLor.dll")]
+internal static extern short djTrackBoardTrackAdd(short nPlayer, short nIndex);
+public override short TrackBoardTrackAdd (short nPlayer, short nIndex)
 {
 		return djTrackBoardTrackAdd (nPlayer, nIndex);
 }
@@ -593,7 +716,9 @@ public short TrackBoardTrackAdd (short nPlayer, short nIndex)
 /*
 TrackBoard. Remove a whole track (delete all items it contains) if the project type is TB_DIALOG_PROJECTISORT_MULTI.
 */
-public short TrackBoardTrackRemove (short nPlayer, short nTrack)
+[DllImport("NorbeLor.dll")]
+internal static extern short djTrackBoardTrackRemove(short nPlayer, short nTrack);
+public override short TrackBoardTrackRemove (short nPlayer, short nTrack)
 {
 		return djTrackBoardTrackRemove (nPlayer, nTrack);
 }
@@ -601,7 +726,9 @@ public short TrackBoardTrackRemove (short nPlayer, short nTrack)
 /*
 TrackBoard. Get number of tracks in the current project. For TB_DIALOG_PROJECTISORT_MONO and TB_MUSIC modes the result is always 0 or 1.
 */
-public short TrackBoardTracksCountGet (short nPlayer, ref short nTracks)
+[DllImport("NorbeLor.dll")]
+internal static extern short djTrackBoardTracksCountGet(short nPlayer, ref short nTracks);
+public override short TrackBoardTracksCountGet (short nPlayer, ref short nTracks)
 {
 		return djTrackBoardTracksCountGet (nPlayer, ref nTracks);
 }
@@ -609,7 +736,9 @@ public short TrackBoardTracksCountGet (short nPlayer, ref short nTracks)
 /*
 TrackBoard. Get duration of a track. TB_DIALOG_PROJECTISORT_MULTI only.
 */
-public short TrackBoardTrackDurationGet (short nPlayer, short nTrack,
+[DllImport("NorbeLor.dll")]
+internal static extern short djTrackBoardTrackDurationGet(short nPlayer, short nTrack, ref int nDurationMs);
+public override short TrackBoardTrackDurationGet (short nPlayer, short nTrack,
 		ref Int32 nDurationMs)
 {
 		return djTrackBoardTrackDurationGet (nPlayer, nTrack,
@@ -620,7 +749,9 @@ public short TrackBoardTrackDurationGet (short nPlayer, short nTrack,
 TrackBoard. This function actually removes all silence, from the end of the whole project, but it is normally applied only after the last added item.
 The added item is moved to the left, if possible.
 */
-public void TrackBoardRemoveFinalUnusedSpace (short nPlayer)
+[DllImport("NorbeLor.dll")]
+internal static extern void djTrackBoardRemoveFinalUnusedSpace(short nPlayer);
+public override void TrackBoardRemoveFinalUnusedSpace (short nPlayer)
 {
 		djTrackBoardRemoveFinalUnusedSpace (nPlayer);
 }
@@ -629,7 +760,9 @@ public void TrackBoardRemoveFinalUnusedSpace (short nPlayer)
 TrackBoard. This function actually removes all silence, from the beginning of the whole project, but it is normally applied after removing an item.
 The following items are moved to the left, as needed.
 */
-public void TrackBoardRemoveInitialUnusedSpace (short nPlayer)
+[DllImport("NorbeLor.dll")]
+internal static extern void djTrackBoardRemoveInitialUnusedSpace(short nPlayer);
+public override void TrackBoardRemoveInitialUnusedSpace (short nPlayer)
 {
 		djTrackBoardRemoveInitialUnusedSpace (nPlayer);
 }
@@ -637,7 +770,9 @@ public void TrackBoardRemoveInitialUnusedSpace (short nPlayer)
 /*
 TrackBoard item. Get current fading level for this item (i.e. get current fading level).
 */
-public short TrackBoardItemVolumeFadingGet (short nPlayer, Int32 nUniqueId,
+[DllImport("NorbeLor.dll")]
+internal static extern short djTrackBoardItemVolumeFadingGet(short nPlayer, int nUniqueId, bool bFadeIn, ref int nFadeLengthMs, ref int nCurveType, ref int nLeftX, ref int nLeftY, ref int nRightX, ref int nRightY);
+public override short TrackBoardItemVolumeFadingGet (short nPlayer, Int32 nUniqueId,
 		bool bFadeIn, ref Int32 nFadeLengthMs,
 		ref Int32 nCurveType,
 		ref Int32 nLeftX, ref Int32 nLeftY,
@@ -653,7 +788,9 @@ public short TrackBoardItemVolumeFadingGet (short nPlayer, Int32 nUniqueId,
 /*
 TrackBoard item. Set fading level for this item (i.e. change effect, not current level).
 */
-public short TrackBoardItemVolumeFadingSet (short nPlayer, Int32 nUniqueId,
+[DllImport("NorbeLor.dll")]
+internal static extern short djTrackBoardItemVolumeFadingSet(short nPlayer, int nUniqueId, bool bFadeIn, int nFadeMs, short nCurveType, int nDesignerUniqueId, bool bAutoRefresh);
+public override short TrackBoardItemVolumeFadingSet (short nPlayer, Int32 nUniqueId,
 		bool bFadeIn, Int32 nFadeMs, short nCurveType,
 		Int32 nDesignerUniqueId, bool bAutoRefresh)
 {
@@ -665,7 +802,9 @@ public short TrackBoardItemVolumeFadingSet (short nPlayer, Int32 nUniqueId,
 /*
 TrackBoard item. Set fading level for this item (i.e. change effect, not current level).
 */
-public short TrackBoardItemVolumeFadingSetEx (short nPlayer, Int32 nUniqueId, bool bFadeIn,
+[DllImport("NorbeLor.dll")]
+internal static extern short djTrackBoardItemVolumeFadingSetEx(short nPlayer, int nUniqueId, bool bFadeIn, int nFadeMs, short nCurveType, int nLeftX, int nLeftY, int nRightX, int nRightY, bool bAutoRefresh);
+public override short TrackBoardItemVolumeFadingSetEx (short nPlayer, Int32 nUniqueId, bool bFadeIn,
 		Int32 nFadeMs, short nCurveType,
 		Int32 nLeftX, Int32 nLeftY,
 		Int32 nRightX, Int32 nRightY,
@@ -681,7 +820,9 @@ public short TrackBoardItemVolumeFadingSetEx (short nPlayer, Int32 nUniqueId, bo
 /*
 TrackBoard item. Remove fading for this item.
 */
-public short TrackBoardItemVolumeFadingRemove (short nPlayer, Int32 nUniqueId,
+[DllImport("NorbeLor.dll")]
+internal static extern short djTrackBoardItemVolumeFadingRemove(short nPlayer, int nUniqueId, bool bFadeIn, bool bAutoRefresh);
+public override short TrackBoardItemVolumeFadingRemove (short nPlayer, Int32 nUniqueId,
 		bool bFadeIn, bool bAutoRefresh)
 {
 		return djTrackBoardItemVolumeFadingRemove (nPlayer, nUniqueId, bFadeIn,
@@ -691,7 +832,9 @@ public short TrackBoardItemVolumeFadingRemove (short nPlayer, Int32 nUniqueId,
 /*
 TrackBoard item. Get amplitude of this item.
 */
-public short TrackBoardItemAmplitudeGet (short nPlayer, Int32 nUniqueId, ref float fAmplitude)
+[DllImport("NorbeLor.dll")]
+internal static extern short djTrackBoardItemAmplitudeGet(short nPlayer, int nUniqueId, ref float fAmplitude);
+public override short TrackBoardItemAmplitudeGet (short nPlayer, Int32 nUniqueId, ref float fAmplitude)
 {
 		return djTrackBoardItemAmplitudeGet (nPlayer, nUniqueId, ref fAmplitude);
 }
@@ -699,7 +842,9 @@ public short TrackBoardItemAmplitudeGet (short nPlayer, Int32 nUniqueId, ref flo
 /*
 TrackBoard item. Set amplitude of this item.
 */
-public short TrackBoardItemAmplitudeSet (short nPlayer, Int32 nUniqueId, float fAmplitude, bool bAutoRefresh)
+[DllImport("NorbeLor.dll")]
+internal static extern short djTrackBoardItemAmplitudeSet(short nPlayer, int nUniqueId, float fAmplitude, bool bAutoRefresh);
+public override short TrackBoardItemAmplitudeSet (short nPlayer, Int32 nUniqueId, float fAmplitude, bool bAutoRefresh)
 {
 		return djTrackBoardItemAmplitudeSet (nPlayer, nUniqueId, fAmplitude, bAutoRefresh);
 }
@@ -708,7 +853,9 @@ public short TrackBoardItemAmplitudeSet (short nPlayer, Int32 nUniqueId, float f
 TrackBoard. Add a sound file (any format like .wav, .mpeg, .sun etc.). For projects of TB_DIALOG_PROJECTISORT_MULTI type use TrackBoardTrackAdd
 to add both new tracks and new items (they are the same thing).
 */
-public short TrackBoardAddFile (short nPlayer, string strFriendlyName, short nTrack,
+[DllImport("NorbeLor.dll", CharSet = CharSet.Unicode)]
+internal static extern short djTrackBoardAddFile(short nPlayer, string strFriendlyName, short nTrack, string szPathname, int nOffsetMs, int nStartPosMs, int nEndPosMs, ref int nUniqueId, bool bFromThread);
+public override short TrackBoardAddFile (short nPlayer, string strFriendlyName, short nTrack,
 		string szPathname, Int32 nOffsetMs, Int32 nStartPosMs,
 		Int32 nEndPosMs, ref Int32 nUniqueId, bool bFromThread)
 {
@@ -720,7 +867,9 @@ public short TrackBoardAddFile (short nPlayer, string strFriendlyName, short nTr
 /*
 TrackBoard. Add a raw sound file.
 */
-public short TrackBoardAddFileRaw (short nPlayer, string strFriendlyName, short nTrack,
+[DllImport("NorbeLor.dll", CharSet = CharSet.Unicode)]
+internal static extern short djTrackBoardAddFileRaw(short nPlayer, string strFriendlyName, short nTrack, string szPathname, short nEncodeMode, bool bIsBigEndian, int nFrequency, int nChannels, int nOffsetMs, int nStartPosMs, int nEndPosMs, ref int nUniqueId, bool bFromThread);
+public override short TrackBoardAddFileRaw (short nPlayer, string strFriendlyName, short nTrack,
 		string szPathname, short nEncodeMode, bool bIsBigEndian,
 		Int32 nFrequency, Int32 nChannels,
 		Int32 nOffsetMs, Int32 nStartPosMs, Int32 nEndPosMs,
@@ -736,7 +885,9 @@ public short TrackBoardAddFileRaw (short nPlayer, string strFriendlyName, short 
 /*
 TrackBoard. Add speech from a string (TTS).
 */
-public short TrackBoardAddSpeechFromString (short nPlayer, string strFriendlyName, short nTrack,
+[DllImport("NorbeLor.dll", CharSet = CharSet.Unicode)]
+internal static extern short djTrackBoardAddSpeechFromString(short nPlayer, string strFriendlyName, short nTrack, string szTextToSpeech, int nVoice, int nOffsetMs, bool bRemoveFinalSilence, ref int nUniqueId, bool bFromThread);
+public override short TrackBoardAddSpeechFromString (short nPlayer, string strFriendlyName, short nTrack,
 		string szTextToSpeech, Int32 nVoice,
 		Int32 nOffsetMs, bool bRemoveFinalSilence,
 		ref Int32 nUniqueId, bool bFromThread)
@@ -750,7 +901,9 @@ public short TrackBoardAddSpeechFromString (short nPlayer, string strFriendlyNam
 /*
 TrackBoard. Add speech from a text file (with TTS).
 */
-public short TrackBoardAddSpeechFromFile (short nPlayer, string strFriendlyName, short nTrack,
+[DllImport("NorbeLor.dll", CharSet = CharSet.Unicode)]
+internal static extern short djTrackBoardAddSpeechFromFile(short nPlayer, string strFriendlyName, short nTrack, string szPathname, int nVoice, int nOffsetMs, bool bRemoveFinalSilence, ref int nUniqueId, bool bFromThread);
+public override short TrackBoardAddSpeechFromFile (short nPlayer, string strFriendlyName, short nTrack,
 		string szPathname, Int32 nVoice,
 		Int32 nOffsetMs, bool bRemoveFinalSilence,
 		ref Int32 nUniqueId, bool bFromThread)
@@ -764,7 +917,9 @@ public short TrackBoardAddSpeechFromFile (short nPlayer, string strFriendlyName,
 /*
 TrackBoard. Compose all sound files (i.e. generate a single file from all objects or one object, applying the current volume effects).
 */
-public short TrackBoardItemCompose (short nPlayer, Int32 nUniqueId)
+[DllImport("NorbeLor.dll")]
+internal static extern short djTrackBoardItemCompose(short nPlayer, int nUniqueId);
+public override short TrackBoardItemCompose (short nPlayer, Int32 nUniqueId)
 {
 		return djTrackBoardItemCompose (nPlayer, nUniqueId);
 }
@@ -772,7 +927,9 @@ public short TrackBoardItemCompose (short nPlayer, Int32 nUniqueId)
 /*
 TrackBoard. Clone an item.
 */
-public short TrackBoardItemClone (short nPlayer, Int32 nUniqueId, Int32 nTotalClones,
+[DllImport("NorbeLor.dll")]
+internal static extern short djTrackBoardItemClone(short nPlayer, int nUniqueId, int nTotalClones, bool bSameVolumePoints, bool bSameAmplitude, bool bSameFading);
+public override short TrackBoardItemClone (short nPlayer, Int32 nUniqueId, Int32 nTotalClones,
 		bool bSameVolumePoints, bool bSameAmplitude,
 		bool bSameFading)
 {
@@ -784,7 +941,9 @@ public short TrackBoardItemClone (short nPlayer, Int32 nUniqueId, Int32 nTotalCl
 /*
 TrackBoard. Modifies an item to last exactly nNewDurationMs milliseconds.
 */
-public short TrackBoardItemStretchDuration (short nPlayer, Int32 nUniqueId, Int32 nNewDurationMs)
+[DllImport("NorbeLor.dll")]
+internal static extern short djTrackBoardItemStretchDuration(short nPlayer, int nUniqueId, int nNewDurationMs);
+public override short TrackBoardItemStretchDuration (short nPlayer, Int32 nUniqueId, Int32 nNewDurationMs)
 {
 		return djTrackBoardItemStretchDuration (nPlayer, nUniqueId, nNewDurationMs);
 }
@@ -792,7 +951,9 @@ public short TrackBoardItemStretchDuration (short nPlayer, Int32 nUniqueId, Int3
 /*
 TrackBoard item. Fix any overlays among volume points, remove unused points and prepare the data for other volume operations.
 */
-public short TrackBoardItemVolumePointApply (short nPlayer, Int32 nUniqueId)
+[DllImport("NorbeLor.dll")]
+internal static extern short djTrackBoardItemVolumePointApply(short nPlayer, int nUniqueId);
+public override short TrackBoardItemVolumePointApply (short nPlayer, Int32 nUniqueId)
 {
 		return djTrackBoardItemVolumePointApply (nPlayer, nUniqueId);
 }
@@ -800,7 +961,9 @@ public short TrackBoardItemVolumePointApply (short nPlayer, Int32 nUniqueId)
 /*
 TrackBoard item. Add a volume point in the specified time position, with the specified amplitude, change of volume.
 */
-public short TrackBoardItemVolumePointAdd (short nPlayer, Int32 nUniqueId, Int32 nPositionMs,
+[DllImport("NorbeLor.dll", CharSet = CharSet.Unicode)]
+internal static extern short djTrackBoardItemVolumePointAdd(short nPlayer, int nUniqueId, int nPositionMs, float fAmplitude, string strFriendlyName, short nCurveType, int nCurveEditorUniqueId);
+public override short TrackBoardItemVolumePointAdd (short nPlayer, Int32 nUniqueId, Int32 nPositionMs,
 		float fAmplitude, string strFriendlyName,
 		short nCurveType, Int32 nCurveEditorUniqueId)
 {
@@ -812,7 +975,9 @@ public short TrackBoardItemVolumePointAdd (short nPlayer, Int32 nUniqueId, Int32
 /*
 TrackBoard item. Remove a volume point.
 */
-public short TrackBoardItemVolumePointRemove (short nPlayer, Int32 nUniqueId, Int32 nIndex)
+[DllImport("NorbeLor.dll")]
+internal static extern short djTrackBoardItemVolumePointRemove(short nPlayer, int nUniqueId, int nIndex);
+public override short TrackBoardItemVolumePointRemove (short nPlayer, Int32 nUniqueId, Int32 nIndex)
 {
 		return djTrackBoardItemVolumePointRemove (nPlayer, nUniqueId, nIndex);
 }
@@ -820,7 +985,9 @@ public short TrackBoardItemVolumePointRemove (short nPlayer, Int32 nUniqueId, In
 /*
 TrackBoard item. Get the index of the selected volume point in the specified TrackBoard item, or -1 if no volume point is selected.
 */
-public short TrackBoardItemVolumePointSelectedGet (short nPlayer, Int32 nUniqueId, ref Int32 nIndex)
+[DllImport("NorbeLor.dll")]
+internal static extern short djTrackBoardItemVolumePointSelectedGet(short nPlayer, int nUniqueId, ref int nIndex);
+public override short TrackBoardItemVolumePointSelectedGet (short nPlayer, Int32 nUniqueId, ref Int32 nIndex)
 {
 		return djTrackBoardItemVolumePointSelectedGet (nPlayer, nUniqueId, ref nIndex);
 }
@@ -828,7 +995,9 @@ public short TrackBoardItemVolumePointSelectedGet (short nPlayer, Int32 nUniqueI
 /*
 TrackBoard item. Get the count of volume points in the specified TrackBoard item.
 */
-public short TrackBoardItemVolumePointCountGet (short nPlayer, Int32 nUniqueId, ref Int32 nCount)
+[DllImport("NorbeLor.dll")]
+internal static extern short djTrackBoardItemVolumePointCountGet(short nPlayer, int nUniqueId, ref int nCount);
+public override short TrackBoardItemVolumePointCountGet (short nPlayer, Int32 nUniqueId, ref Int32 nCount)
 {
 		return djTrackBoardItemVolumePointCountGet (nPlayer, nUniqueId, ref nCount);
 }
@@ -836,7 +1005,9 @@ public short TrackBoardItemVolumePointCountGet (short nPlayer, Int32 nUniqueId, 
 /*
 TrackBoard item. Get position of a volume point.
 */
-public short TrackBoardItemVolumePointPositionGet (short nPlayer, Int32 nUniqueId, Int32 nIndex,
+[DllImport("NorbeLor.dll")]
+internal static extern short djTrackBoardItemVolumePointPositionGet(short nPlayer, int nUniqueId, int nIndex, ref int nPositionMs);
+public override short TrackBoardItemVolumePointPositionGet (short nPlayer, Int32 nUniqueId, Int32 nIndex,
 		ref Int32 nPositionMs)
 {
 		return djTrackBoardItemVolumePointPositionGet (nPlayer, nUniqueId, nIndex, ref nPositionMs);
@@ -845,7 +1016,9 @@ public short TrackBoardItemVolumePointPositionGet (short nPlayer, Int32 nUniqueI
 /*
 TrackBoard item. Set position of a volume point.
 */
-public short TrackBoardItemVolumePointPositionSet (short nPlayer, Int32 nUniqueId, Int32 nIndex,
+[DllImport("NorbeLor.dll")]
+internal static extern short djTrackBoardItemVolumePointPositionSet(short nPlayer, int nUniqueId, int nIndex, int nPositionMs, bool bAutoRefresh);
+public override short TrackBoardItemVolumePointPositionSet (short nPlayer, Int32 nUniqueId, Int32 nIndex,
 		Int32 nPositionMs, bool bAutoRefresh)
 {
 		return djTrackBoardItemVolumePointPositionSet (nPlayer, nUniqueId, nIndex,
@@ -855,7 +1028,9 @@ public short TrackBoardItemVolumePointPositionSet (short nPlayer, Int32 nUniqueI
 /*
 TrackBoard item. Get amplitude of a volume point.
 */
-public short TrackBoardItemVolumePointAmplitudeGet (short nPlayer, Int32 nUniqueId, Int32 nIndex,
+[DllImport("NorbeLor.dll")]
+internal static extern short djTrackBoardItemVolumePointAmplitudeGet(short nPlayer, int nUniqueId, int nIndex, ref float fAmplitude);
+public override short TrackBoardItemVolumePointAmplitudeGet (short nPlayer, Int32 nUniqueId, Int32 nIndex,
 		ref float fAmplitude)
 {
 		return djTrackBoardItemVolumePointAmplitudeGet (nPlayer, nUniqueId, nIndex, ref fAmplitude);
@@ -864,7 +1039,9 @@ public short TrackBoardItemVolumePointAmplitudeGet (short nPlayer, Int32 nUnique
 /*
 TrackBoard item. Set amplitude of a volume point.
 */
-public short TrackBoardItemVolumePointAmplitudeSet (short nPlayer, Int32 nUniqueId, Int32 nIndex,
+[DllImport("NorbeLor.dll")]
+internal static extern short djTrackBoardItemVolumePointAmplitudeSet(short nPlayer, int nUniqueId, int nIndex, float fAmplitude, bool bAutoRefresh);
+public override short TrackBoardItemVolumePointAmplitudeSet (short nPlayer, Int32 nUniqueId, Int32 nIndex,
 		float fAmplitude, bool bAutoRefresh)
 {
 		return djTrackBoardItemVolumePointAmplitudeSet (nPlayer, nUniqueId, nIndex,
@@ -874,7 +1051,9 @@ public short TrackBoardItemVolumePointAmplitudeSet (short nPlayer, Int32 nUnique
 /*
 TrackBoard item. Get friendly name of a volume point.
 */
-public short TrackBoardItemVolumePointFriendlyNameGet (short nPlayer, Int32 nUniqueId, Int32 nIndex,
+[DllImport("NorbeLor.dll", CharSet = CharSet.Unicode)]
+internal static extern short djTrackBoardItemVolumePointFriendlyNameGet(short nPlayer, int nUniqueId, int nIndex, [In, Out] char[] pBuffer, ref int lenBuffer);
+public override short TrackBoardItemVolumePointFriendlyNameGet (short nPlayer, Int32 nUniqueId, Int32 nIndex,
 		char[] pBuffer, ref Int32 lenBuffer)
 {
 		return djTrackBoardItemVolumePointFriendlyNameGet (nPlayer,  nUniqueId, nIndex,
@@ -884,7 +1063,9 @@ public short TrackBoardItemVolumePointFriendlyNameGet (short nPlayer, Int32 nUni
 /*
 TrackBoard item. Set friendly name of a volume point.
 */
-public short TrackBoardItemVolumePointFriendlyNameSet (short nPlayer, Int32 nUniqueId, Int32 nIndex,
+[DllImport("NorbeLor.dll", CharSet = CharSet.Unicode)]
+internal static extern short djTrackBoardItemVolumePointFriendlyNameSet(short nPlayer, int nUniqueId, int nIndex, string strFriendlyName);
+public override short TrackBoardItemVolumePointFriendlyNameSet (short nPlayer, Int32 nUniqueId, Int32 nIndex,
 		string strFriendlyName)
 {
 		return djTrackBoardItemVolumePointFriendlyNameSet (nPlayer, nUniqueId, nIndex,
@@ -894,7 +1075,9 @@ public short TrackBoardItemVolumePointFriendlyNameSet (short nPlayer, Int32 nUni
 /*
 TrackBoard item. Get length of the speech text for a text item.
 */
-public short TrackBoardItemSpeechTextGetLength (short nPlayer, Int32 nUniqueId, ref Int32 nLength)
+[DllImport("NorbeLor.dll")]
+internal static extern short djTrackBoardItemSpeechTextGetLength(short nPlayer, int nUniqueId, ref int nLength);
+public override short TrackBoardItemSpeechTextGetLength (short nPlayer, Int32 nUniqueId, ref Int32 nLength)
 {
 		return djTrackBoardItemSpeechTextGetLength (nPlayer, nUniqueId, ref nLength);
 }
@@ -902,7 +1085,9 @@ public short TrackBoardItemSpeechTextGetLength (short nPlayer, Int32 nUniqueId, 
 /*
 TrackBoard item. Get speech text for a text item, and if the text comes from a file.
 */
-public short TrackBoardItemSpeechTextGet (short nPlayer, Int32 nUniqueId, ref bool bIsFile,
+[DllImport("NorbeLor.dll", CharSet = CharSet.Unicode)]
+internal static extern short djTrackBoardItemSpeechTextGet(short nPlayer, int nUniqueId, ref bool bIsFile, [In, Out] char[] pBuffer, ref int lenBuffer);
+public override short TrackBoardItemSpeechTextGet (short nPlayer, Int32 nUniqueId, ref bool bIsFile,
 		char[] pBuffer,
 		ref Int32 lenBuffer)
 {
@@ -913,7 +1098,9 @@ public short TrackBoardItemSpeechTextGet (short nPlayer, Int32 nUniqueId, ref bo
 /*
 TrackBoard item. Get voice of a speech item.
 */
-public short TrackBoardItemSpeechVoiceGet (short nPlayer, Int32 nUniqueId, ref Int32 nVoice)
+[DllImport("NorbeLor.dll")]
+internal static extern short djTrackBoardItemSpeechVoiceGet(short nPlayer, int nUniqueId, ref int nVoice);
+public override short TrackBoardItemSpeechVoiceGet (short nPlayer, Int32 nUniqueId, ref Int32 nVoice)
 {
 		return djTrackBoardItemSpeechVoiceGet (nPlayer, nUniqueId, ref nVoice);
 }
@@ -921,7 +1108,9 @@ public short TrackBoardItemSpeechVoiceGet (short nPlayer, Int32 nUniqueId, ref I
 /*
 TrackBoard item. Set voice of a speech item.
 */
-public short TrackBoardItemSpeechVoiceSet (short nPlayer, Int32 nUniqueId, Int32 nVoice)
+[DllImport("NorbeLor.dll")]
+internal static extern short djTrackBoardItemSpeechVoiceSet(short nPlayer, int nUniqueId, int nVoice);
+public override short TrackBoardItemSpeechVoiceSet (short nPlayer, Int32 nUniqueId, Int32 nVoice)
 {
 		return djTrackBoardItemSpeechVoiceSet (nPlayer, nUniqueId, nVoice);
 }
@@ -929,7 +1118,9 @@ public short TrackBoardItemSpeechVoiceSet (short nPlayer, Int32 nUniqueId, Int32
 /*
 TrackBoard item. Change text string for an Speech-to-text item.
 */
-public short TrackBoardItemSpeechStringSet (short nPlayer, Int32 nUniqueId, string strTextToSpeech)
+[DllImport("NorbeLor.dll", CharSet = CharSet.Unicode)]
+internal static extern short djTrackBoardItemSpeechStringSet(short nPlayer, int nUniqueId, string strTextToSpeech);
+public override short TrackBoardItemSpeechStringSet (short nPlayer, Int32 nUniqueId, string strTextToSpeech)
 {
 		return djTrackBoardItemSpeechStringSet (nPlayer, nUniqueId, strTextToSpeech);
 }
@@ -937,7 +1128,9 @@ public short TrackBoardItemSpeechStringSet (short nPlayer, Int32 nUniqueId, stri
 /*
 TrackBoard item. Change text file for an Speech-to-text item.
 */
-public short TrackBoardItemSpeechFileSet (short nPlayer, Int32 nUniqueId, string strPathname)
+[DllImport("NorbeLor.dll", CharSet = CharSet.Unicode)]
+internal static extern short djTrackBoardItemSpeechFileSet(short nPlayer, int nUniqueId, string strPathname);
+public override short TrackBoardItemSpeechFileSet (short nPlayer, Int32 nUniqueId, string strPathname)
 {
 		return djTrackBoardItemSpeechFileSet (nPlayer, nUniqueId, strPathname);
 }
@@ -945,7 +1138,9 @@ public short TrackBoardItemSpeechFileSet (short nPlayer, Int32 nUniqueId, string
 /*
 TrackBoard item. Attach one item to the end of the previous one, moving all tracks ahead accordingly.
 */
-public short TrackBoardItemAttachToPrevious (short nPlayer, Int32 nUniqueId)
+[DllImport("NorbeLor.dll")]
+internal static extern short djTrackBoardItemAttachToPrevious(short nPlayer, int nUniqueId);
+public override short TrackBoardItemAttachToPrevious (short nPlayer, Int32 nUniqueId)
 {
 		return djTrackBoardItemAttachToPrevious (nPlayer, nUniqueId);
 }
@@ -953,7 +1148,9 @@ public short TrackBoardItemAttachToPrevious (short nPlayer, Int32 nUniqueId)
 /*
 TrackBoard item. Attach one item to the beginning of the next one, moving all tracks after accordingly.
 */
-public short TrackBoardItemAttachToNext (short nPlayer, Int32 nUniqueId)
+[DllImport("NorbeLor.dll")]
+internal static extern short djTrackBoardItemAttachToNext(short nPlayer, int nUniqueId);
+public override short TrackBoardItemAttachToNext (short nPlayer, Int32 nUniqueId)
 {
 		return djTrackBoardItemAttachToNext (nPlayer, nUniqueId);
 }
@@ -961,7 +1158,9 @@ public short TrackBoardItemAttachToNext (short nPlayer, Int32 nUniqueId)
 /*
 TrackBoard item. Attach all items in a TrackBoard in one shot.
 */
-public short TrackBoardItemAttachAll (short nPlayer, short nTrack)
+[DllImport("NorbeLor.dll")]
+internal static extern short djTrackBoardItemAttachAll(short nPlayer, short nTrack);
+public override short TrackBoardItemAttachAll (short nPlayer, short nTrack)
 {
 		return djTrackBoardItemAttachAll (nPlayer, nTrack);
 }
@@ -969,7 +1168,9 @@ public short TrackBoardItemAttachAll (short nPlayer, short nTrack)
 /*
 TrackBoard. Load the current TrackBoard configuration from a session: same as ...SettingsLoad, but recursive: loads items/objects as well.
 */
-public short TrackBoardSessionLoad (short nPlayer, string szPathname)
+[DllImport("NorbeLor.dll", CharSet = CharSet.Unicode)]
+internal static extern short djTrackBoardSessionLoad(short nPlayer, string szPathname);
+public override short TrackBoardSessionLoad (short nPlayer, string szPathname)
 {
 		return djTrackBoardSessionLoad (nPlayer, szPathname);
 }
@@ -977,7 +1178,9 @@ public short TrackBoardSessionLoad (short nPlayer, string szPathname)
 /*
 TrackBoard. Save the current TrackBoard configuration to a session: same as ...SettingsSave, but recursive: saves items/objects as well.
 */
-public short TrackBoardSessionSave (short nPlayer, string szPathname)
+[DllImport("NorbeLor.dll", CharSet = CharSet.Unicode)]
+internal static extern short djTrackBoardSessionSave(short nPlayer, string szPathname);
+public override short TrackBoardSessionSave (short nPlayer, string szPathname)
 {
 		return djTrackBoardSessionSave (nPlayer, szPathname);
 }
@@ -986,6 +1189,8 @@ public short TrackBoardSessionSave (short nPlayer, string szPathname)
 TrackBoard item. Query if duration of this item, or of a single track, has been stretched (for multi-channel projects).
 In this case speaker numbers forcefully set Server must be ignored, and 1 (mono) must be used.
 */
+[DllImport("NorbeLor.dll")]
+internal static extern short djTrackBoardItemDurationIsStretched(short nPlayer, int nUniqueId, ref bool bIsStretched);
 public short TrackBoardItemDurationIsStretched (short nPlayer, Int32 nUniqueId,
 		ref bool bIsStretched)
 {
@@ -996,7 +1201,9 @@ public short TrackBoardItemDurationIsStretched (short nPlayer, Int32 nUniqueId,
 /*
 TrackBoard item. Mute a track or an item.
 */
-public short TrackBoardItemMuteGet (short nPlayer, bool bIsTrack, Int32 nUniqueId,
+[DllImport("NorbeLor.dll")]
+internal static extern short djTrackBoardItemMuteGet(short nPlayer, bool bIsTrack, int nUniqueId, ref bool bMute);
+public override short TrackBoardItemMuteGet (short nPlayer, bool bIsTrack, Int32 nUniqueId,
 		ref bool bMute)
 {
 		return djTrackBoardItemMuteGet (nPlayer, bIsTrack, nUniqueId,
@@ -1006,7 +1213,9 @@ public short TrackBoardItemMuteGet (short nPlayer, bool bIsTrack, Int32 nUniqueI
 /*
 TrackBoard item. Mute a track or an item.
 */
-public short TrackBoardItemMuteSet (short nPlayer, bool bIsTrack, Int32 nUniqueId,
+[DllImport("NorbeLor.dll")]
+internal static extern short djTrackBoardItemMuteSet(short nPlayer, bool bIsTrack, int nUniqueId, bool bMute);
+public override short TrackBoardItemMuteSet (short nPlayer, bool bIsTrack, Int32 nUniqueId,
 		bool bMute)
 {
 		return djTrackBoardItemMuteSet (nPlayer, bIsTrack, nUniqueId,
@@ -1016,7 +1225,9 @@ public short TrackBoardItemMuteSet (short nPlayer, bool bIsTrack, Int32 nUniqueI
 /*
 TrackBoard item. Lock a track or an item.
 */
-public short TrackBoardTrackLockGet (short nPlayer, short nTrack, ref bool bLock)
+[DllImport("NorbeLor.dll")]
+internal static extern short djTrackBoardTrackLockGet(short nPlayer, short nTrack, ref bool bLock);
+public override short TrackBoardTrackLockGet (short nPlayer, short nTrack, ref bool bLock)
 {
 		return djTrackBoardTrackLockGet (nPlayer, nTrack, ref bLock);
 }
@@ -1024,7 +1235,9 @@ public short TrackBoardTrackLockGet (short nPlayer, short nTrack, ref bool bLock
 /*
 TrackBoard item. Lock a track or an item.
 */
-public short TrackBoardTrackLockSet (short nPlayer, short nTrack, bool bLock)
+[DllImport("NorbeLor.dll")]
+internal static extern short djTrackBoardTrackLockSet(short nPlayer, short nTrack, bool bLock);
+public override short TrackBoardTrackLockSet (short nPlayer, short nTrack, bool bLock)
 {
 		return djTrackBoardTrackLockSet (nPlayer, nTrack, bLock);
 }
@@ -1032,7 +1245,9 @@ public short TrackBoardTrackLockSet (short nPlayer, short nTrack, bool bLock)
 /*
 TrackBoard. Get a certain number of speakers, for multi-channel projects.
 */
-public short TrackBoardSpeakersNumGet (short nPlayer, ref short nSpeakers)
+[DllImport("NorbeLor.dll")]
+internal static extern short djTrackBoardSpeakersNumGet(short nPlayer, ref short nSpeakers);
+public override short TrackBoardSpeakersNumGet (short nPlayer, ref short nSpeakers)
 {
 		return djTrackBoardSpeakersNumGet (nPlayer, ref nSpeakers);
 }
@@ -1040,7 +1255,9 @@ public short TrackBoardSpeakersNumGet (short nPlayer, ref short nSpeakers)
 /*
 TrackBoard. Set a certain number of speakers, for multi-channel projects.
 */
-public short TrackBoardSpeakersNumSet (short nPlayer, short nSpeakers)
+[DllImport("NorbeLor.dll")]
+internal static extern short djTrackBoardSpeakersNumSet(short nPlayer, short nSpeakers);
+public override short TrackBoardSpeakersNumSet (short nPlayer, short nSpeakers)
 {
 		return djTrackBoardSpeakersNumSet (nPlayer, nSpeakers);
 }
@@ -1048,7 +1265,9 @@ public short TrackBoardSpeakersNumSet (short nPlayer, short nSpeakers)
 /*
 TrackBoard. Get the speaker used to play the item wave, out of many would be used in multi-channel projects.
 */
-public short TrackBoardItemSpeakerGet (short nPlayer, Int32 nUniqueId, ref Int32 nSpeaker)
+[DllImport("NorbeLor.dll")]
+internal static extern short djTrackBoardItemSpeakerGet(short nPlayer, int nUniqueId, ref int nSpeaker);
+public override short TrackBoardItemSpeakerGet (short nPlayer, Int32 nUniqueId, ref Int32 nSpeaker)
 {
 		return djTrackBoardItemSpeakerGet (nPlayer, nUniqueId, ref nSpeaker);
 }
@@ -1057,7 +1276,9 @@ public short TrackBoardItemSpeakerGet (short nPlayer, Int32 nUniqueId, ref Int32
 TrackBoard. Set the speaker used to play the item wave, out of many in multi-channel project.
 This speaker flag is ignored in ProjectType TB_DIALOG_PROJECTISORT_MULTI.
 */
-public short TrackBoardItemSpeakerSet (short nPlayer, Int32 nUniqueId, Int32 nSpeaker)
+[DllImport("NorbeLor.dll")]
+internal static extern short djTrackBoardItemSpeakerSet(short nPlayer, int nUniqueId, int nSpeaker);
+public override short TrackBoardItemSpeakerSet (short nPlayer, Int32 nUniqueId, Int32 nSpeaker)
 {
 		return djTrackBoardItemSpeakerSet (nPlayer, nUniqueId, nSpeaker);
 }
@@ -1065,7 +1286,9 @@ public short TrackBoardItemSpeakerSet (short nPlayer, Int32 nUniqueId, Int32 nSp
 /*
 TrackBoard. Retrieve the locked state of the item.
 */
-public short TrackBoardItemLockedStateGet (short nPlayer, Int32 nUniqueId, ref bool bLock)
+[DllImport("NorbeLor.dll")]
+internal static extern short djTrackBoardItemLockedStateGet(short nPlayer, int nUniqueId, ref bool bLock);
+public override short TrackBoardItemLockedStateGet (short nPlayer, Int32 nUniqueId, ref bool bLock)
 {
 		return djTrackBoardItemLockedStateGet (nPlayer, nUniqueId, ref bLock);
 }
@@ -1073,7 +1296,9 @@ public short TrackBoardItemLockedStateGet (short nPlayer, Int32 nUniqueId, ref b
 /*
 TrackBoard. Set the locked state of the item.
 */
-public short TrackBoardItemLockedStateSet (short nPlayer, Int32 nUniqueId, bool bLock)
+[DllImport("NorbeLor.dll")]
+internal static extern short djTrackBoardItemLockedStateSet(short nPlayer, int nUniqueId, bool bLock);
+public override short TrackBoardItemLockedStateSet (short nPlayer, Int32 nUniqueId, bool bLock)
 {
 		return djTrackBoardItemLockedStateSet (nPlayer, nUniqueId, bLock);
 }
@@ -1081,7 +1306,9 @@ public short TrackBoardItemLockedStateSet (short nPlayer, Int32 nUniqueId, bool 
 /*
 TrackBoard item. Get curve effect for a volume point.
 */
-public short TrackBoardItemVolumePointCurveGet (short nPlayer, Int32 nUniqueId, Int32 nIndex,
+[DllImport("NorbeLor.dll")]
+internal static extern short djTrackBoardItemVolumePointCurveGet(short nPlayer, int nUniqueId, int nIndex, ref int nCurveType, ref short nLeftX, ref short nLeftY, ref short nRightX, ref short nRightY);
+public override short TrackBoardItemVolumePointCurveGet (short nPlayer, Int32 nUniqueId, Int32 nIndex,
 		ref Int32 nCurveType,
 		ref short nLeftX, ref short nLeftY,
 		ref short nRightX, ref short nRightY)
@@ -1094,7 +1321,9 @@ public short TrackBoardItemVolumePointCurveGet (short nPlayer, Int32 nUniqueId, 
 /*
 TrackBoard item. Set curve effect for a volume point.
 */
-public short TrackBoardItemVolumePointCurveSet (short nPlayer, Int32 nUniqueId, Int32 nIndex,
+[DllImport("NorbeLor.dll")]
+internal static extern short djTrackBoardItemVolumePointCurveSet(short nPlayer, int nUniqueId, int nIndex, short nCurveType, int nDesignerUniqueId, bool bAutoRefresh);
+public override short TrackBoardItemVolumePointCurveSet (short nPlayer, Int32 nUniqueId, Int32 nIndex,
 		short nCurveType, Int32 nDesignerUniqueId,
 		bool bAutoRefresh)
 {
@@ -1106,7 +1335,9 @@ public short TrackBoardItemVolumePointCurveSet (short nPlayer, Int32 nUniqueId, 
 /*
 TrackBoard item. Set curve effect for a volume point.
 */
-public short TrackBoardItemVolumePointCurveSetEx (short nPlayer, Int32 nUniqueId, Int32 nIndex,
+[DllImport("NorbeLor.dll")]
+internal static extern short djTrackBoardItemVolumePointCurveSetEx(short nPlayer, int nUniqueId, int nIndex, short nCurveType, short nLeftX, short nLeftY, short nRightX, short nRightY, bool bAutoRefresh);
+public override short TrackBoardItemVolumePointCurveSetEx (short nPlayer, Int32 nUniqueId, Int32 nIndex,
 		short nCurveType,
 		short nLeftX, short nLeftY,
 		short nRightX, short nRightY,
@@ -1120,7 +1351,9 @@ public short TrackBoardItemVolumePointCurveSetEx (short nPlayer, Int32 nUniqueId
 /*
 TrackBoard item. Get wave colors for a single item.
 */
-public short TrackBoardItemGetWaveColors (short nPlayer, Int32 nUniqueId,
+[DllImport("NorbeLor.dll")]
+internal static extern short djTrackBoardItemGetWaveColors(short nPlayer, int nUniqueId, ref int colorWaveLineCenter, ref int colorWaveLinePeak, ref int colorVolumePointsLine, ref int colorVolumePoints, ref int colorVolumePointsSelected, ref int colorAmplitudeLine);
+public override short TrackBoardItemGetWaveColors (short nPlayer, Int32 nUniqueId,
 		ref Int32 colorWaveLineCenter,
 		ref Int32 colorWaveLinePeak,
 		ref Int32 colorVolumePointsLine,
@@ -1140,7 +1373,9 @@ public short TrackBoardItemGetWaveColors (short nPlayer, Int32 nUniqueId,
 /*
 TrackBoard item. Set wave colors for a single item.
 */
-public short TrackBoardItemSetWaveColors (short nPlayer, Int32 nUniqueId,
+[DllImport("NorbeLor.dll")]
+internal static extern short djTrackBoardItemSetWaveColors(short nPlayer, int nUniqueId, int colorWaveLineCenter, int colorWaveLinePeak, int colorVolumePointsLine, int colorVolumePoints, int colorVolumePointsSelected, int colorAmplitudeLine);
+public override short TrackBoardItemSetWaveColors (short nPlayer, Int32 nUniqueId,
 		Int32 colorWaveLineCenter,
 		Int32 colorWaveLinePeak,
 		Int32 colorVolumePointsLine,
@@ -1160,7 +1395,9 @@ public short TrackBoardItemSetWaveColors (short nPlayer, Int32 nUniqueId,
 /*
 TrackBoard. Paste items (single or a group) from clipboard.
 */
-public short TrackBoardPasteFromClipboard (short nPlayer, Int32 nOffsetMs, short nTrack)
+[DllImport("NorbeLor.dll")]
+internal static extern short djTrackBoardPasteFromClipboard(short nPlayer, int nOffsetMs, short nTrack);
+public override short TrackBoardPasteFromClipboard (short nPlayer, Int32 nOffsetMs, short nTrack)
 {
 		return djTrackBoardPasteFromClipboard (nPlayer, nOffsetMs, nTrack);
 }
@@ -1168,7 +1405,9 @@ public short TrackBoardPasteFromClipboard (short nPlayer, Int32 nOffsetMs, short
 /*
 TrackBoard. Check if cut/copy operations were into the clipboard, and so we can paste data.
 */
-public void TrackBoardClipboardDataAvailable (ref bool bIsAvail)
+[DllImport("NorbeLor.dll")]
+internal static extern void djTrackBoardClipboardDataAvailable(ref bool bIsAvail);
+public override void TrackBoardClipboardDataAvailable (ref bool bIsAvail)
 {
 		djTrackBoardClipboardDataAvailable (ref bIsAvail);
 }
@@ -1176,7 +1415,9 @@ public void TrackBoardClipboardDataAvailable (ref bool bIsAvail)
 /*
 TrackBoard. Retrieve the locked state of the item.
 */
-public short TrackBoardItemPositionLockedStateGet (short nPlayer, Int32 nUniqueId,
+[DllImport("NorbeLor.dll")]
+internal static extern short djTrackBoardItemPositionLockedStateGet(short nPlayer, int nUniqueId, ref bool bIsPositionLocked);
+public override short TrackBoardItemPositionLockedStateGet (short nPlayer, Int32 nUniqueId,
 		ref bool bIsPositionLocked)
 {
 		return djTrackBoardItemPositionLockedStateGet (nPlayer, nUniqueId,
@@ -1186,7 +1427,9 @@ public short TrackBoardItemPositionLockedStateGet (short nPlayer, Int32 nUniqueI
 /*
 TrackBoard. Set the locked state of the item.
 */
-public short TrackBoardItemPositionLockedStateSet (short nPlayer, Int32 nUniqueId,
+[DllImport("NorbeLor.dll")]
+internal static extern short djTrackBoardItemPositionLockedStateSet(short nPlayer, int nUniqueId, bool bPositionLock);
+public override short TrackBoardItemPositionLockedStateSet (short nPlayer, Int32 nUniqueId,
 		bool bPositionLock)
 {
 		return djTrackBoardItemPositionLockedStateSet (nPlayer, nUniqueId,
@@ -1197,7 +1440,9 @@ public short TrackBoardItemPositionLockedStateSet (short nPlayer, Int32 nUniqueI
 TrackBoard. Default alignment for all control icons in the current TrackBoard.
 Changes applied only to subsequent icons, NOT to any already existing.
 */
-public short TrackBoardControlIconsAlignSet (short nPlayer, bool bCenterHorz, bool bCenterVert)
+[DllImport("NorbeLor.dll")]
+internal static extern short djTrackBoardControlIconsAlignSet(short nPlayer, bool bCenterHorz, bool bCenterVert);
+public override short TrackBoardControlIconsAlignSet (short nPlayer, bool bCenterHorz, bool bCenterVert)
 {
 		return djTrackBoardControlIconsAlignSet (nPlayer, bCenterHorz, bCenterVert);
 }
@@ -1210,7 +1455,9 @@ TrackBoardControlIconSetColors.
 Change always on top or always on bottom with TopMost Windows API, TrackBoard returns a valid HWND using
 TrackBoardGetWin32Params.
 */
-public short TrackBoardAddControlIcon (short nPlayer, ref Int32 nUniqueId,
+[DllImport("NorbeLor.dll", CharSet = CharSet.Unicode)]
+internal static extern short djTrackBoardAddControlIcon(short nPlayer, ref int nUniqueId, IntPtr hIcon1, string bstrText1, IntPtr hIcon2, string bstrText2, short nReserved);
+public override short TrackBoardAddControlIcon (short nPlayer, ref Int32 nUniqueId,
 		IntPtr hIcon1, string bstrText1,
 		IntPtr hIcon2, string bstrText2,
 		short nReserved)
@@ -1229,7 +1476,9 @@ TrackBoardControlIconSetOverlay.
 Change always on top or always on bottom with TopMost Windows API, TrackBoard returns a valid HWND using
 TrackBoardGetWin32Params.
 */
-public short TrackBoardAddControlIconFromMemory (short nPlayer, ref Int32 nUniqueId,
+[DllImport("NorbeLor.dll", CharSet = CharSet.Unicode)]
+internal static extern short djTrackBoardAddControlIconFromMemory(short nPlayer, ref int nUniqueId, byte[] pBuffer1, int nSize1, string bstrText1, byte[] pBuffer2, int nSize2, string bstrText2, short nReserved);
+public override short TrackBoardAddControlIconFromMemory (short nPlayer, ref Int32 nUniqueId,
 		byte[] pBuffer1, Int32 nSize1, string bstrText1,
 		byte[] pBuffer2, Int32 nSize2, string bstrText2,
 		short nReserved)
@@ -1247,7 +1496,9 @@ Change alignment and colors through TrackBoardControlIconSetAlign, TrackBoardCon
 Change always on top or always on bottom with TopMost Windows API, TrackBoard returns a valid HWND using
 TrackBoardGetWin32Params.
 */
-public short TrackBoardAddControlIconFromFile (short nPlayer, ref Int32 nUniqueId,
+[DllImport("NorbeLor.dll", CharSet = CharSet.Unicode)]
+internal static extern short djTrackBoardAddControlIconFromFile(short nPlayer, ref int nUniqueId, string strFile1, string bstrText1, string strFile2, string bstrText2, short nReserved);
+public override short TrackBoardAddControlIconFromFile (short nPlayer, ref Int32 nUniqueId,
 		string strFile1, string bstrText1,
 		string strFile2, string bstrText2,
 		short nReserved)
@@ -1261,7 +1512,9 @@ public short TrackBoardAddControlIconFromFile (short nPlayer, ref Int32 nUniqueI
 /*
 TrackBoard. Add a vertical line object. Don't use the yellow color inside.
 */
-public short TrackBoardVerticalLineAdd (short nPlayer, string strFriendlyName, string strDescription,
+[DllImport("NorbeLor.dll", CharSet = CharSet.Unicode)]
+internal static extern short djTrackBoardVerticalLineAdd(short nPlayer, string strFriendlyName, string strDescription, int nPosInMs, ref WANALYZER_VERTICAL_LINE_DLL pSettings, ref int nUniqueID);
+public override short TrackBoardVerticalLineAdd (short nPlayer, string strFriendlyName, string strDescription,
 		Int32 nPosInMs, ref WANALYZER_VERTICAL_LINE_DLL pSettings,
 		ref Int32 nUniqueID)
 {
@@ -1273,7 +1526,9 @@ public short TrackBoardVerticalLineAdd (short nPlayer, string strFriendlyName, s
 /*
 TrackBoard. Updates a vertical line settings in-flight.
 */
-public short TrackBoardVerticalLineSetParams (short nPlayer, Int32 nUniqueId,
+[DllImport("NorbeLor.dll")]
+internal static extern short djTrackBoardVerticalLineSetParams(short nPlayer, int nUniqueId, ref WANALYZER_VERTICAL_LINE_DLL pSettings);
+public override short TrackBoardVerticalLineSetParams (short nPlayer, Int32 nUniqueId,
 		ref WANALYZER_VERTICAL_LINE_DLL pSettings)
 {
 		return djTrackBoardVerticalLineSetParams (nPlayer, nUniqueId,
@@ -1283,7 +1538,9 @@ public short TrackBoardVerticalLineSetParams (short nPlayer, Int32 nUniqueId,
 /*
 TrackBoard. Retrieves a vertical line settings in-flight.
 */
-public short TrackBoardVerticalLineGetParams (short nPlayer, Int32 nUniqueId,
+[DllImport("NorbeLor.dll")]
+internal static extern short djTrackBoardVerticalLineGetParams(short nPlayer, int nUniqueId, ref WANALYZER_VERTICAL_LINE_DLL pSettings);
+public override short TrackBoardVerticalLineGetParams (short nPlayer, Int32 nUniqueId,
 		ref WANALYZER_VERTICAL_LINE_DLL pSettings)
 {
 		return djTrackBoardVerticalLineGetParams (nPlayer, nUniqueId,
@@ -1293,7 +1550,9 @@ public short TrackBoardVerticalLineGetParams (short nPlayer, Int32 nUniqueId,
 /*
 TrackBoard. Retrieves starting position in milliseconds for a vertical line.
 */
-public short TrackBoardVerticalLinePositionGet (short nPlayer, Int32 nUniqueId,
+[DllImport("NorbeLor.dll")]
+internal static extern short djTrackBoardVerticalLinePositionGet(short nPlayer, int nUniqueId, ref int nPositionMs);
+public override short TrackBoardVerticalLinePositionGet (short nPlayer, Int32 nUniqueId,
 		ref Int32 nPositionMs)
 {
 		return djTrackBoardVerticalLinePositionGet (nPlayer, nUniqueId,

@@ -1,0 +1,16 @@
+using System.Runtime.InteropServices;
+
+namespace AudioSoundEditorApi
+{
+	[StructLayout(LayoutKind.Sequential)]
+	public struct EffectsChorus
+	{
+		public float WetDryMix;
+		public float Depth;
+		public float Feedback;
+		public float Frequency;
+		public int Waveform;
+		public float Delay;
+		public int Phase;
+	}
+}

@@ -1,0 +1,19 @@
+using System;
+using System.ComponentModel;
+using System.Runtime.InteropServices;
+
+namespace JalteBex
+{
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    [StructLayout(LayoutKind.Sequential)]
+    public struct EffectsFlanger_DLL
+    {
+        public Single WetDryMix;
+        public Single Depth;
+        public Single Feedback;
+        public Single Frequency;
+        public Int32 Waveform;
+        public Single Delay;
+        public Int32 Phase;
+    };
+}

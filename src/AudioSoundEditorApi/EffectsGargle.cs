@@ -1,0 +1,11 @@
+using System.Runtime.InteropServices;
+
+namespace AudioSoundEditorApi
+{
+	[StructLayout(LayoutKind.Sequential)]
+	public struct EffectsGargle
+	{
+		public int RateHz;
+		public int WaveShape;
+	}
+}
