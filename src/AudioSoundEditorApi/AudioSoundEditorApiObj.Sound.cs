@@ -59,6 +59,7 @@ namespace AudioSoundEditorApi
         /// <summary>Exports the given range splitting the two stereo channels into two mono files.</summary>
         public enumErrorCodes ExportAndSplitStereoChannelsToFile(int nStartPosition, int nEndPosition, string strOutputPathLeft, string strOutputPathRight)
         {
+            EncodingParametersSet();
             m_errorLast = (enumErrorCodes)DJ.EditorRequestSplitToFileW(m_nEditorIndex, nStartPosition, nEndPosition, strOutputPathLeft, strOutputPathRight);
             return m_errorLast;
         }
@@ -66,6 +67,7 @@ namespace AudioSoundEditorApi
         /// <summary>Exports one channel, or a pair of channels, of the given range to a file.</summary>
         public enumErrorCodes ExportChannelsToFile(int nFirstChannel, bool bStereoOut, int nStartPosition, int nEndPosition, string strOutputPath)
         {
+            EncodingParametersSet();
             m_errorLast = (enumErrorCodes)DJ.EditorRequestSplitChannelsToFileW(m_nEditorIndex, (Int16)nFirstChannel, bStereoOut, nStartPosition, nEndPosition, strOutputPath);
             return m_errorLast;
         }
@@ -82,6 +84,7 @@ namespace AudioSoundEditorApi
         {
             strPathname = CheckUnicodePathname(strPathname, true);
 
+            EncodingParametersSet();
             m_errorLast = (enumErrorCodes)DJ.EditorRequestExportToFile(m_nEditorIndex, nFrequency, nChannels, nReserved, nStartPosition, nEndPosition, strPathname);
             return m_errorLast;
         }
@@ -1189,5 +1192,40 @@ namespace AudioSoundEditorApi
         }
 
         #endregion
+    
+
+        /// <summary>Hands the encoder chosen through EncodeFormatsMan to the engine before a file is written.</summary>
+        internal void EncodingParametersSet()
+        {
+            EncodeFormatsMan formats = EncodeFormatsGet();
+            JalteBex.EDITOR_ENCODING_DESC desc = new JalteBex.EDITOR_ENCODING_DESC();
+            desc.nFormat = (Int32)formats.m_nFormatToUse;
+            desc.nBitrate = -1;
+            desc.nQuality = -1;
+            switch (formats.m_nFormatToUse)
+            {
+                case enumEncodingFormats.ENCODING_FORMAT_WAV: desc.nEncodeMode = (Int32)formats.WAV.m_nEncodeMode; break;
+                case enumEncodingFormats.ENCODING_FORMAT_MP3: desc.nEncodeMode = (Int32)formats.MP3.m_nEncodeMode; desc.nBitrate = formats.MP3.m_nCBR; desc.nQuality = (Int32)formats.MP3.m_nPreset; break;
+                case enumEncodingFormats.ENCODING_FORMAT_WMA: desc.nEncodeMode = (Int32)formats.WMA.m_nEncodeMode; desc.nBitrate = formats.WMA.m_nCBR; desc.nQuality = formats.WMA.m_nQuality; break;
+                case enumEncodingFormats.ENCODING_FORMAT_OGG: desc.nEncodeMode = (Int32)formats.OGG.m_nEncodeMode; desc.nBitrate = formats.OGG.m_nBitrate; desc.nQuality = (Int32)formats.OGG.m_fQuality; break;
+                case enumEncodingFormats.ENCODING_FORMAT_AAC: desc.nEncodeMode = (Int32)formats.AAC.m_nEncodeMode; desc.nQuality = (Int32)formats.AAC.m_fQuality; break;
+                case enumEncodingFormats.ENCODING_FORMAT_AIFF: desc.nEncodeMode = (Int32)formats.AIFF.m_nEncodeMode; break;
+                case enumEncodingFormats.ENCODING_FORMAT_AU: desc.nEncodeMode = (Int32)formats.AU.m_nEncodeMode; break;
+                case enumEncodingFormats.ENCODING_FORMAT_PAF: desc.nEncodeMode = (Int32)formats.PAF.m_nEncodeMode; break;
+                case enumEncodingFormats.ENCODING_FORMAT_SVX: desc.nEncodeMode = (Int32)formats.SVX.m_nEncodeMode; break;
+                case enumEncodingFormats.ENCODING_FORMAT_NIST: desc.nEncodeMode = (Int32)formats.NIST.m_nEncodeMode; break;
+                case enumEncodingFormats.ENCODING_FORMAT_IRCAM: desc.nEncodeMode = (Int32)formats.IRCAM.m_nEncodeMode; break;
+                case enumEncodingFormats.ENCODING_FORMAT_VOC: desc.nEncodeMode = (Int32)formats.VOC.m_nEncodeMode; break;
+                case enumEncodingFormats.ENCODING_FORMAT_W64: desc.nEncodeMode = (Int32)formats.W64.m_nEncodeMode; break;
+                case enumEncodingFormats.ENCODING_FORMAT_PVF: desc.nEncodeMode = (Int32)formats.PVF.m_nEncodeMode; break;
+                case enumEncodingFormats.ENCODING_FORMAT_CAF: desc.nEncodeMode = (Int32)formats.CAF.m_nEncodeMode; break;
+                case enumEncodingFormats.ENCODING_FORMAT_RAW: desc.nEncodeMode = (Int32)formats.RAW.m_nEncodeMode; break;
+                case enumEncodingFormats.ENCODING_FORMAT_FLAC: desc.nEncodeMode = (Int32)formats.FLAC.m_nEncodeMode; break;
+                case enumEncodingFormats.ENCODING_FORMAT_MP2: desc.nBitrate = formats.MP2.m_nCBR; break;
+                case enumEncodingFormats.ENCODING_FORMAT_OPUS: desc.nEncodeMode = (Int32)formats.OPUS.m_nEncodeMode; break;
+                case enumEncodingFormats.ENCODING_FORMAT_AAC_PLUS: desc.nEncodeMode = (Int32)formats.AACPlus.m_nEncodeMode; desc.nBitrate = formats.AACPlus.m_nEncodeCBR; break;
+            }
+            DJ.SetEditorEncodingParameters(m_nEditorIndex, desc);
+        }
     }
 }

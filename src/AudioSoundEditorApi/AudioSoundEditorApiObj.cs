@@ -1670,6 +1670,7 @@ namespace AudioSoundEditorApi
         /// </summary>
         public enumErrorCodes ConvertAutomationExecute()
         {
+            EncodingParametersSet();
             m_errorLast = (enumErrorCodes)DJ.EditorConvertAutomationExecute(m_nEditorIndex);
             return m_errorLast;
         }
@@ -1719,6 +1720,7 @@ namespace AudioSoundEditorApi
         /// </summary>
         public enumErrorCodes ConvertFile(string strSourcePathname)
         {
+            EncodingParametersSet();
             m_errorLast = (enumErrorCodes)DJ.EditorRequestConvertToFile(m_nEditorIndex, strSourcePathname, false, 0, false, 0, 0, 0, -1);
             return m_errorLast;
         }
@@ -1764,6 +1766,7 @@ namespace AudioSoundEditorApi
         /// </summary>
         public enumErrorCodes ConvertFileRange(string strSourcePathname, int nStartPosition, int nEndPosition)
         {
+            EncodingParametersSet();
             m_errorLast = (enumErrorCodes)DJ.EditorRequestConvertToFile(m_nEditorIndex, strSourcePathname, false, 0, false, 0, 0, nStartPosition, nEndPosition);
             return m_errorLast;
         }
@@ -1773,6 +1776,7 @@ namespace AudioSoundEditorApi
         /// </summary>
         public enumErrorCodes ConvertFileRaw(string strSourcePathname, enumRAWEncodeModes nEncodeMode, bool bIsBigEndian, int nFrequency, int nChannels)
         {
+            EncodingParametersSet();
             m_errorLast = (enumErrorCodes)DJ.EditorRequestConvertToFile(m_nEditorIndex, strSourcePathname, true, (Int16)nEncodeMode, bIsBigEndian, nFrequency, nChannels, 0, -1);
             return m_errorLast;
         }
@@ -1782,6 +1786,7 @@ namespace AudioSoundEditorApi
         /// </summary>
         public enumErrorCodes ConvertFileRawRange(string strSourcePathname, int nStartPosition, int nEndPosition, enumRAWEncodeModes nEncodeMode, bool bIsBigEndian, int nFrequency, int nChannels)
         {
+            EncodingParametersSet();
             m_errorLast = (enumErrorCodes)DJ.EditorRequestConvertToFile(m_nEditorIndex, strSourcePathname, true, (Int16)nEncodeMode, bIsBigEndian, nFrequency, nChannels, nStartPosition, nEndPosition);
             return m_errorLast;
         }

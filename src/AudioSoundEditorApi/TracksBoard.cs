@@ -56,6 +56,7 @@ namespace AudioSoundEditorApi
         {
             strPathname = m_editor.CheckUnicodePathname(strPathname, true);
 
+            m_editor.EncodingParametersSet();
             m_editor.m_errorLast = (enumErrorCodes)m_editor.DJ.TrackBoardExportToFile((Int16)(m_editor.m_nEditorIndex + 2000), nFrequency, nChannels, strPathname);
             return m_editor.m_errorLast;
         }

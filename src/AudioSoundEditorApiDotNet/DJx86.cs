@@ -524,7 +524,7 @@ namespace JalteBex
 
         [DllImport("NorbeLor.dll")]
         internal static extern short djSetEditorEncodingParameters(short nEditor, EDITOR_ENCODING_DESC EncodingDesc);
-        public short SetEditorEncodingParameters(short nEditor, EDITOR_ENCODING_DESC EncodingDesc)
+        public override short SetEditorEncodingParameters(short nEditor, EDITOR_ENCODING_DESC EncodingDesc)
         {
             return djSetEditorEncodingParameters(nEditor, EncodingDesc);
         }

@@ -10,7 +10,13 @@ namespace JalteBex
 
     [EditorBrowsable(EditorBrowsableState.Never)]
     [StructLayout(LayoutKind.Sequential)]
-    public struct EDITOR_ENCODING_DESC { }
+    public struct EDITOR_ENCODING_DESC
+    {
+        public Int32 nFormat;
+        public Int32 nEncodeMode;
+        public Int32 nBitrate;
+        public Int32 nQuality;
+    }
 
     [EditorBrowsable(EditorBrowsableState.Never)]
     [StructLayout(LayoutKind.Sequential)]

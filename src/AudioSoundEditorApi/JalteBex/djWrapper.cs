@@ -687,6 +687,7 @@ namespace JalteBex
         public abstract short SapiVoicesGetNum(ref int nVoices);
         public abstract int SetCodecFormatWavData(short nRecorder, byte[] pWavData, int sizeWavData);
         public abstract int SetCodecFormatWavData(short nRecorder, IntPtr pWavData, int sizeWavData);
+        public abstract Int16 SetEditorEncodingParameters(Int16 nEditor, EDITOR_ENCODING_DESC EncodingDesc);
         public abstract short SetEditorEncodingParametersAacPlus(short nEditor, EDITOR_ENCODING_AACP_DESC descEncoding);
         public abstract short SetFolderForTempFiles(string strPath);
         public abstract short SetPeakForNormalizationOnPlayer(short nPlayer, float fPeak);

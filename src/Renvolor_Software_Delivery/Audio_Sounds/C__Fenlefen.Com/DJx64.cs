@@ -309,7 +309,7 @@ namespace JalteBex
         {  return djEditorUndoApply(nEditor);  }
         [DllImport("NorbeLor64.dll")]
         internal static extern short djSetEditorEncodingParameters(short nEditor, EDITOR_ENCODING_DESC EncodingDesc);
-        public Int16 SetEditorEncodingParameters(Int16 nEditor, EDITOR_ENCODING_DESC EncodingDesc)
+        public override Int16 SetEditorEncodingParameters(Int16 nEditor, EDITOR_ENCODING_DESC EncodingDesc)
         {  return djSetEditorEncodingParameters(nEditor, EncodingDesc);  }
         [DllImport("NorbeLor64.dll")]
         internal static extern short djSetMiscEncodingModes(short nEditor, ENCODING_MODES_DESC descEncodingModes);
