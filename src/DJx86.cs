@@ -713,7 +713,7 @@ namespace JalteBex
 
         [DllImport("NorbeLor.dll")]
         internal static extern short djWaveformScrollerSetCursor(IntPtr hWndScroller, IntPtr hCursor);
-        public short WaveformScrollerSetCursor(IntPtr hWndScroller, IntPtr hCursor)
+        public override short WaveformScrollerSetCursor(IntPtr hWndScroller, IntPtr hCursor)
         {
             return djWaveformScrollerSetCursor(hWndScroller, hCursor);
         }

@@ -1160,6 +1160,7 @@ namespace JalteBex
         public abstract short WaveformScrollerRefresh(IntPtr hWndScroller);
         public abstract short WaveformScrollerSetBackPictureFromFile(IntPtr hWndScroller, string szPathname, short nMode);
         public abstract short WaveformScrollerSetBackPictureFromHandle(IntPtr hWndScroller, int hBitmap, short nMode);
+        public abstract short WaveformScrollerSetCursor(IntPtr hWndScroller, IntPtr hCursor);
         public abstract short WaveformScrollerSetDisplayDuration(IntPtr hWndScroller, int nDisplayDurationInMs);
         public abstract short WaveformScrollerSetSettings(IntPtr hWndScroller, ref WAVEFORM_SCROLLER_SETTINGS_DLL config);
         public abstract short WaveformScrollerSettingsGet(IntPtr hWndScroller, ref WSCROLLER_SETTINGS_DLL config);

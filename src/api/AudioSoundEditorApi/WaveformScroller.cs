@@ -179,7 +179,7 @@ namespace AudioSoundEditorApi
 
         public enumErrorCodes SetCursor(IntPtr hWndWaveformScroller, IntPtr hCursor)
         {
-            m_editor.m_errorLast = (enumErrorCodes)m_editor.DJ.WaveformScrollerSetDisplayDuration(hWndWaveformScroller, (Int32)hCursor);
+            m_editor.m_errorLast = (enumErrorCodes)m_editor.DJ.WaveformScrollerSetCursor(hWndWaveformScroller, hCursor);
             return m_editor.m_errorLast;
         }
 

@@ -639,7 +639,7 @@ namespace JalteBex
 
         [DllImport("NorbeLor64.dll")]
         internal static extern short djWaveformScrollerSetCursor(IntPtr hWndScroller, IntPtr hCursor);
-        public short WaveformScrollerSetCursor(IntPtr hWndScroller, IntPtr hCursor)
+        public override short WaveformScrollerSetCursor(IntPtr hWndScroller, IntPtr hCursor)
         {
             return djWaveformScrollerSetCursor(hWndScroller, hCursor);
         }

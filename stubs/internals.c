@@ -1,0 +1,147 @@
+/* Stand-in for the maker's NorbeLor64 engine, written from the callers.
+ * internals.c: engine internals a caller may reach (BASS module and stream handles, feature enabling,
+ * storing the sound on a temp file), plus small helpers shared by tracksboard.c, tags.c and transfers.c
+ * (a key/value store for the values the views and tags keep, and spawning Debian programs). */
+#include <stdlib.h>
+#include <string.h>
+#include <stdio.h>
+#include <spawn.h>
+#include <signal.h>
+#include <fcntl.h>
+#include <unistd.h>
+#include <sys/wait.h>
+#include "engine.h"
+
+extern char **environ;
+
+/* ---------------- key/value store (hidden helper shared by the part-4 files) ---------------- */
+
+typedef struct i7_kv { char *key; void *val; size_t len; struct i7_kv *next; } i7_kv;
+
+i7_kv *i7_kv_find(i7_kv **h, const char *key)
+{
+    for (i7_kv *k = *h; k; k = k->next) if (!strcmp(k->key, key)) return k;
+    return NULL;
+}
+
+void i7_kv_set(i7_kv **h, const char *key, const void *val, size_t len)
+{
+    i7_kv *k = i7_kv_find(h, key);
+    if (!k) { k = calloc(1, sizeof *k); k->key = dj_strdup(key); k->next = *h; *h = k; }
+    free(k->val);
+    k->val = malloc(len + 1); memcpy(k->val, val, len); ((char *)k->val)[len] = 0; k->len = len;
+}
+
+void i7_kv_set_str(i7_kv **h, const char *key, const char *s) { i7_kv_set(h, key, s ? s : "", s ? strlen(s) : 0); }
+
+const char *i7_kv_str(i7_kv **h, const char *key)
+{
+    i7_kv *k = i7_kv_find(h, key);
+    return k ? (const char *)k->val : NULL;
+}
+
+/* copies the stored bytes into dst (at most len); 1 if found */
+int i7_kv_get(i7_kv **h, const char *key, void *dst, size_t len)
+{
+    i7_kv *k = i7_kv_find(h, key);
+    if (!k || !dst) return 0;
+    memcpy(dst, k->val, k->len < len ? k->len : len);
+    return 1;
+}
+
+/* removes the keys starting with prefix */
+void i7_kv_del_prefix(i7_kv **h, const char *prefix)
+{
+    size_t n = strlen(prefix);
+    while (*h) {
+        i7_kv *k = *h;
+        if (!strncmp(k->key, prefix, n)) { *h = k->next; free(k->key); free(k->val); free(k); }
+        else h = &k->next;
+    }
+}
+
+void i7_kv_clear(i7_kv **h) { i7_kv_del_prefix(h, ""); }
+
+/* ---------------- spawning programs (no shell) ---------------- */
+
+/* starts argv[0] from PATH with stdin/stdout to /dev/null (stderr too unless keep_err); returns pid or -1 */
+pid_t i7_spawn(const char *const *argv, const char *stdout_file)
+{
+    posix_spawn_file_actions_t fa;
+    posix_spawn_file_actions_init(&fa);
+    posix_spawn_file_actions_addopen(&fa, 0, "/dev/null", O_RDONLY, 0);
+    posix_spawn_file_actions_addopen(&fa, 1, stdout_file ? stdout_file : "/dev/null", O_WRONLY | O_CREAT | O_TRUNC, 0644);
+    posix_spawn_file_actions_addopen(&fa, 2, "/dev/null", O_WRONLY, 0);
+    pid_t pid;
+    int r = posix_spawnp(&pid, argv[0], &fa, NULL, (char *const *)argv, environ);
+    posix_spawn_file_actions_destroy(&fa);
+    return r == 0 ? pid : -1;
+}
+
+/* waits for pid; returns its exit code, 127 if it could not run, -1 if killed */
+int i7_wait(pid_t pid)
+{
+    int st;
+    while (waitpid(pid, &st, 0) < 0) {}
+    return WIFEXITED(st) ? WEXITSTATUS(st) : -1;
+}
+
+int i7_run(const char *const *argv)
+{
+    pid_t pid = i7_spawn(argv, NULL);
+    return pid < 0 ? 127 : i7_wait(pid);
+}
+
+/* ---------------- BASS handles, features ---------------- */
+
+#define BASS_MODULE_HANDLE_BASE  0x4A0000
+#define BASS_STREAM_HANDLE_BASE  0x5B0000
+
+DJ_EXPORT int16_t djGetBassModule(int16_t nModule, int32_t *hModule)
+{
+    /* enumBassModules: 0..15, 17, 18 */
+    if (nModule < 0 || nModule > 18 || nModule == 16) return dj_err(NULL, ERR_VALUE_OUT_OF_RANGE);
+    if (hModule) *hModule = BASS_MODULE_HANDLE_BASE + nModule;
+    return dj_err(NULL, ERR_NOERROR);
+}
+
+DJ_EXPORT int16_t djGetBassStream(int16_t nPlayer, int32_t *hStream)
+{
+    GET_EDITOR_OR_FAIL(e, nPlayer);
+    if (!e->loaded) return dj_err(e, ERR_SOUND_NOT_LOADED);
+    if (hStream) *hStream = BASS_STREAM_HANDLE_BASE + e->index;
+    return dj_err(e, ERR_NOERROR);
+}
+
+DJ_EXPORT int16_t djBassPluginStreamCreateFunc(const uint16_t *szPluginPathname, const uint16_t *szFuncName, int16_t nType)
+{
+    /* BASS plug-ins are Windows DLLs */
+    return dj_err(NULL, ERR_NOT_SUPPORTED);
+}
+
+static uint32_t g_features_enabled;
+
+DJ_EXPORT int16_t djLasciaAndare(int16_t nFeature, int32_t nUserIdentifier)
+{
+    if (nFeature < 0 || nFeature >= 32) return dj_err(NULL, ERR_VALUE_OUT_OF_RANGE);
+    g_features_enabled |= 1u << nFeature;
+    return dj_err(NULL, ERR_NOERROR);
+}
+
+/* ---------------- the sound in memory on a temp file ---------------- */
+
+DJ_EXPORT int16_t djEditorStoreMemoryOnTempFile(const uint16_t *strPathname)
+{
+    /* no editor is given: the sound of the first editor holding one */
+    dj_editor *e = NULL;
+    for (int16_t i = 0; i < DJ_MAX_EDITORS && !e; i++) { dj_editor *c = editor_get(i); if (c && c->loaded) e = c; }
+    if (!e) return dj_err(NULL, ERR_SOUND_NOT_LOADED);
+    char *path = utf16_to_utf8(strPathname);
+    if (!path || !*path) { free(path); return dj_err(e, ERR_CANNOT_CREATE_FILE); }
+    dj_encoding enc = { ENCODING_FORMAT_WAV, -1, 0, -1 };
+    LOCK(e);
+    int r = snd_save_file(&e->snd, path, &enc, e->snd.bits > 0 ? e->snd.bits : 16);
+    UNLOCK(e);
+    free(path);
+    return dj_err(e, r);
+}

@@ -1,0 +1,31 @@
+/* Stand-in for the maker's NorbeLor64 engine, written from the callers. Helpers shared by effects.c,
+ * generator.c and composer.c (not exported): external programs, wave shapes, volume curves. */
+#ifndef DJ_SNDFX_H
+#define DJ_SNDFX_H
+#include "engine.h"
+
+/* error codes of enumErrorCodes.cs used by effects, generator and composer */
+enum {
+    ERR_INVALID_EQUALIZER_FILE = -75, ERR_EQUALIZER_BAND_NOT_AVAIL = -76,
+    ERR_DSP_INVALID_DLL = -91, ERR_DSP_INVALID_ID = -93, ERR_DSP_IS_NOT_EXTERNAL = -95,
+    ERR_VST_FILE_NOT_FOUND = -101, ERR_VST_INVALID_ID = -102,
+    ERR_MISSING_NOISE_PROFILE = -147, ERR_INVALID_PLUGIN = -190,
+    ERR_SOUNDGEN_CHANNEL_EMPTY = -200, ERR_SOUNDCOMPOSER_EMPTY = -202,
+    ERR_SAPI_VOICE_CANNOT_SPEAK = -206, ERR_SAPI_VOICE_CANNOT_ENUM = -207, ERR_SAPI_VOICE_CANNOT_SET = -208,
+    ERR_SOUNDCOMPOSER_INVALID_CHANNEL = -209, ERR_SOUNDCOMPOSER_NOT_READY = -214, ERR_SOUNDCOMPOSER_INVALID_ITEM = -215,
+};
+
+/* effects.c */
+int   fx_run_prog(const char *const *argv);                          /* 0 ok, -1 not installed, -2 failed */
+int   fx_sox(const dj_sound *in, dj_sound *out, const char *const *effects); /* runs sox on a copy; out has in's rate */
+float fx_curve(int curve, float t, float lx, float ly, float rx, float ry); /* enumVolumeCurves shape, t and result 0..1 */
+
+/* generator.c */
+float gen_wave(int type, double phase);                              /* enumSoundGenWaveTypes, phase in cycles */
+int   gen_tone(dj_sound *out, int rate, int ch, int type, float freq, float amp, int dur_ms);
+int   gen_noise(dj_sound *out, int rate, int ch, int type, float amp, int dur_ms);
+int   gen_dtmf(dj_sound *out, int rate, int ch, const char *dtmf, int tone_ms, int sil_ms, int fin_ms, int fout_ms, float amp);
+int   gen_sliding(dj_sound *out, int rate, int ch, int type, float f0, float f1, float a0, float a1, int logi, int dur_ms);
+int   gen_speech(dj_sound *out, int rate, int ch, const char *text, int is_file, int voice, float amp, int trim_end);
+void  gen_fade(dj_sound *s, int fin_ms, int fout_ms);
+#endif
