@@ -10,6 +10,7 @@
 #include <fcntl.h>
 #include <unistd.h>
 #include <sys/wait.h>
+#include <errno.h>
 #include "engine.h"
 
 extern char **environ;
@@ -62,6 +63,40 @@ void i7_kv_del_prefix(i7_kv **h, const char *prefix)
 
 void i7_kv_clear(i7_kv **h) { i7_kv_del_prefix(h, ""); }
 
+static int i7_kv_match(const i7_kv *k, const char *prefix, const char *suffix)
+{
+    size_t l = strlen(k->key), ls = strlen(suffix);
+    return !strncmp(k->key, prefix, strlen(prefix)) && l >= ls && !strcmp(k->key + l - ls, suffix);
+}
+
+/* number of keys with the prefix and suffix, and the n-th of them (in the order they were first set) */
+int i7_kv_count(i7_kv **h, const char *prefix, const char *suffix)
+{
+    int n = 0;
+    for (i7_kv *k = *h; k; k = k->next) n += i7_kv_match(k, prefix, suffix);
+    return n;
+}
+
+const char *i7_kv_nth_key(i7_kv **h, const char *prefix, const char *suffix, int n)
+{
+    int total = i7_kv_count(h, prefix, suffix), i = 0;
+    for (i7_kv *k = *h; k; k = k->next)                       /* the list is newest first */
+        if (i7_kv_match(k, prefix, suffix) && total - 1 - i++ == n) return k->key;
+    return NULL;
+}
+
+/* renames the keys starting with from to start with to */
+void i7_kv_rename_prefix(i7_kv **h, const char *from, const char *to)
+{
+    size_t n = strlen(from);
+    for (i7_kv *k = *h; k; k = k->next)
+        if (!strncmp(k->key, from, n)) {
+            size_t l = strlen(to) + strlen(k->key + n) + 1;
+            char *nk = malloc(l); snprintf(nk, l, "%s%s", to, k->key + n);
+            free(k->key); k->key = nk;
+        }
+}
+
 /* ---------------- spawning programs (no shell) ---------------- */
 
 /* starts argv[0] from PATH with stdin/stdout to /dev/null (stderr too unless keep_err); returns pid or -1 */
@@ -82,7 +117,7 @@ pid_t i7_spawn(const char *const *argv, const char *stdout_file)
 int i7_wait(pid_t pid)
 {
     int st;
-    while (waitpid(pid, &st, 0) < 0) {}
+    while (waitpid(pid, &st, 0) < 0) if (errno != EINTR) return -1;
     return WIFEXITED(st) ? WEXITSTATUS(st) : -1;
 }
 

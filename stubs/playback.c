@@ -106,6 +106,15 @@ static int vu_peaks(dj_editor *e, double a_ms, double b_ms, int16_t *l, int16_t 
 
 typedef struct { dj_playback *p; int session; } pb_arg;
 
+/* the thread's session is still the playing one (not stopped meanwhile) */
+static int pb_current(dj_playback *p, int session)
+{
+    pthread_mutex_lock(&p->m);
+    int cur = p->session == session;
+    pthread_mutex_unlock(&p->m);
+    return cur;
+}
+
 static void *pb_thread(void *v)
 {
     pb_arg a = *(pb_arg *)v; free(v);
@@ -125,9 +134,9 @@ static void *pb_thread(void *v)
         }
         pthread_mutex_unlock(&p->m);
         int16_t l, r;
-        if (e->cb[CB_VUMETER] && vu_peaks(e, from, pos, &l, &r))
+        if (e->cb[CB_VUMETER] && vu_peaks(e, from, pos, &l, &r) && pb_current(p, a.session))
             CB(e, CB_VUMETER, CallbackVuMeterValueChange)(l, r);
-        if (ended) {
+        if (ended && pb_current(p, a.session)) {
             fire_status(e, PLAYBACK_STOPPED);
             if (e->cb[CB_SOUND_DONE]) CB(e, CB_SOUND_DONE, CallbackSoundPlaybackDone)();
             break;

@@ -4,17 +4,6 @@
 #define DJ_SNDFX_H
 #include "engine.h"
 
-/* error codes of enumErrorCodes.cs used by effects, generator and composer */
-enum {
-    ERR_INVALID_EQUALIZER_FILE = -75, ERR_EQUALIZER_BAND_NOT_AVAIL = -76,
-    ERR_DSP_INVALID_DLL = -91, ERR_DSP_INVALID_ID = -93, ERR_DSP_IS_NOT_EXTERNAL = -95,
-    ERR_VST_FILE_NOT_FOUND = -101, ERR_VST_INVALID_ID = -102,
-    ERR_MISSING_NOISE_PROFILE = -147, ERR_INVALID_PLUGIN = -190,
-    ERR_SOUNDGEN_CHANNEL_EMPTY = -200, ERR_SOUNDCOMPOSER_EMPTY = -202,
-    ERR_SAPI_VOICE_CANNOT_SPEAK = -206, ERR_SAPI_VOICE_CANNOT_ENUM = -207, ERR_SAPI_VOICE_CANNOT_SET = -208,
-    ERR_SOUNDCOMPOSER_INVALID_CHANNEL = -209, ERR_SOUNDCOMPOSER_NOT_READY = -214, ERR_SOUNDCOMPOSER_INVALID_ITEM = -215,
-};
-
 /* effects.c */
 int   fx_run_prog(const char *const *argv);                          /* 0 ok, -1 not installed, -2 failed */
 int   fx_sox(const dj_sound *in, dj_sound *out, const char *const *effects); /* runs sox on a copy; out has in's rate */

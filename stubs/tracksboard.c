@@ -71,6 +71,16 @@ static void tb_free(void *p) { tb_board *b = p; tb_clear(b); i7_kv_clear(&b->kv)
 
 static tb_board *tb_of(dj_editor *e) { return editor_part(e, PART_TRACKSBOARD, sizeof(tb_board), tb_free); }
 
+/* the TracksBoard events (delegates of src/AudioSoundEditor.cs), fired when the caller's change happens */
+typedef void (*cb_tb_id_pos)(int32_t nUniqueId, int32_t nPosInMs);
+typedef void (*cb_tb_id_point)(int32_t nUniqueId, int16_t nVolumePoint);
+typedef void (*cb_tb_range)(int32_t nBeginPosInMs, int32_t nEndPosInMs);
+typedef void (*cb_tb_playhead)(int32_t bPlayHeadAvailable, int32_t nPosInMs);
+static void tb_cb_moved(dj_editor *e, int32_t id, int32_t pos) { if (e->cb[CB_TB_ITEM_MOVED]) CB(e, CB_TB_ITEM_MOVED, cb_tb_id_pos)(id, pos); }
+static void tb_cb_selected(dj_editor *e, int32_t id) { if (e->cb[CB_TB_ITEM_SELECTED]) CB(e, CB_TB_ITEM_SELECTED, cb_tb_id_point)(id, -1); }
+static void tb_cb_volume(dj_editor *e, int32_t id, int point) { if (e->cb[CB_TB_ITEM_VOLUME]) CB(e, CB_TB_ITEM_VOLUME, cb_tb_id_point)(id, (int16_t)point); }
+static void tb_cb_range(dj_editor *e, tb_board *b) { if (e->cb[CB_TB_RANGE]) CB(e, CB_TB_RANGE, cb_tb_range)(b->range0, b->range1); }
+
 #define GET_BOARD(e, b, n) GET_EDITOR_OR_FAIL(e, n); tb_board *b = tb_of(e); if (!b->created) return dj_err(e, ERR_NOT_INITIALIZED)
 #define GET_ITEM(e, b, it, n, id) GET_BOARD(e, b, n); tb_item *it = tb_find(b, id); if (!it) return dj_err(e, ERR_NOT_FOUND)
 #define OK(e) return dj_err(e, ERR_NOERROR)
@@ -313,7 +323,7 @@ DJ_EXPORT int16_t djTrackBoardExportToFile(int16_t nPlayer, int32_t nFrequency, 
     dj_sound mix;
     int r = tb_mix(b, nFrequency, nChannels, &mix);
     if (!r) {
-        dj_encoding enc = { e->enc_format, e->enc_mode, e->enc_bitrate, e->enc_quality };
+        dj_encoding enc = { e->enc_format, e->enc_format ? e->enc_mode : -1, e->enc_bitrate, e->enc_quality };
         r = snd_save_file(&mix, path, &enc, 16);
         snd_free(&mix);
     }
@@ -468,6 +478,7 @@ DJ_EXPORT int16_t djTrackBoardItemSelect(int16_t nPlayer, int32_t nUniqueId)
     GET_BOARD(e, b, nPlayer);
     if (nUniqueId != -1 && !tb_find(b, nUniqueId)) return dj_err(e, ERR_NOT_FOUND);
     b->selected = nUniqueId;
+    tb_cb_selected(e, nUniqueId);
     OK(e);
 }
 DJ_EXPORT int16_t djTrackBoardItemSelectedGet(int16_t nPlayer, int32_t *nUniqueId) { GET_BOARD(e, b, nPlayer); if (nUniqueId) *nUniqueId = b->selected; OK(e); }
@@ -494,6 +505,7 @@ static int16_t tb_set_offset(dj_editor *e, tb_board *b, tb_item *it, int64_t ms)
 {
     if (it->poslocked || it->locked || b->track_lock[it->track]) return dj_err(e, ERR_INVALID_STATE);
     it->offset = ms < 0 ? 0 : (int32_t)ms;
+    tb_cb_moved(e, it->id, it->offset);
     return dj_err(e, ERR_NOERROR);
 }
 DJ_EXPORT int16_t djTrackBoardItemOffsetGet(int16_t nPlayer, int32_t nUniqueId, int32_t *nOffsetMs) { GET_ITEM(e, b, it, nPlayer, nUniqueId); if (nOffsetMs) *nOffsetMs = it->offset; OK(e); }
@@ -545,6 +557,7 @@ DJ_EXPORT int16_t djTrackBoardItemAmplitudeSet(int16_t nPlayer, int32_t nUniqueI
     GET_ITEM(e, b, it, nPlayer, nUniqueId);
     if (fAmplitude < 0) return dj_err(e, ERR_VALUE_OUT_OF_RANGE);
     it->amp = fAmplitude;
+    tb_cb_volume(e, it->id, -1);
     OK(e);
 }
 
@@ -778,7 +791,7 @@ DJ_EXPORT int16_t djTrackBoardItemVolumePointSelectedGet(int16_t nPlayer, int32_
 DJ_EXPORT int16_t djTrackBoardItemVolumePointAmplitudeGet(int16_t nPlayer, int32_t nUniqueId, int32_t nIndex, float *fAmplitude)
 { GET_VP(e, b, it, vp, nPlayer, nUniqueId, nIndex); if (fAmplitude) *fAmplitude = vp->amp; OK(e); }
 DJ_EXPORT int16_t djTrackBoardItemVolumePointAmplitudeSet(int16_t nPlayer, int32_t nUniqueId, int32_t nIndex, float fAmplitude, int32_t bAutoRefresh)
-{ GET_VP(e, b, it, vp, nPlayer, nUniqueId, nIndex); if (fAmplitude < 0) return dj_err(e, ERR_VALUE_OUT_OF_RANGE); vp->amp = fAmplitude; OK(e); }
+{ GET_VP(e, b, it, vp, nPlayer, nUniqueId, nIndex); if (fAmplitude < 0) return dj_err(e, ERR_VALUE_OUT_OF_RANGE); vp->amp = fAmplitude; tb_cb_volume(e, it->id, nIndex); OK(e); }
 DJ_EXPORT int16_t djTrackBoardItemVolumePointPositionGet(int16_t nPlayer, int32_t nUniqueId, int32_t nIndex, int32_t *nPositionMs)
 { GET_VP(e, b, it, vp, nPlayer, nUniqueId, nIndex); if (nPositionMs) *nPositionMs = vp->pos; OK(e); }
 DJ_EXPORT int16_t djTrackBoardItemVolumePointPositionSet(int16_t nPlayer, int32_t nUniqueId, int32_t nIndex, int32_t nPositionMs, int32_t bAutoRefresh)
@@ -807,7 +820,10 @@ DJ_EXPORT int16_t djTrackBoardItemVolumePointCurveGet(int16_t nPlayer, int32_t n
 {
     GET_VP(e, b, it, vp, nPlayer, nUniqueId, nIndex);
     if (nCurveType) *nCurveType = vp->curve;
-    if (nLeftX) *nLeftX = vp->lx; if (nLeftY) *nLeftY = vp->ly; if (nRightX) *nRightX = vp->rx; if (nRightY) *nRightY = vp->ry;
+    if (nLeftX) *nLeftX = vp->lx;
+    if (nLeftY) *nLeftY = vp->ly;
+    if (nRightX) *nRightX = vp->rx;
+    if (nRightY) *nRightY = vp->ry;
     OK(e);
 }
 DJ_EXPORT int16_t djTrackBoardItemVolumePointCurveSet(int16_t nPlayer, int32_t nUniqueId, int32_t nIndex, int16_t nCurveType, int32_t nDesignerUniqueId, int32_t bAutoRefresh)
@@ -849,8 +865,12 @@ DJ_EXPORT int16_t djTrackBoardItemVolumeFadingGet(int16_t nPlayer, int32_t nUniq
 {
     GET_ITEM(e, b, it, nPlayer, nUniqueId);
     tb_fade *f = &it->fade[bFadeIn ? 0 : 1];
-    if (nFadeLengthMs) *nFadeLengthMs = f->ms; if (nCurveType) *nCurveType = f->curve;
-    if (nLeftX) *nLeftX = f->lx; if (nLeftY) *nLeftY = f->ly; if (nRightX) *nRightX = f->rx; if (nRightY) *nRightY = f->ry;
+    if (nFadeLengthMs) *nFadeLengthMs = f->ms;
+    if (nCurveType) *nCurveType = f->curve;
+    if (nLeftX) *nLeftX = f->lx;
+    if (nLeftY) *nLeftY = f->ly;
+    if (nRightX) *nRightX = f->rx;
+    if (nRightY) *nRightY = f->ry;
     OK(e);
 }
 DJ_EXPORT int16_t djTrackBoardItemVolumeFadingRemove(int16_t nPlayer, int32_t nUniqueId, int32_t bFadeIn, int32_t bAutoRefresh)
@@ -868,7 +888,8 @@ DJ_EXPORT int16_t djTrackBoardVerticalLineAdd(int16_t nPlayer, const uint16_t *s
     memset(l, 0, sizeof *l);
     l->id = ++b->next_id; l->pos = nPosInMs;
     l->name = utf16_to_utf8(strFriendlyName); l->desc = utf16_to_utf8(strDescription);
-    if (!l->name) l->name = dj_strdup(""); if (!l->desc) l->desc = dj_strdup("");
+    if (!l->name) l->name = dj_strdup("");
+    if (!l->desc) l->desc = dj_strdup("");
     if (pSettings) memcpy(l->settings, pSettings, sizeof l->settings);
     if (nUniqueID) *nUniqueID = l->id;
     OK(e);
@@ -888,7 +909,13 @@ DJ_EXPORT int16_t djTrackBoardVerticalLineRemove(int16_t nPlayer, int32_t nUniqu
 }
 DJ_EXPORT int16_t djTrackBoardVerticalLinePositionGet(int16_t nPlayer, int32_t nUniqueId, int32_t *nPositionMs) { GET_VL(e, b, l, nPlayer, nUniqueId); if (nPositionMs) *nPositionMs = l->pos; OK(e); }
 DJ_EXPORT int16_t djTrackBoardVerticalLinePositionSet(int16_t nPlayer, int32_t nUniqueId, int32_t nPositionMs)
-{ GET_VL(e, b, l, nPlayer, nUniqueId); if (nPositionMs < 0) return dj_err(e, ERR_INVALID_POSITION); l->pos = nPositionMs; OK(e); }
+{
+    GET_VL(e, b, l, nPlayer, nUniqueId);
+    if (nPositionMs < 0) return dj_err(e, ERR_INVALID_POSITION);
+    l->pos = nPositionMs;
+    if (e->cb[CB_TB_LINE_MOVED]) CB(e, CB_TB_LINE_MOVED, cb_tb_id_pos)(nUniqueId, nPositionMs);
+    OK(e);
+}
 DJ_EXPORT int16_t djTrackBoardVerticalLineGetName(int16_t nPlayer, int32_t nUniqueId, uint16_t *pBuffer, int32_t *lenBuffer) { GET_VL(e, b, l, nPlayer, nUniqueId); return dj_err(e, tb_put_str(l->name, pBuffer, lenBuffer)); }
 DJ_EXPORT int16_t djTrackBoardVerticalLineGetDescription(int16_t nPlayer, int32_t nUniqueId, uint16_t *pBuffer, int32_t *lenBuffer) { GET_VL(e, b, l, nPlayer, nUniqueId); return dj_err(e, tb_put_str(l->desc, pBuffer, lenBuffer)); }
 DJ_EXPORT int16_t djTrackBoardVerticalLineSetName(int16_t nPlayer, int32_t nUniqueId, const uint16_t *s) { GET_VL(e, b, l, nPlayer, nUniqueId); free(l->name); l->name = utf16_to_utf8(s); if (!l->name) l->name = dj_strdup(""); OK(e); }
@@ -946,7 +973,12 @@ DJ_EXPORT int16_t djTrackBoardSpeakersNumSet(int16_t nPlayer, int16_t nSpeakers)
 { GET_BOARD(e, b, nPlayer); if (nSpeakers <= 0) return dj_err(e, ERR_VALUE_OUT_OF_RANGE); b->speakers = nSpeakers; OK(e); }
 DJ_EXPORT int16_t djTrackBoardSetPlayHeadLineWidth(int16_t nPlayer, int16_t nWidthInPixels) { GET_BOARD(e, b, nPlayer); b->playhead_width = nWidthInPixels; OK(e); }
 DJ_EXPORT int16_t djTrackBoardSetPlayHeadPosition(int16_t nPlayer, int32_t bPlayHeadAvailable, int32_t nPosInMs)
-{ GET_BOARD(e, b, nPlayer); b->playhead_avail = bPlayHeadAvailable != 0; b->playhead_pos = nPosInMs; OK(e); }
+{
+    GET_BOARD(e, b, nPlayer);
+    b->playhead_avail = bPlayHeadAvailable != 0; b->playhead_pos = nPosInMs;
+    if (e->cb[CB_TB_PLAYHEAD]) CB(e, CB_TB_PLAYHEAD, cb_tb_playhead)(b->playhead_avail, nPosInMs);
+    OK(e);
+}
 DJ_EXPORT int16_t djTrackBoardGetPlayHeadPosition(int16_t nPlayer, int32_t *bPlayHeadAvailable, int32_t *nPosInMs)
 { GET_BOARD(e, b, nPlayer); if (bPlayHeadAvailable) *bPlayHeadAvailable = b->playhead_avail; if (nPosInMs) *nPosInMs = b->playhead_pos; OK(e); }
 
@@ -955,13 +987,14 @@ DJ_EXPORT int16_t djTrackBoardSetDisplayRange(int16_t nPlayer, int32_t nStartPos
     GET_BOARD(e, b, nPlayer);
     if (nStartPosInMs < 0 || nEndPosInMs <= nStartPosInMs) return dj_err(e, ERR_INVALID_RANGE);
     b->range0 = nStartPosInMs; b->range1 = nEndPosInMs;
+    tb_cb_range(e, b);
     OK(e);
 }
 DJ_EXPORT int16_t djTrackBoardGetDisplayRange(int16_t nPlayer, int32_t *nStartPosInMs, int32_t *nEndPosInMs)
 { GET_BOARD(e, b, nPlayer); if (nStartPosInMs) *nStartPosInMs = b->range0; if (nEndPosInMs) *nEndPosInMs = b->range1; OK(e); }
 DJ_EXPORT int16_t djTrackBoardGetDisplayWidth(int16_t nPlayer, int32_t *nWidthInMs, int32_t *nWidthInPixels)
 { GET_BOARD(e, b, nPlayer); if (nWidthInMs) *nWidthInMs = b->range1 - b->range0; if (nWidthInPixels) *nWidthInPixels = b->w; OK(e); }
-DJ_EXPORT int16_t djTrackBoardZoomToFullSound(int16_t nPlayer) { GET_BOARD(e, b, nPlayer); b->range0 = 0; b->range1 = tb_duration(b); OK(e); }
+DJ_EXPORT int16_t djTrackBoardZoomToFullSound(int16_t nPlayer) { GET_BOARD(e, b, nPlayer); b->range0 = 0; b->range1 = tb_duration(b); tb_cb_range(e, b); OK(e); }
 DJ_EXPORT int16_t djTrackBoardZoom(int16_t nPlayer, int32_t bHorizontal, int16_t nZoomDirection)
 {
     GET_BOARD(e, b, nPlayer);
@@ -970,12 +1003,13 @@ DJ_EXPORT int16_t djTrackBoardZoom(int16_t nPlayer, int32_t bHorizontal, int16_t
     half = nZoomDirection > 0 ? half / 2 : half * 2;                     /* > 0 in, otherwise out */
     if (half < 1) half = 1;
     b->range0 = mid - half < 0 ? 0 : mid - half; b->range1 = b->range0 + 2 * half;
+    tb_cb_range(e, b);
     OK(e);
 }
 DJ_EXPORT int16_t djTrackBoardScroll(int16_t nPlayer, int32_t bHorizontal, int32_t nAmount)
 {
     GET_BOARD(e, b, nPlayer);
-    if (bHorizontal) { int32_t w = b->range1 - b->range0; b->range0 += nAmount; if (b->range0 < 0) b->range0 = 0; b->range1 = b->range0 + w; }
+    if (bHorizontal) { int32_t w = b->range1 - b->range0; b->range0 += nAmount; if (b->range0 < 0) b->range0 = 0; b->range1 = b->range0 + w; tb_cb_range(e, b); }
     OK(e);
 }
 
@@ -984,14 +1018,19 @@ DJ_EXPORT int16_t djTrackBoardMove(int16_t nPlayer, int32_t dwX, int32_t dwY, in
 DJ_EXPORT int16_t djTrackBoardGetRectangle(int16_t nPlayer, int16_t nIdRectangle, int32_t nFirstId, int32_t nSecondId, int32_t *nLeft, int32_t *nTop, int32_t *nWidth, int32_t *nHeight)
 {
     GET_BOARD(e, b, nPlayer);
-    if (nLeft) *nLeft = 0; if (nTop) *nTop = 0;
-    if (nWidth) *nWidth = nIdRectangle == 0 ? b->w : 0; if (nHeight) *nHeight = nIdRectangle == 0 ? b->h : 0;
+    if (nLeft) *nLeft = 0;
+    if (nTop) *nTop = 0;
+    if (nWidth) *nWidth = nIdRectangle == 0 ? b->w : 0;
+    if (nHeight) *nHeight = nIdRectangle == 0 ? b->h : 0;
     OK(e);
 }
 DJ_EXPORT int16_t djTrackBoardMouseActionRectangleGet(int16_t nPlayer, int32_t xPos, int32_t yPos, int16_t *nRectangle, int16_t *nTrack, int32_t *nItemUniqueId, int32_t *nItemVolumePointIndex)
 {
     GET_BOARD(e, b, nPlayer);
-    if (nRectangle) *nRectangle = 0; if (nTrack) *nTrack = -1; if (nItemUniqueId) *nItemUniqueId = -1; if (nItemVolumePointIndex) *nItemVolumePointIndex = -1;
+    if (nRectangle) *nRectangle = 0;
+    if (nTrack) *nTrack = -1;
+    if (nItemUniqueId) *nItemUniqueId = -1;
+    if (nItemVolumePointIndex) *nItemVolumePointIndex = -1;
     OK(e);
 }
 
@@ -1020,8 +1059,10 @@ DJ_EXPORT int16_t djTrackBoardAddControlIconFromFile(int16_t nPlayer, int32_t *n
     return tb_icon(nPlayer, nUniqueId);
 }
 
-/* settings files: the kept settings blobs, one "key size bytes" record each */
-static const char *const tb_keys[] = { "general", "item", "rulers", "scrollbars", "wave" };
+/* settings files: the kept settings blobs, one "key size" line and the bytes each */
+static const struct { const char *key; size_t size; } tb_blobs[] = {
+    { "general", sizeof(tb_general) }, { "item", sizeof(tb_itemset) }, { "rulers", sizeof(tb_rulers) },
+    { "scrollbars", sizeof(tb_scrollbars) }, { "wave", sizeof(tb_wave) } };
 
 static int tb_settings_read(tb_board *b, FILE *f)
 {
@@ -1043,13 +1084,11 @@ DJ_EXPORT int16_t djTrackBoardSaveSettings(int16_t nPlayer, const uint16_t *szPa
     FILE *f = p ? fopen(p, "wb") : NULL; free(p);
     if (!f) return dj_err(e, ERR_CANNOT_CREATE_FILE);
     fprintf(f, "TBSETTINGS 0\n");
-    for (size_t i = 0; i < sizeof tb_keys / sizeof *tb_keys; i++) {
-        char buf[4096]; size_t sz = 0;
-        memset(buf, 0, sizeof buf);
-        if (!i7_kv_get(&b->kv, tb_keys[i], buf, sizeof buf)) continue;
-        sz = !strcmp(tb_keys[i], "general") ? sizeof(tb_general) : !strcmp(tb_keys[i], "item") ? sizeof(tb_itemset)
-           : !strcmp(tb_keys[i], "rulers") ? sizeof(tb_rulers) : !strcmp(tb_keys[i], "scrollbars") ? sizeof(tb_scrollbars) : sizeof(tb_wave);
-        fprintf(f, "%s %u\n", tb_keys[i], (unsigned)sz); fwrite(buf, 1, sz, f);
+    for (size_t i = 0; i < sizeof tb_blobs / sizeof *tb_blobs; i++) {
+        char buf[256];
+        if (!i7_kv_get(&b->kv, tb_blobs[i].key, buf, sizeof buf)) continue;
+        fprintf(f, "%s %u\n", tb_blobs[i].key, (unsigned)tb_blobs[i].size);
+        fwrite(buf, 1, tb_blobs[i].size, f);
     }
     fclose(f);
     OK(e);

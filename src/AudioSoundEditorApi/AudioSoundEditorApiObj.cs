@@ -699,10 +699,10 @@ namespace AudioSoundEditorApi
             DJ.CallbackForDownloaderEventsParamSet(DownloaderTarget(), m_cbDownloaderEvents);
         }
 
-        //Target of the downloader events: DownloaderEd starts its sessions with the editor index as target.
+        //Target of the downloader events: the engine finds the editor by the handle it was added with.
         private IntPtr DownloaderTarget()
         {
-            return new IntPtr(m_nEditorIndex);
+            return m_hHandle;
         }
 
         private void HandlerSetLastError(Int32 nLastError)
