@@ -10,10 +10,13 @@ static pthread_mutex_t g_table_lock = PTHREAD_MUTEX_INITIALIZER;
 int g_dj_last_error;
 dj_sound g_clipboard; int g_clipboard_avail;
 
+int16_t g_dj_current_editor = -1;
+
 dj_editor *editor_get(int16_t n)
 {
     if (n >= 2000) n -= 2000;
     if (n < 0 || n >= DJ_MAX_EDITORS || !g_editors[n].used) return NULL;
+    g_dj_current_editor = n;
     return &g_editors[n];
 }
 

@@ -358,6 +358,7 @@ typedef struct dj_editor {
 
 /* ---- core API (core.c) ---- */
 dj_editor *editor_get(int16_t n);          /* n or n-2000; NULL if unknown */
+extern int16_t g_dj_current_editor;          /* the editor last addressed by an entry point */
 dj_editor *editor_by_hwnd(void *hwnd);
 void      *editor_part(dj_editor *e, int part, size_t size, void (*destroy)(void *)); /* calloc'd on first use */
 int        dj_err(dj_editor *e, int err);  /* records err as last error; on failure (<0) calls CB_SET_LAST_ERROR; returns err */

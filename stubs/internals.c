@@ -167,10 +167,9 @@ DJ_EXPORT int16_t djLasciaAndare(int16_t nFeature, int32_t nUserIdentifier)
 
 DJ_EXPORT int16_t djEditorStoreMemoryOnTempFile(const uint16_t *strPathname)
 {
-    /* no editor is given: the sound of the first editor holding one */
-    dj_editor *e = NULL;
-    for (int16_t i = 0; i < DJ_MAX_EDITORS && !e; i++) { dj_editor *c = editor_get(i); if (c && c->loaded) e = c; }
-    if (!e) return dj_err(NULL, ERR_SOUND_NOT_LOADED);
+    /* no editor is given: the sound of the editor last addressed */
+    dj_editor *e = g_dj_current_editor >= 0 ? editor_get(g_dj_current_editor) : NULL;
+    if (!e || !e->loaded) return dj_err(e, ERR_SOUND_NOT_LOADED);
     char *path = utf16_to_utf8(strPathname);
     if (!path || !*path) { free(path); return dj_err(e, ERR_CANNOT_CREATE_FILE); }
     dj_encoding enc = { ENCODING_FORMAT_WAV, -1, 0, -1 };

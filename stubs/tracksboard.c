@@ -67,7 +67,7 @@ static void tb_clear(tb_board *b)
     free(b->vl); b->vl = NULL; b->nvl = 0;
 }
 
-static void tb_free(void *p) { tb_board *b = p; tb_clear(b); i7_kv_clear(&b->kv); free(b); }
+static void tb_free(void *p) { tb_board *b = p; tb_clear(b); i7_kv_clear(&b->kv); }
 
 static tb_board *tb_of(dj_editor *e) { return editor_part(e, PART_TRACKSBOARD, sizeof(tb_board), tb_free); }
 

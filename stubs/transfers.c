@@ -25,7 +25,7 @@ typedef struct { pthread_mutex_t lock; int init; pid_t upload_pid, extract_pid; 
 
 static xfer_state *xfer_of(dj_editor *e)
 {
-    xfer_state *x = editor_part(e, PART_TRANSFERS, sizeof(xfer_state), free);
+    xfer_state *x = editor_part(e, PART_TRANSFERS, sizeof(xfer_state), NULL);
     if (!x->init) { pthread_mutex_init(&x->lock, NULL); x->init = 1; }
     return x;
 }

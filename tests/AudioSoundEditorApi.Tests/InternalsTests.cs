@@ -12,8 +12,8 @@ namespace AudioSoundEditorApi.Tests
         public void BassHandles_AreStableAndDistinctPerModuleAndEditor()
         {
             string strFolder = Sounds.NewFolder();
-            var first = Sounds.NewEditor();
-            var second = Sounds.NewEditor();
+            using var first = Sounds.NewEditor();
+            using var second = Sounds.NewEditor();
             int hFx = 0, hFxAgain = 0, hMix = 0;
             Assert.Equal(enumErrorCodes.ERR_NOERROR, first.BassModuleGet(enumBassModules.MODULE_BASS_FX, ref hFx));
             first.BassModuleGet(enumBassModules.MODULE_BASS_FX, ref hFxAgain);
@@ -37,7 +37,7 @@ namespace AudioSoundEditorApi.Tests
         [Fact]
         public void BassHandlesAndFeatures_UnknownModuleFeatureOrNoSoundAreErrors()
         {
-            var editor = Sounds.NewEditor();
+            using var editor = Sounds.NewEditor();
             int hHandle = 0;
             Assert.Equal(enumErrorCodes.ERR_VALUE_OUT_OF_RANGE, editor.BassModuleGet((enumBassModules)16, ref hHandle));
             Assert.Equal(enumErrorCodes.ERR_SOUND_NOT_LOADED, editor.BassStreamGet(ref hHandle));
@@ -50,7 +50,7 @@ namespace AudioSoundEditorApi.Tests
         {
             string strFolder = Sounds.NewFolder();
             string strTemp = Directory.CreateDirectory(Path.Combine(strFolder, "temp")).FullName;
-            var editor = Sounds.NewEditor();
+            using var editor = Sounds.NewEditor();
             try
             {
                 Assert.Equal(enumErrorCodes.ERR_NOERROR, editor.SetFolderForTempFiles(strTemp));
@@ -74,7 +74,7 @@ namespace AudioSoundEditorApi.Tests
         public void MemoryPointer_HoldsTheSoundOfTheEditor()
         {
             string strFolder = Sounds.NewFolder();
-            var editor = Sounds.NewEditor();
+            using var editor = Sounds.NewEditor();
             editor.LoadSound(Sounds.Tone(strFolder, 200));
             long nPtr = editor.GetMemoryPtr();
             long nSize = editor.GetMemorySize();

@@ -139,6 +139,9 @@ namespace AudioSoundEditorApi.Tests
             string strResampled = Path.Combine(m_strFolder, "resampled.wav");
             Assert.Equal(enumErrorCodes.ERR_NOERROR, editor.ExportToFile(22050, 1, 0, 0, -1, strResampled));
             Assert.Equal(22050, Sounds.ReadWav(strResampled, out nFrequency, out nChannels).Length);
+
+            Assert.Equal(enumErrorCodes.ERR_NOERROR, editor.CloseSound());
+            Assert.NotEqual(enumErrorCodes.ERR_NOERROR, editor.ExportToFile(0, 0, 0, 0, -1, Path.Combine(m_strFolder, "empty.wav")));
             editor.Dispose();
         }
 
@@ -177,6 +180,7 @@ namespace AudioSoundEditorApi.Tests
             Assert.Equal(2, nChannels);
             Assert.Equal(0.5, joined[0], 2);
             Assert.Equal(-0.25, joined[1], 2);
+            Assert.NotEqual(enumErrorCodes.ERR_NOERROR, editor.JoinFilesFromDisk(8000, Path.Combine(m_strFolder, "missing.wav"), 0, strRight, 0, strJoined));
 
             Assert.Equal(enumErrorCodes.ERR_NOERROR, editor.AppendAutomationItemAddFromFile(strLeft, 0, -1, 100));
             Assert.Equal(enumErrorCodes.ERR_NOERROR, editor.AppendAutomationItemAddFromFile(strRight, 0, -1, 100));

@@ -12,7 +12,7 @@ namespace AudioSoundEditorApi.Tests
         {
             string strFolder = Sounds.NewFolder();
             string strWav = Sounds.Tone(strFolder, 200);
-            var editor = Sounds.NewEditor();
+            using var editor = Sounds.NewEditor();
             TagsEditorMan tags = editor.TagsEditorGet();
             Assert.Equal(enumTagAvailable.TAG_FLAG_NONE, tags.ALL_AnalyzeSoundFile(strWav));
 
@@ -22,7 +22,7 @@ namespace AudioSoundEditorApi.Tests
             Assert.Contains("Morning tone", Encoding.ASCII.GetString(File.ReadAllBytes(strWav)));
             Assert.Equal(44100 * 200 / 1000 * 2, Sounds.ReadWav(strWav, out _, out _).Length);
 
-            var other = Sounds.NewEditor();
+            using var other = Sounds.NewEditor();
             Assert.Equal(enumErrorCodes.ERR_NOERROR, other.LoadSound(strWav));
             TagsEditorMan otherTags = other.TagsEditorGet();
             Assert.Equal(enumTagAvailable.TAG_FLAG_WAV_LIST_INFO, otherTags.ALL_AnalyzeSoundOnEditor());
@@ -37,7 +37,8 @@ namespace AudioSoundEditorApi.Tests
         {
             string strFolder = Sounds.NewFolder();
             string strWav = Sounds.Tone(strFolder, 200);
-            TagsEditorMan tags = Sounds.NewEditor().TagsEditorGet();
+            using var editor = Sounds.NewEditor();
+            TagsEditorMan tags = editor.TagsEditorGet();
             tags.ALL_AnalyzeSoundFile(strWav);
             tags.WAV_ListInfoChunkFrameSet("ICMT", "to be removed");
             Assert.Equal(enumErrorCodes.ERR_NOERROR, tags.ALL_SaveChanges());
@@ -54,7 +55,7 @@ namespace AudioSoundEditorApi.Tests
         {
             string strFolder = Sounds.NewFolder();
             string strWav = Sounds.Tone(strFolder, 200);
-            var editor = Sounds.NewEditor();
+            using var editor = Sounds.NewEditor();
             TagsEditorMan tags = editor.TagsEditorGet();
             tags.ALL_AnalyzeSoundFile(strWav);
 
@@ -79,7 +80,7 @@ namespace AudioSoundEditorApi.Tests
         public void Analyze_MissingFileAndEmptyEditorAreErrors()
         {
             string strFolder = Sounds.NewFolder();
-            var editor = Sounds.NewEditor();
+            using var editor = Sounds.NewEditor();
             TagsEditorMan tags = editor.TagsEditorGet();
             Assert.Equal(enumTagAvailable.TAG_FLAG_NONE, tags.ALL_AnalyzeSoundFile(Path.Combine(strFolder, "missing.wav")));
             Assert.Equal(enumErrorCodes.ERR_INVALID_FILE, editor.LastError);

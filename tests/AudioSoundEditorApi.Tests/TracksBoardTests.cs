@@ -29,7 +29,7 @@ namespace AudioSoundEditorApi.Tests
         public void ExportToFile_MixesTheItemsAtTheirOffsets()
         {
             string strFolder = Sounds.NewFolder();
-            var editor = Sounds.NewEditor();
+            using var editor = Sounds.NewEditor();
             TracksBoard board = NewBoard(editor);
             int nFirst = 0, nSecond = 0;
             Assert.Equal(enumErrorCodes.ERR_NOERROR, board.ItemSoundFileAdd("first", 0, Level(strFolder, "a", 200, 0.25), 0, 0, -1, ref nFirst));
@@ -53,7 +53,7 @@ namespace AudioSoundEditorApi.Tests
         public void ExportToFile_LeavesOutMutedItemsAndTracks()
         {
             string strFolder = Sounds.NewFolder();
-            var editor = Sounds.NewEditor();
+            using var editor = Sounds.NewEditor();
             TracksBoard board = NewBoard(editor, 3);
             int nA = 0, nB = 0, nC = 0;
             board.ItemSoundFileAdd("a", 0, Level(strFolder, "a", 200, 0.25), 0, 0, -1, ref nA);
@@ -71,7 +71,7 @@ namespace AudioSoundEditorApi.Tests
         public void ItemVolume_AmplitudeFadesAndVolumePointsShapeTheMix()
         {
             string strFolder = Sounds.NewFolder();
-            var editor = Sounds.NewEditor();
+            using var editor = Sounds.NewEditor();
             TracksBoard board = NewBoard(editor);
             int nFaded = 0, nRamp = 0;
             board.ItemSoundFileAdd("faded", 0, Level(strFolder, "a", 400, 0.5), 0, 0, -1, ref nFaded);
@@ -102,7 +102,7 @@ namespace AudioSoundEditorApi.Tests
         public void Items_LoadRangeSplitCloneAndAttachPlaceTheSound()
         {
             string strFolder = Sounds.NewFolder();
-            var editor = Sounds.NewEditor();
+            using var editor = Sounds.NewEditor();
             TracksBoard board = NewBoard(editor);
             int nItem = 0, nLoaded = 0, nOriginal = 0, nOffset = 0, nCount = 0, nSecond = 0;
             board.ItemSoundFileAdd("item", 0, Level(strFolder, "a", 500, 0.5), 50, 100, 400, ref nItem);
@@ -139,7 +139,7 @@ namespace AudioSoundEditorApi.Tests
         [Fact]
         public void SpeechItem_IsSpokenAndComposedIntoTheEditor()
         {
-            var editor = Sounds.NewEditor();
+            using var editor = Sounds.NewEditor();
             TracksBoard board = NewBoard(editor);
             int nItem = 0, nLoaded = 0, nOriginal = 0;
             Assert.Equal(enumErrorCodes.ERR_NOERROR, board.ItemSpeechFromStringAdd("speech", 0, "hello", 0, true, 0, ref nItem));
@@ -160,7 +160,7 @@ namespace AudioSoundEditorApi.Tests
         public void Events_FireWhenItemsAreSelectedMovedAndChangeVolume()
         {
             string strFolder = Sounds.NewFolder();
-            var editor = Sounds.NewEditor();
+            using var editor = Sounds.NewEditor();
             TracksBoard board = NewBoard(editor);
             int nItem = 0, nSelected = 0, nMoved = 0, nMovedTo = 0, nVolume = 0, nBegin = -1, nEnd = -1;
             editor.OnTracksboardItemSelected += (nUniqueId, nVolumePoint) => nSelected = nUniqueId;
@@ -185,7 +185,7 @@ namespace AudioSoundEditorApi.Tests
         public void Session_SavedAndLoadedBackKeepsTheItems()
         {
             string strFolder = Sounds.NewFolder();
-            var editor = Sounds.NewEditor();
+            using var editor = Sounds.NewEditor();
             TracksBoard board = NewBoard(editor);
             int nItem = 0, nCount = 0, nOffset = 0;
             board.ItemSoundFileAdd("item", 1, Level(strFolder, "a", 200, 0.5), 300, 0, -1, ref nItem);
@@ -208,7 +208,7 @@ namespace AudioSoundEditorApi.Tests
         public void Errors_UnknownItemMissingFileTrackOutOfRangeLockedItemAndNoBoard()
         {
             string strFolder = Sounds.NewFolder();
-            var editor = Sounds.NewEditor();
+            using var editor = Sounds.NewEditor();
             TracksBoard board = editor.TracksBoardGet();
             int nItem = 0;
             Assert.Equal(enumErrorCodes.ERR_NOT_INITIALIZED, board.ItemSoundFileAdd("x", 0, Level(strFolder, "a", 100, 0.5), 0, 0, -1, ref nItem));

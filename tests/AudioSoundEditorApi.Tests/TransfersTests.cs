@@ -63,7 +63,7 @@ namespace AudioSoundEditorApi.Tests
             {
                 try
                 {
-                    var editor = Sounds.NewEditor();
+                    using var editor = Sounds.NewEditor();
                     var percentages = new List<short>();
                     editor.OnPercentage += (nOperation, nPercentage) =>
                     {
@@ -89,7 +89,7 @@ namespace AudioSoundEditorApi.Tests
         public void UploadToFTP_MissingFileOrSoundAndNoServerAreErrors()
         {
             string strFolder = Sounds.NewFolder();
-            var editor = Sounds.NewEditor();
+            using var editor = Sounds.NewEditor();
             Assert.Equal(enumErrorCodes.ERR_INVALID_FILE, editor.UploadFileToFTP(Path.Combine(strFolder, "missing.wav"), "127.0.0.1", "u", "p", FreePort(), true, "", "x.wav"));
             Assert.Equal(enumErrorCodes.ERR_SOUND_NOT_LOADED, editor.UploadSessionToFTP("127.0.0.1", "u", "p", FreePort(), true, "", "x.wav"));
             Assert.Equal(enumErrorCodes.ERR_FTP_CONNECTION_FAILED, editor.UploadFileToFTP(Sounds.Tone(strFolder, 100), "127.0.0.1", "u", "p", FreePort(), true, "", "x.wav"));
@@ -108,7 +108,7 @@ namespace AudioSoundEditorApi.Tests
             {
                 try
                 {
-                    var editor = Sounds.NewEditor();
+                    using var editor = Sounds.NewEditor();
                     var events = new List<Tuple<enumDownloaderEvents, int, int>>();
                     var done = new ManualResetEvent(false);
                     editor.OnDownloaderEvents += (nEvent, nSession, nParam1, nParam2, nParam3) =>
@@ -153,7 +153,7 @@ namespace AudioSoundEditorApi.Tests
         public void Downloader_BadUrlOrDestinationFailToStart()
         {
             string strFolder = Sounds.NewFolder();
-            var editor = Sounds.NewEditor();
+            using var editor = Sounds.NewEditor();
             DownloaderEd downloader = editor.DownloaderGet();
             Assert.Equal((int)enumErrorCodes.ERR_DOWNLOADER_INVALID_PARAM, downloader.SessionStartToFile("", "", "", Path.Combine(strFolder, "x.bin"), false));
             Assert.Equal((int)enumErrorCodes.ERR_DOWNLOADER_LOCAL_FILE_FAILURE,
@@ -167,7 +167,7 @@ namespace AudioSoundEditorApi.Tests
             string strVideo = Path.Combine(strFolder, "clip.mp4");
             Run("ffmpeg", "-nostdin -loglevel error -y -f lavfi -i testsrc=duration=1:size=64x48:rate=10 -f lavfi -i sine=frequency=440:duration=1 " +
                 "-shortest -c:v mpeg4 -c:a aac " + strVideo);
-            var editor = Sounds.NewEditor();
+            using var editor = Sounds.NewEditor();
             string strOut = Path.Combine(strFolder, "audio.wav");
             Assert.Equal(enumErrorCodes.ERR_NOERROR, editor.ExtractAudioFromVideoFile(22050, 1, strOut, strVideo));
             double[] samples = Sounds.ReadWav(strOut, out int nRate, out int nChannels);
@@ -183,7 +183,7 @@ namespace AudioSoundEditorApi.Tests
             string strFolder = Sounds.NewFolder();
             string strVideo = Path.Combine(strFolder, "silent.mp4");
             Run("ffmpeg", "-nostdin -loglevel error -y -f lavfi -i testsrc=duration=1:size=64x48:rate=10 -c:v mpeg4 " + strVideo);
-            var editor = Sounds.NewEditor();
+            using var editor = Sounds.NewEditor();
             string strOut = Path.Combine(strFolder, "audio.wav");
             Assert.Equal(enumErrorCodes.ERR_INVALID_FILE, editor.ExtractAudioFromVideoFile(22050, 1, strOut, Path.Combine(strFolder, "missing.mp4")));
             Assert.Equal(enumErrorCodes.ERR_INVALID_FORMAT, editor.ExtractAudioFromVideoFile(22050, 1, strOut, strVideo));
