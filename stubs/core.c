@@ -3,7 +3,14 @@
 #include <stdlib.h>
 #include <string.h>
 #include <math.h>
+#include <spawn.h>
+#include <sys/wait.h>
+#include <fcntl.h>
+#include <errno.h>
+#include <unistd.h>
 #include "engine.h"
+
+extern char **environ;
 
 static dj_editor g_editors[DJ_MAX_EDITORS];
 static pthread_mutex_t g_table_lock = PTHREAD_MUTEX_INITIALIZER;
@@ -303,4 +310,35 @@ int snd_is_silent(const dj_sound *s, int64_t f, float thr)
 {
     for (int c = 0; c < s->channels; c++) if (fabsf(s->data[f * s->channels + c]) > thr) return 0;
     return 1;
+}
+
+/* ---------------- Debian's programs (no shell) ---------------- */
+
+/* starts argv[0] from PATH, stdin and stderr on /dev/null, stdout to stdout_file (or /dev/null); returns its pid or -1 */
+pid_t prog_spawn(const char *const *argv, const char *stdout_file)
+{
+    posix_spawn_file_actions_t fa;
+    posix_spawn_file_actions_init(&fa);
+    posix_spawn_file_actions_addopen(&fa, 0, "/dev/null", O_RDONLY, 0);
+    posix_spawn_file_actions_addopen(&fa, 1, stdout_file ? stdout_file : "/dev/null", O_WRONLY | O_CREAT | O_TRUNC, 0644);
+    posix_spawn_file_actions_addopen(&fa, 2, "/dev/null", O_WRONLY, 0);
+    pid_t pid;
+    int r = posix_spawnp(&pid, argv[0], &fa, NULL, (char *const *)argv, environ);
+    posix_spawn_file_actions_destroy(&fa);
+    return r == 0 ? pid : -1;
+}
+
+/* waits for pid; returns its exit code, 127 if it could not run, -1 if it was killed */
+int prog_wait(pid_t pid)
+{
+    int st;
+    while (waitpid(pid, &st, 0) < 0) if (errno != EINTR) return -1;
+    return WIFEXITED(st) ? WEXITSTATUS(st) : -1;
+}
+
+int prog_run(const char *const *argv, const char *stdout_file)
+{
+    pid_t pid = prog_spawn(argv, stdout_file);
+    int rc = pid < 0 ? 127 : prog_wait(pid);
+    return rc == 0 ? 0 : rc == 127 ? -1 : -2;
 }

@@ -45,22 +45,6 @@ static fx_state *st_of(dj_editor *e) { return editor_part(e, PART_EFFECTS, sizeo
 
 /* ---------------- external programs ---------------- */
 
-int fx_run_prog(const char *const *argv)
-{
-    pid_t pid = fork();
-    if (pid < 0) return -2;
-    if (pid == 0) {
-        int fd = open("/dev/null", O_RDWR);
-        if (fd >= 0) { dup2(fd, 0); dup2(fd, 1); dup2(fd, 2); }
-        execvp(argv[0], (char *const *)argv);
-        _exit(127);
-    }
-    int st;
-    while (waitpid(pid, &st, 0) < 0) {}
-    if (!WIFEXITED(st)) return -2;
-    return WEXITSTATUS(st) == 0 ? 0 : WEXITSTATUS(st) == 127 ? -1 : -2;
-}
-
 /* argument list with numbers printed locale-free */
 typedef struct { char buf[48][64]; const char *argv[64]; int n; } fxargs;
 static void A(fxargs *a, const char *s) { if (a->n < 62) { a->argv[a->n++] = s; a->argv[a->n] = NULL; } }
@@ -84,7 +68,7 @@ int fx_sox(const dj_sound *in, dj_sound *out, const char *const *effects)
         A(&a, "sox"); A(&a, "-q"); A(&a, "-D"); A(&a, ti); A(&a, "-e"); A(&a, "floating-point"); A(&a, "-b"); A(&a, "32");
         A(&a, "-r"); A(&a, rate); A(&a, to);
         for (int i = 0; effects && effects[i]; i++) A(&a, effects[i]);
-        int x = fx_run_prog(a.argv);
+        int x = prog_run(a.argv, NULL);
         if (x == -1) r = ERR_NOT_SUPPORTED;
         else if (x == 0 && snd_load_file(to, out) == ERR_NOERROR) { r = snd_convert(out, in->rate, in->channels); if (r) snd_free(out); }
     }
@@ -842,7 +826,7 @@ DJ_EXPORT int16_t djEditorDeNoiseFilterProfileSet(int16_t nEditor, int32_t dwSta
         r = ERR_GENERIC;
         if (tw && tp && snd_save_file(&seg, tw, &enc, 32) == ERR_NOERROR) {
             const char *argv[] = { "sox", "-q", tw, "-n", "noiseprof", tp, NULL };
-            int x = fx_run_prog(argv);
+            int x = prog_run(argv, NULL);
             r = x == 0 ? ERR_NOERROR : x == -1 ? ERR_NOT_SUPPORTED : ERR_GENERIC;
         }
         if (tw) { unlink(tw); free(tw); }

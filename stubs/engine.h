@@ -399,6 +399,10 @@ typedef struct { int format, mode, bitrate, quality; } dj_encoding;
 int     snd_save_file(const dj_sound *s, const char *path, const dj_encoding *enc, int bits);
 int     enc_format_from_ext(const char *path);
 int     run_ffmpeg(const char *in, const char *out, const char *const *extra); /* 0 ok, -1 not available, -2 failed */
+#include <sys/types.h>
+pid_t   prog_spawn(const char *const *argv, const char *stdout_file); /* Debian's programs, no shell: pid or -1 */
+int     prog_wait(pid_t pid);                                     /* exit code, 127 could not run, -1 killed */
+int     prog_run(const char *const *argv, const char *stdout_file); /* 0 ok, -1 not installed, -2 failed */
 int     ffmpeg_available(void);
 char   *dj_temp_path(const char *ext);                /* malloc'd unique temp pathname */
 

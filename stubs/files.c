@@ -1,5 +1,5 @@
 /* Stand-in for the maker's NorbeLor64 engine, written from the callers.
- * files.c: decoding and encoding sounds with libsndfile; Debian's ffmpeg (fork/exec) for what libsndfile lacks. */
+ * files.c: decoding and encoding sounds with libsndfile; Debian's ffmpeg for what libsndfile lacks. */
 #include <stdlib.h>
 #include <string.h>
 #include <strings.h>
@@ -50,18 +50,7 @@ int run_ffmpeg(const char *in, const char *out, const char *const *extra)
     argv[n++] = "-i"; argv[n++] = in;
     for (int i = 0; extra && extra[i] && n < 44; i++) argv[n++] = extra[i];
     argv[n++] = out; argv[n] = NULL;
-    pid_t pid = fork();
-    if (pid < 0) return -2;
-    if (pid == 0) {
-        int fd = open("/dev/null", O_RDWR);
-        if (fd >= 0) { dup2(fd, 0); dup2(fd, 1); dup2(fd, 2); }
-        execvp("ffmpeg", (char *const *)argv);
-        _exit(127);
-    }
-    int st;
-    while (waitpid(pid, &st, 0) < 0) {}
-    if (!WIFEXITED(st) || WEXITSTATUS(st) != 0) return WIFEXITED(st) && WEXITSTATUS(st) == 127 ? -1 : -2;
-    return 0;
+    return prog_run(argv, NULL);
 }
 
 /* ---------------- decoding ---------------- */

@@ -154,28 +154,16 @@ static pthread_mutex_t g_voice_lock = PTHREAD_MUTEX_INITIALIZER;
 /* runs argv, returns its standard output (malloc'd) or NULL */
 static char *capture(const char *const *argv)
 {
-    int fd[2]; if (pipe(fd)) return NULL;
-    pid_t pid = fork();
-    if (pid < 0) { close(fd[0]); close(fd[1]); return NULL; }
-    if (pid == 0) {
-        int nul = open("/dev/null", O_RDWR);
-        if (nul >= 0) { dup2(nul, 0); dup2(nul, 2); }
-        dup2(fd[1], 1); close(fd[0]); close(fd[1]);
-        execvp(argv[0], (char *const *)argv);
-        _exit(127);
+    char *tmp = dj_temp_path(".txt"), *b = NULL;
+    if (!tmp) return NULL;
+    FILE *f = prog_run(argv, tmp) == 0 ? fopen(tmp, "rb") : NULL;
+    if (f) {
+        fseek(f, 0, SEEK_END); long n = ftell(f); fseek(f, 0, SEEK_SET);
+        b = n >= 0 ? malloc((size_t)n + 1) : NULL;
+        if (b) b[fread(b, 1, (size_t)n, f)] = 0;
+        fclose(f);
     }
-    close(fd[1]);
-    size_t n = 0, cap = 4096; char *b = malloc(cap);
-    ssize_t k;
-    while (b && (k = read(fd[0], b + n, cap - n - 1)) > 0) {
-        n += (size_t)k;
-        if (cap - n < 1024) { char *nb = realloc(b, cap * 2); if (!nb) { free(b); b = NULL; break; } b = nb; cap *= 2; }
-    }
-    close(fd[0]);
-    int st; while (waitpid(pid, &st, 0) < 0) {}
-    if (!b) return NULL;
-    b[n] = 0;
-    if (!WIFEXITED(st) || WEXITSTATUS(st) != 0) { free(b); return NULL; }
+    unlink(tmp); free(tmp);
     return b;
 }
 
@@ -265,7 +253,7 @@ int gen_speech(dj_sound *out, int rate, int ch, const char *text, int is_file, i
     argv[n++] = "espeak-ng"; argv[n++] = "-w"; argv[n++] = wav;
     if (vname) { argv[n++] = "-v"; argv[n++] = vname; }
     argv[n++] = "-f"; argv[n++] = is_file ? text : txt; argv[n] = NULL;
-    int x = fx_run_prog(argv);
+    int x = prog_run(argv, NULL);
     r = x == -1 ? ERR_NOT_SUPPORTED : x ? ERR_SAPI_VOICE_CANNOT_SPEAK : snd_load_file(wav, out);
     if (x == 0 && r) r = ERR_SAPI_VOICE_CANNOT_SPEAK;
     unlink(wav); free(wav);

@@ -97,36 +97,6 @@ void i7_kv_rename_prefix(i7_kv **h, const char *from, const char *to)
         }
 }
 
-/* ---------------- spawning programs (no shell) ---------------- */
-
-/* starts argv[0] from PATH with stdin/stdout to /dev/null (stderr too unless keep_err); returns pid or -1 */
-pid_t i7_spawn(const char *const *argv, const char *stdout_file)
-{
-    posix_spawn_file_actions_t fa;
-    posix_spawn_file_actions_init(&fa);
-    posix_spawn_file_actions_addopen(&fa, 0, "/dev/null", O_RDONLY, 0);
-    posix_spawn_file_actions_addopen(&fa, 1, stdout_file ? stdout_file : "/dev/null", O_WRONLY | O_CREAT | O_TRUNC, 0644);
-    posix_spawn_file_actions_addopen(&fa, 2, "/dev/null", O_WRONLY, 0);
-    pid_t pid;
-    int r = posix_spawnp(&pid, argv[0], &fa, NULL, (char *const *)argv, environ);
-    posix_spawn_file_actions_destroy(&fa);
-    return r == 0 ? pid : -1;
-}
-
-/* waits for pid; returns its exit code, 127 if it could not run, -1 if killed */
-int i7_wait(pid_t pid)
-{
-    int st;
-    while (waitpid(pid, &st, 0) < 0) if (errno != EINTR) return -1;
-    return WIFEXITED(st) ? WEXITSTATUS(st) : -1;
-}
-
-int i7_run(const char *const *argv)
-{
-    pid_t pid = i7_spawn(argv, NULL);
-    return pid < 0 ? 127 : i7_wait(pid);
-}
-
 /* ---------------- BASS handles, features ---------------- */
 
 #define BASS_MODULE_HANDLE_BASE  0x4A0000

@@ -5,7 +5,6 @@
 #include "engine.h"
 
 /* effects.c */
-int   fx_run_prog(const char *const *argv);                          /* 0 ok, -1 not installed, -2 failed */
 int   fx_sox(const dj_sound *in, dj_sound *out, const char *const *effects); /* runs sox on a copy; out has in's rate */
 float fx_curve(int curve, float t, float lx, float ly, float rx, float ry); /* enumVolumeCurves shape, t and result 0..1 */
 

@@ -15,7 +15,6 @@ typedef struct i7_kv i7_kv;
 void i7_kv_set(i7_kv **h, const char *key, const void *val, size_t len);
 int  i7_kv_get(i7_kv **h, const char *key, void *dst, size_t len);
 void i7_kv_clear(i7_kv **h);
-int  i7_run(const char *const *argv);
 
 enum { TB_ITEM_SOUNDFILE, TB_ITEM_SOUNDFILE_RAW, TB_ITEM_SPEECH, TB_ITEM_VERTICAL_LINE };
 #define TB_MAX_TRACKS 256
@@ -135,8 +134,8 @@ static int tb_speech(const tb_item *it, dj_sound *out)
     if (it->isfile) { argv[n++] = "-f"; argv[n++] = it->text; }
     else { argv[n++] = "--"; argv[n++] = it->text ? it->text : ""; }
     argv[n] = NULL;
-    int rc = i7_run(argv);
-    int r = rc == 0 ? snd_load_file(wav, out) : rc == 127 ? ERR_NOT_SUPPORTED : ERR_GENERIC;
+    int rc = prog_run(argv, NULL);
+    int r = rc == 0 ? snd_load_file(wav, out) : rc == -1 ? ERR_NOT_SUPPORTED : ERR_GENERIC;
     unlink(wav); free(wav);
     if (r == ERR_NOERROR && it->remove_final_sil) {
         int64_t f = out->frames;

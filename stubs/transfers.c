@@ -12,10 +12,6 @@
 #include <strings.h>
 #include "engine.h"
 
-/* helpers of internals.c */
-pid_t i7_spawn(const char *const *argv, const char *stdout_file);
-int   i7_wait(pid_t pid);
-
 /* enumDownloaderEvents */
 enum { EV_DOWNLOADER_SESSION_COMPLETED, EV_DOWNLOADER_SESSION_FAILED, EV_DOWNLOADER_SESSION_PROGRESS, EV_DOWNLOADER_INVALID_FILE,
        EV_DOWNLOADER_SESSION_STARTED, EV_DOWNLOADER_SESSION_STOPPED };
@@ -72,10 +68,10 @@ static int ftp_upload(dj_editor *e, const char *file, const uint16_t *szHost, co
     xfer_state *x = xfer_of(e);
     x->upload_cancel = 0;
     cb_percentage(e, OPERATION_SOUND_UPLOAD_PERC, 0);
-    pid_t pid = i7_spawn(argv, NULL);
+    pid_t pid = prog_spawn(argv, NULL);
     if (pid < 0) { r = ERR_NOT_SUPPORTED; goto out; }
     set_pid(x, &x->upload_pid, pid);
-    int rc = i7_wait(pid);
+    int rc = prog_wait(pid);
     set_pid(x, &x->upload_pid, 0);
     if (x->upload_cancel) r = ERR_FTP_UPLOAD_CANCELED;
     else switch (rc) {
@@ -187,8 +183,8 @@ static int dl_size(const char *url, const char *user, const char *pwd, int64_t *
     const char *argv[32]; char cto[32], dto[32], cred[1024];
     int n = dl_args(argv, cto, dto, cred, user, pwd, 0);
     argv[n++] = "-I"; argv[n++] = "--"; argv[n++] = url; argv[n] = NULL;
-    pid_t pid = i7_spawn(argv, hdr);
-    int rc = pid < 0 ? 127 : i7_wait(pid);
+    pid_t pid = prog_spawn(argv, hdr);
+    int rc = pid < 0 ? 127 : prog_wait(pid);
     *size = -1;
     FILE *f = fopen(hdr, "r");
     if (f) {
@@ -213,7 +209,7 @@ static int dl_run(dl_session *s)
     int n = dl_args(argv, cto, dto, cred, s->user, s->pwd, s->nocache);
     argv[n++] = "-o"; argv[n++] = s->dest; argv[n++] = "--"; argv[n++] = s->url; argv[n] = NULL;
     pthread_mutex_lock(&g_dl_lock);
-    pid_t pid = s->stop ? -1 : i7_spawn(argv, NULL);
+    pid_t pid = s->stop ? -1 : prog_spawn(argv, NULL);
     s->pid = pid;
     pthread_mutex_unlock(&g_dl_lock);
     int rc = 127;
@@ -391,10 +387,10 @@ DJ_EXPORT int32_t djExtractAudioFromVideoFileParamW(int16_t nPlayer, int32_t nFr
     xfer_state *x = xfer_of(e);
     x->extract_abort = 0;
     cb_percentage(e, OPERATION_AUDIO_EXTRACT, 0);
-    pid_t pid = i7_spawn(argv, NULL);
+    pid_t pid = prog_spawn(argv, NULL);
     if (pid < 0) { r = ERR_CODEC_NOT_AVAILABLE; goto done; }
     set_pid(x, &x->extract_pid, pid);
-    int rc = i7_wait(pid);
+    int rc = prog_wait(pid);
     set_pid(x, &x->extract_pid, 0);
     if (x->extract_abort) { r = ERR_GENERIC; goto done; }
     if (rc == 127) { r = ERR_CODEC_NOT_AVAILABLE; goto done; }
