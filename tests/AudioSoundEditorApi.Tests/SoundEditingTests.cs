@@ -14,6 +14,7 @@ namespace AudioSoundEditorApi.Tests
         public void EditorStartsResetsAndRefusesASecondInit()
         {
             var editor = new AudioSoundEditorApiObj();
+            Assert.Equal(enumErrorCodes.ERR_INVALID_PLAYER, editor.LoadSound(Sounds.Tone(m_strFolder, 200)));
             Assert.Equal(enumErrorCodes.ERR_NOERROR, editor.InitEditor());
             Assert.NotEqual("", editor.GetEngineVersion());
             Assert.Equal(enumErrorCodes.ERR_ALREADY_INITIALIZED, editor.InitEditor());
