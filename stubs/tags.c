@@ -10,6 +10,7 @@
 #include <string.h>
 #include <strings.h>
 #include <stdio.h>
+#include <stdarg.h>
 #include <ctype.h>
 #include <unistd.h>
 #include <sndfile.h>
@@ -376,1513 +377,450 @@ static void key_str(char *k, size_t n, const uint16_t *s)
 static void key_int(char *k, size_t n, int v) { size_t l = strlen(k); snprintf(k + l, n - l, "|%d", v); }
 static void field(char *dst, size_t n, const char *k, const char *f) { snprintf(dst, n, "%s:%s", k, f); }
 
+/* a field kept under the key "<base>[|<id>][|<name>]:<fld>" (BY_ID, BY_NAME: which parts follow the base) */
+enum { BY_ID = 1, BY_NAME = 2 };
+static void kept_field(char *f, size_t n, const char *base, int by, int id, const uint16_t *name, const char *fld)
+{
+    char k[512];
+    snprintf(k, sizeof k, "%s", base);
+    if (by & BY_ID) key_int(k, sizeof k, id);
+    if (by & BY_NAME) key_str(k, sizeof k, name);
+    field(f, n, k, fld);
+}
+static int16_t text_get(const char *base, int by, int id, const uint16_t *name, uint16_t *pBuffer, int32_t *lenBuffer)
+{
+    char f[600]; kept_field(f, sizeof f, base, by, id, name, "$");
+    TAG_LOCK();
+    TAG_RET(put_text(i7_kv_str(&g_tag_kv, f), pBuffer, lenBuffer));
+}
+static int16_t text_set(const char *base, int by, int id, const uint16_t *name, const uint16_t *szText)
+{
+    char f[600]; kept_field(f, sizeof f, base, by, id, name, "$");
+    TAG_LOCK();
+    set_text(f, szText);
+    TAG_RET(ERR_NOERROR);
+}
+static int16_t kept_remove(const char *prefix) { TAG_LOCK(); i7_kv_del_prefix(&g_tag_kv, prefix); TAG_RET(ERR_NOERROR); }
+
+/* frames kept in a list: "<base>#" their count, "<base>|<i>:<fld>" their fields; nIndex THE_ONE: the one frame
+ * of a family that keeps a single one (ERR_NOT_FOUND while there is none) */
+#define THE_ONE (-0x10000)
+static int frame_key(char *k, size_t n, const char *base, int nIndex)
+{
+    int c = list_count(base);
+    if (nIndex == THE_ONE) { if (!c) return ERR_NOT_FOUND; nIndex = 0; }
+    else if (nIndex < 0 || nIndex >= c) return ERR_VALUE_OUT_OF_RANGE;
+    snprintf(k, n, "%s|%d", base, nIndex);
+    return ERR_NOERROR;
+}
+static int frame_field(char *f, size_t n, const char *base, int nIndex, const char *fld)
+{
+    char k[256]; int r = frame_key(k, sizeof k, base, nIndex);
+    if (!r) field(f, n, k, fld);
+    return r;
+}
+static int16_t frame_count(const char *base) { TAG_LOCK(); int n = list_count(base); TAG_UNLOCK(); return (int16_t)n; }
+static int16_t frame_remove(const char *base, int nIndex) { TAG_LOCK(); TAG_RET(list_remove(base, nIndex)); }
+static int16_t frame_text(const char *base, int nIndex, const char *fld, uint16_t *pBuffer, int32_t *lenBuffer)
+{
+    char f[300]; TAG_LOCK();
+    int r = frame_field(f, sizeof f, base, nIndex, fld);
+    TAG_RET(r ? r : put_text(i7_kv_str(&g_tag_kv, f), pBuffer, lenBuffer));
+}
+/* the nInfo-th of a frame's 6 infos (info NULL: the nInfo-th text its adder kept, "s<nInfo>") */
+static const char *const g_info_pic[6] = { "-", "strDescription", "-", "-", "-", "-" },
+    *const g_info_lang[6] = { "strLanguage", "strDescription", "-", "-", "-", "-" },
+    *const g_info_obj[6] = { "-", "strDescription", "-", "-", "strMimeType", "strFilename" };
+static int16_t frame_info(const char *base, int nIndex, const char *const *info, int nInfo, uint16_t *pBuffer, int32_t *lenBuffer)
+{
+    char s[16]; snprintf(s, sizeof s, "s%d", nInfo);
+    return frame_text(base, nIndex, !info ? s : nInfo >= 0 && nInfo < 6 ? info[nInfo] : "-", pBuffer, lenBuffer);
+}
+/* up to two numbers of a frame (a NULL field reads 0; "data#len" is the size of its data) */
+static int16_t frame_nums(const char *base, int nIndex, const char *f1, int32_t *v1, const char *f2, int32_t *v2)
+{
+    char k[256], f[300]; TAG_LOCK();
+    int r = frame_key(k, sizeof k, base, nIndex);
+    if (!r && v1) *v1 = f1 ? (field(f, sizeof f, k, f1), kept_i32(f)) : 0;
+    if (!r && v2) *v2 = f2 ? (field(f, sizeof f, k, f2), kept_i32(f)) : 0;
+    TAG_RET(r);
+}
+static int16_t frame_num(const char *base, int nIndex, const char *fld, int32_t *v) { return frame_nums(base, nIndex, fld, v, NULL, NULL); }
+static int16_t frame_data_file(const char *base, int nIndex, const uint16_t *strPathname)
+{
+    char f[300]; TAG_LOCK();
+    int r = frame_field(f, sizeof f, base, nIndex, "data");
+    TAG_RET(r ? r : blob_to_file(f, strPathname));
+}
+static int16_t frame_data_mem(const char *base, int nIndex, void *pBuffer, int32_t lenBuffer)
+{
+    char f[300]; TAG_LOCK();
+    int r = frame_field(f, sizeof f, base, nIndex, "data");
+    TAG_RET(r ? r : blob_get(f, pBuffer, lenBuffer));
+}
+
+/* adds a frame (ADD) or sets the one frame of the family (SET) with the fields fmt lists, a letter each:
+ * t: name, text (kept under its name and as s<i>; the last of the texts also as the frame's text "$");
+ * n: name, number; m: the data from memory (pointer, length); f: the data from a file (pathname, as link:
+ * keep the pathname itself), the frame dropped again if the file can't be read */
+enum { ADD, SET };
+#define KV(x) #x, x
+static int16_t frame_keep(int how, const char *base, const char *fmt, ...)
+{
+    char k[256], f[300];
+    int r = ERR_NOERROR, s = 0;
+    TAG_LOCK();
+    if (how == SET && list_count(base) == 0) list_add(base);
+    snprintf(k, sizeof k, "%s|%d", base, how == SET ? 0 : list_add(base));
+    va_list ap; va_start(ap, fmt);
+    for (const char *c = fmt; *c; c++) {
+        const char *name = *c == 't' || *c == 'n' ? va_arg(ap, const char *) : "data";
+        field(f, sizeof f, k, name);
+        if (*c == 't') {
+            const uint16_t *text = va_arg(ap, const uint16_t *);
+            char si[16]; snprintf(si, sizeof si, "s%d", s++);
+            set_text(f, text);
+            field(f, sizeof f, k, si); set_text(f, text);
+            if (c[1] != 't') { field(f, sizeof f, k, "$"); set_text(f, text); }
+        } else if (*c == 'n') keep_i32(f, va_arg(ap, int));
+        else if (*c == 'm') { void *p = va_arg(ap, void *); blob_set(f, p, va_arg(ap, int32_t)); }
+        else {
+            const uint16_t *path = va_arg(ap, const uint16_t *);
+            r = va_arg(ap, int) ? (set_text(f, path), ERR_NOERROR) : blob_from_file(f, path);   /* a link keeps the URL */
+            if (r) list_remove(base, list_count(base) - 1);
+        }
+    }
+    va_end(ap);
+    TAG_RET(r);
+}
+
 /* ---------------- kept values (generated from the C# declarations) ---------------- */
+
+/* ERR_NOT_SUPPORTED: Windows bitmaps, and saving the families no served package writes */
 DJ_EXPORT int16_t djAPEGetTextField(int16_t nField, uint16_t *pBuffer, int32_t *lenBuffer)
-{
-    char k[512] = "APETextField", f[600];
-    key_int(k, sizeof k, nField);
-    TAG_LOCK();
-    field(f, sizeof f, k, "$");
-    TAG_RET(put_text(i7_kv_str(&g_tag_kv, f), pBuffer, lenBuffer));
-}
-
+{ return text_get("APETextField", BY_ID, nField, NULL, pBuffer, lenBuffer); }
 DJ_EXPORT int16_t djAPEGetUserField(const uint16_t *szFieldId, uint16_t *pBuffer, int32_t *lenBuffer)
-{
-    char k[512] = "APEUserField", f[600];
-    key_str(k, sizeof k, szFieldId);
-    TAG_LOCK();
-    field(f, sizeof f, k, "$");
-    TAG_RET(put_text(i7_kv_str(&g_tag_kv, f), pBuffer, lenBuffer));
-}
-
-DJ_EXPORT int16_t djAPERemoveTag(void)
-{
-    TAG_LOCK();
-    i7_kv_del_prefix(&g_tag_kv, "APE");
-    TAG_RET(ERR_NOERROR);
-}
-
-DJ_EXPORT int16_t djAPESaveChanges(void)
-{
-    return dj_err(NULL, ERR_NOT_SUPPORTED);              /* no served package writes this family */
-}
-
-DJ_EXPORT int16_t djAPESetTextField(int16_t nField, const uint16_t *szText)
-{
-    char k[512] = "APETextField", f[600];
-    key_int(k, sizeof k, nField);
-    TAG_LOCK();
-    field(f, sizeof f, k, "$"); set_text(f, szText);
-    TAG_RET(ERR_NOERROR);
-}
-
+{ return text_get("APEUserField", BY_NAME, 0, szFieldId, pBuffer, lenBuffer); }
+DJ_EXPORT int16_t djAPESetTextField(int16_t nField, const uint16_t *szText) { return text_set("APETextField", BY_ID, nField, NULL, szText); }
 DJ_EXPORT int16_t djAPESetUserField(const uint16_t *szFieldId, const uint16_t *szText)
-{
-    char k[512] = "APEUserField", f[600];
-    key_str(k, sizeof k, szFieldId);
-    TAG_LOCK();
-    field(f, sizeof f, k, "$"); set_text(f, szText);
-    TAG_RET(ERR_NOERROR);
-}
+{ return text_set("APEUserField", BY_NAME, 0, szFieldId, szText); }
+DJ_EXPORT int16_t djAPERemoveTag(void) { return kept_remove("APE"); }
+DJ_EXPORT int16_t djAPESaveChanges(void) { return dj_err(NULL, ERR_NOT_SUPPORTED); }
 
-DJ_EXPORT int16_t djFLACAllFramesRemove(void)
-{
-    TAG_LOCK();
-    i7_kv_del_prefix(&g_tag_kv, "FLAC");
-    TAG_RET(ERR_NOERROR);
-}
-
+DJ_EXPORT int16_t djFLACAllFramesRemove(void) { return kept_remove("FLAC"); }
 DJ_EXPORT int16_t djFLACPictureFrameBitmapGet(int16_t nIndex, int32_t *hBitmap, int32_t *nOriginalWidth, int32_t *nOriginalHeight, int32_t nResizeWidth, int32_t nResizeHeight)
-{
-    return dj_err(NULL, ERR_NOT_SUPPORTED);              /* Windows bitmaps */
-}
-
+{ return dj_err(NULL, ERR_NOT_SUPPORTED); }
 DJ_EXPORT int16_t djFLACPictureFrameBitmapSet(int32_t hBitmap, const uint16_t *strDescription, int16_t nPictureType, int16_t nFormat, int32_t nFormatParameter)
-{
-    return dj_err(NULL, ERR_NOT_SUPPORTED);              /* Windows bitmaps */
-}
-
-DJ_EXPORT int16_t djFLACPictureFrameCount(void)
-{
-    char k[256] = "FLACPictureFrame";
-    TAG_LOCK();
-    int n = list_count(k);
-    TAG_UNLOCK();
-    return (int16_t)n;
-}
-
+{ return dj_err(NULL, ERR_NOT_SUPPORTED); }
+DJ_EXPORT int16_t djFLACPictureFrameCount(void) { return frame_count("FLACPictureFrame"); }
 DJ_EXPORT int16_t djFLACPictureFrameFileGet(int16_t nIndex, const uint16_t *strPathname, int16_t nFormat, int32_t nFormatParameter)
-{
-    char k[256] = "FLACPictureFrame", f[300];
-    TAG_LOCK();
-    if (nIndex < 0 || nIndex >= list_count(k)) TAG_RET(ERR_VALUE_OUT_OF_RANGE);
-    key_int(k, sizeof k, nIndex);
-    field(f, sizeof f, k, "data");
-    TAG_RET(blob_to_file(f, strPathname));
-}
-
+{ return frame_data_file("FLACPictureFrame", nIndex, strPathname); }
 DJ_EXPORT int16_t djFLACPictureFrameFileSet(const uint16_t *strPathname, const uint16_t *strDescription, int16_t nPictureType, int32_t bAsLink)
-{
-    char k[256] = "FLACPictureFrame", f[300];
-    TAG_LOCK();
-    key_int(k, sizeof k, list_add("FLACPictureFrame"));
-    field(f, sizeof f, k, "strDescription"); set_text(f, strDescription);
-    field(f, sizeof f, k, "s0"); set_text(f, strDescription);
-    field(f, sizeof f, k, "$"); set_text(f, strDescription);
-    field(f, sizeof f, k, "nPictureType"); keep_i32(f, nPictureType);
-    field(f, sizeof f, k, "bAsLink"); keep_i32(f, bAsLink);
-    field(f, sizeof f, k, "data");
-    int r = bAsLink ? (set_text(f, strPathname), ERR_NOERROR) : blob_from_file(f, strPathname);   /* a link keeps the URL */
-    if (r) { list_remove("FLACPictureFrame", list_count("FLACPictureFrame") - 1); TAG_RET(r); }
-    TAG_RET(ERR_NOERROR);
-}
-
+{ return frame_keep(ADD, "FLACPictureFrame", "tnnf", KV(strDescription), KV(nPictureType), KV(bAsLink), strPathname, bAsLink); }
 DJ_EXPORT int16_t djFLACPictureFrameInfoGet(int16_t nIndex, int16_t nInfo, uint16_t *pBuffer, int32_t *lenBuffer)
-{
-    char k[256] = "FLACPictureFrame", f[300];
-    TAG_LOCK();
-    if (nIndex < 0 || nIndex >= list_count(k)) TAG_RET(ERR_VALUE_OUT_OF_RANGE);
-    key_int(k, sizeof k, nIndex);
-    static const char *const info[] = { "-", "strDescription", "-", "-", "-", "-" };
-    field(f, sizeof f, k, nInfo >= 0 && nInfo < 6 ? info[nInfo] : "-");
-    TAG_RET(put_text(i7_kv_str(&g_tag_kv, f), pBuffer, lenBuffer));
-}
-
+{ return frame_info("FLACPictureFrame", nIndex, g_info_pic, nInfo, pBuffer, lenBuffer); }
 DJ_EXPORT int16_t djFLACPictureFrameMemoryFileGet(int16_t nIndex, void *pBuffer, int32_t lenBuffer)
-{
-    char k[256] = "FLACPictureFrame", f[300];
-    TAG_LOCK();
-    if (nIndex < 0 || nIndex >= list_count(k)) TAG_RET(ERR_VALUE_OUT_OF_RANGE);
-    key_int(k, sizeof k, nIndex);
-    field(f, sizeof f, k, "data");
-    TAG_RET(blob_get(f, pBuffer, lenBuffer));
-}
-
+{ return frame_data_mem("FLACPictureFrame", nIndex, pBuffer, lenBuffer); }
 DJ_EXPORT int16_t djFLACPictureFrameMemoryFileSet(void *pBuffer, int32_t lenBuffer, const uint16_t *strDescription, int16_t nPictureType)
-{
-    char k[256] = "FLACPictureFrame", f[300];
-    TAG_LOCK();
-    key_int(k, sizeof k, list_add("FLACPictureFrame"));
-    field(f, sizeof f, k, "strDescription"); set_text(f, strDescription);
-    field(f, sizeof f, k, "s0"); set_text(f, strDescription);
-    field(f, sizeof f, k, "$"); set_text(f, strDescription);
-    field(f, sizeof f, k, "nPictureType"); keep_i32(f, nPictureType);
-    field(f, sizeof f, k, "data"); blob_set(f, pBuffer, lenBuffer);
-    TAG_RET(ERR_NOERROR);
-}
-
-DJ_EXPORT int16_t djFLACPictureFrameRemove(int16_t nIndex)
-{
-    char k[256] = "FLACPictureFrame";
-    TAG_LOCK();
-    TAG_RET(list_remove(k, nIndex));
-}
-
-DJ_EXPORT int16_t djFLACPictureFrameSizeGet(int16_t nIndex, int32_t *nSize)
-{
-    char k[256] = "FLACPictureFrame";
-    TAG_LOCK();
-    if (nIndex < 0 || nIndex >= list_count(k)) TAG_RET(ERR_VALUE_OUT_OF_RANGE);
-    key_int(k, sizeof k, nIndex);
-    { char fs[300]; field(fs, sizeof fs, k, "data"); if (nSize) *nSize = blob_len(fs); }
-    TAG_RET(ERR_NOERROR);
-}
-
+{ return frame_keep(ADD, "FLACPictureFrame", "tnm", KV(strDescription), KV(nPictureType), pBuffer, lenBuffer); }
+DJ_EXPORT int16_t djFLACPictureFrameRemove(int16_t nIndex) { return frame_remove("FLACPictureFrame", nIndex); }
+DJ_EXPORT int16_t djFLACPictureFrameSizeGet(int16_t nIndex, int32_t *nSize) { return frame_num("FLACPictureFrame", nIndex, "data#len", nSize); }
 DJ_EXPORT int16_t djFLACPictureFrameTypeGet(int16_t nIndex, int32_t *nPictureType)
-{
-    char k[256] = "FLACPictureFrame";
-    TAG_LOCK();
-    if (nIndex < 0 || nIndex >= list_count(k)) TAG_RET(ERR_VALUE_OUT_OF_RANGE);
-    key_int(k, sizeof k, nIndex);
-    { char fs[300]; field(fs, sizeof fs, k, "nPictureType"); if (nPictureType) *nPictureType = (int32_t)kept_i32(fs); }
-    TAG_RET(ERR_NOERROR);
-}
+{ return frame_num("FLACPictureFrame", nIndex, "nPictureType", nPictureType); }
 
 DJ_EXPORT int16_t djID3V1GetTextFrame(int16_t nFrame, uint16_t *pBuffer, int32_t *lenBuffer)
-{
-    char k[512] = "ID3V1TextFrame", f[600];
-    key_int(k, sizeof k, nFrame);
-    TAG_LOCK();
-    field(f, sizeof f, k, "$");
-    TAG_RET(put_text(i7_kv_str(&g_tag_kv, f), pBuffer, lenBuffer));
-}
-
-DJ_EXPORT int16_t djID3V1RemoveTag(void)
-{
-    TAG_LOCK();
-    i7_kv_del_prefix(&g_tag_kv, "ID3V1");
-    TAG_RET(ERR_NOERROR);
-}
-
-DJ_EXPORT int16_t djID3V1SaveChanges(void)
-{
-    return dj_err(NULL, ERR_NOT_SUPPORTED);              /* no served package writes this family */
-}
-
-DJ_EXPORT int16_t djID3V1SetTextFrame(int16_t nFrame, const uint16_t *szText)
-{
-    char k[512] = "ID3V1TextFrame", f[600];
-    key_int(k, sizeof k, nFrame);
-    TAG_LOCK();
-    field(f, sizeof f, k, "$"); set_text(f, szText);
-    TAG_RET(ERR_NOERROR);
-}
+{ return text_get("ID3V1TextFrame", BY_ID, nFrame, NULL, pBuffer, lenBuffer); }
+DJ_EXPORT int16_t djID3V1SetTextFrame(int16_t nFrame, const uint16_t *szText) { return text_set("ID3V1TextFrame", BY_ID, nFrame, NULL, szText); }
+DJ_EXPORT int16_t djID3V1RemoveTag(void) { return kept_remove("ID3V1"); }
+DJ_EXPORT int16_t djID3V1SaveChanges(void) { return dj_err(NULL, ERR_NOT_SUPPORTED); }
 
 DJ_EXPORT int16_t djID3V2CommentFrameAdd(const uint16_t *strLanguage, const uint16_t *strDescription, const uint16_t *strComment)
-{
-    char k[256] = "ID3V2CommentFrame", f[300];
-    TAG_LOCK();
-    key_int(k, sizeof k, list_add("ID3V2CommentFrame"));
-    field(f, sizeof f, k, "strLanguage"); set_text(f, strLanguage);
-    field(f, sizeof f, k, "s0"); set_text(f, strLanguage);
-    field(f, sizeof f, k, "strDescription"); set_text(f, strDescription);
-    field(f, sizeof f, k, "s1"); set_text(f, strDescription);
-    field(f, sizeof f, k, "strComment"); set_text(f, strComment);
-    field(f, sizeof f, k, "s2"); set_text(f, strComment);
-    field(f, sizeof f, k, "$"); set_text(f, strComment);
-    TAG_RET(ERR_NOERROR);
-}
-
+{ return frame_keep(ADD, "ID3V2CommentFrame", "ttt", KV(strLanguage), KV(strDescription), KV(strComment)); }
 DJ_EXPORT int16_t djID3V2CommentFrameGet(int16_t nIndex, uint16_t *pBuffer, int32_t *lenBuffer)
-{
-    char k[256] = "ID3V2CommentFrame", f[300];
-    TAG_LOCK();
-    if (nIndex < 0 || nIndex >= list_count(k)) TAG_RET(ERR_VALUE_OUT_OF_RANGE);
-    key_int(k, sizeof k, nIndex);
-    field(f, sizeof f, k, "$");
-    TAG_RET(put_text(i7_kv_str(&g_tag_kv, f), pBuffer, lenBuffer));
-}
-
+{ return frame_text("ID3V2CommentFrame", nIndex, "$", pBuffer, lenBuffer); }
 DJ_EXPORT int16_t djID3V2CommentFrameInfoGet(int16_t nIndex, int16_t nInfo, uint16_t *pBuffer, int32_t *lenBuffer)
-{
-    char k[256] = "ID3V2CommentFrame", f[300];
-    TAG_LOCK();
-    if (nIndex < 0 || nIndex >= list_count(k)) TAG_RET(ERR_VALUE_OUT_OF_RANGE);
-    key_int(k, sizeof k, nIndex);
-    static const char *const info[] = { "strLanguage", "strDescription", "-", "-", "-", "-" };
-    field(f, sizeof f, k, nInfo >= 0 && nInfo < 6 ? info[nInfo] : "-");
-    TAG_RET(put_text(i7_kv_str(&g_tag_kv, f), pBuffer, lenBuffer));
-}
-
-DJ_EXPORT int16_t djID3V2CommentFrameRemove(int16_t nIndex)
-{
-    char k[256] = "ID3V2CommentFrame";
-    TAG_LOCK();
-    TAG_RET(list_remove(k, nIndex));
-}
+{ return frame_info("ID3V2CommentFrame", nIndex, g_info_lang, nInfo, pBuffer, lenBuffer); }
+DJ_EXPORT int16_t djID3V2CommentFrameRemove(int16_t nIndex) { return frame_remove("ID3V2CommentFrame", nIndex); }
 
 DJ_EXPORT int16_t djID3V2CommercialFrameAddWithBitmap(int32_t hPictureBitmap, int16_t nFormat, int32_t nFormatParameter, const uint16_t *strPrice, const uint16_t *strValidUntil, const uint16_t *strContactUrl, int16_t nReceivedAs, const uint16_t *strSeller, const uint16_t *strDescription)
-{
-    return dj_err(NULL, ERR_NOT_SUPPORTED);              /* Windows bitmaps */
-}
-
+{ return dj_err(NULL, ERR_NOT_SUPPORTED); }
 DJ_EXPORT int16_t djID3V2CommercialFrameAddWithFile(const uint16_t *strPicturePathname, const uint16_t *strPrice, const uint16_t *strValidUntil, const uint16_t *strContactUrl, int16_t nReceivedAs, const uint16_t *strSeller, const uint16_t *strDescription)
-{
-    char k[256] = "ID3V2CommercialFrame", f[300];
-    TAG_LOCK();
-    key_int(k, sizeof k, list_add("ID3V2CommercialFrame"));
-    field(f, sizeof f, k, "strPrice"); set_text(f, strPrice);
-    field(f, sizeof f, k, "s0"); set_text(f, strPrice);
-    field(f, sizeof f, k, "strValidUntil"); set_text(f, strValidUntil);
-    field(f, sizeof f, k, "s1"); set_text(f, strValidUntil);
-    field(f, sizeof f, k, "strContactUrl"); set_text(f, strContactUrl);
-    field(f, sizeof f, k, "s2"); set_text(f, strContactUrl);
-    field(f, sizeof f, k, "strSeller"); set_text(f, strSeller);
-    field(f, sizeof f, k, "s3"); set_text(f, strSeller);
-    field(f, sizeof f, k, "strDescription"); set_text(f, strDescription);
-    field(f, sizeof f, k, "s4"); set_text(f, strDescription);
-    field(f, sizeof f, k, "$"); set_text(f, strDescription);
-    field(f, sizeof f, k, "nReceivedAs"); keep_i32(f, nReceivedAs);
-    field(f, sizeof f, k, "data");
-    int r = blob_from_file(f, strPicturePathname);
-    if (r) { list_remove("ID3V2CommercialFrame", list_count("ID3V2CommercialFrame") - 1); TAG_RET(r); }
-    TAG_RET(ERR_NOERROR);
-}
-
+{ return frame_keep(ADD, "ID3V2CommercialFrame", "tttttnf", KV(strPrice), KV(strValidUntil), KV(strContactUrl), KV(strSeller), KV(strDescription),
+                  KV(nReceivedAs), strPicturePathname, 0); }
 DJ_EXPORT int16_t djID3V2CommercialFrameAddWithMemoryFile(void *pBuffer, int32_t lenBuffer, const uint16_t *strPrice, const uint16_t *strValidUntil, const uint16_t *strContactUrl, int16_t nReceivedAs, const uint16_t *strSeller, const uint16_t *strDescription)
-{
-    char k[256] = "ID3V2CommercialFrame", f[300];
-    TAG_LOCK();
-    key_int(k, sizeof k, list_add("ID3V2CommercialFrame"));
-    field(f, sizeof f, k, "strPrice"); set_text(f, strPrice);
-    field(f, sizeof f, k, "s0"); set_text(f, strPrice);
-    field(f, sizeof f, k, "strValidUntil"); set_text(f, strValidUntil);
-    field(f, sizeof f, k, "s1"); set_text(f, strValidUntil);
-    field(f, sizeof f, k, "strContactUrl"); set_text(f, strContactUrl);
-    field(f, sizeof f, k, "s2"); set_text(f, strContactUrl);
-    field(f, sizeof f, k, "strSeller"); set_text(f, strSeller);
-    field(f, sizeof f, k, "s3"); set_text(f, strSeller);
-    field(f, sizeof f, k, "strDescription"); set_text(f, strDescription);
-    field(f, sizeof f, k, "s4"); set_text(f, strDescription);
-    field(f, sizeof f, k, "$"); set_text(f, strDescription);
-    field(f, sizeof f, k, "nReceivedAs"); keep_i32(f, nReceivedAs);
-    field(f, sizeof f, k, "data"); blob_set(f, pBuffer, lenBuffer);
-    TAG_RET(ERR_NOERROR);
-}
-
+{ return frame_keep(ADD, "ID3V2CommercialFrame", "tttttnm", KV(strPrice), KV(strValidUntil), KV(strContactUrl), KV(strSeller), KV(strDescription),
+                  KV(nReceivedAs), pBuffer, lenBuffer); }
 DJ_EXPORT int16_t djID3V2CommercialFrameInfoGet(int16_t nIndex, int16_t nInfo, uint16_t *pBuffer, int32_t *lenBuffer)
-{
-    char k[256] = "ID3V2CommercialFrame", f[300];
-    TAG_LOCK();
-    if (nIndex < 0 || nIndex >= list_count(k)) TAG_RET(ERR_VALUE_OUT_OF_RANGE);
-    key_int(k, sizeof k, nIndex);
-    char fi[16]; snprintf(fi, sizeof fi, "s%d", nInfo); field(f, sizeof f, k, fi);
-    TAG_RET(put_text(i7_kv_str(&g_tag_kv, f), pBuffer, lenBuffer));
-}
-
+{ return frame_info("ID3V2CommercialFrame", nIndex, NULL, nInfo, pBuffer, lenBuffer); }
 DJ_EXPORT int16_t djID3V2CommercialFramePictureBitmapGet(int16_t nIndex, int32_t *hBitmap, int32_t *nOriginalWidth, int32_t *nOriginalHeight, int32_t nResizeWidth, int32_t nResizeHeight)
-{
-    return dj_err(NULL, ERR_NOT_SUPPORTED);              /* Windows bitmaps */
-}
-
+{ return dj_err(NULL, ERR_NOT_SUPPORTED); }
 DJ_EXPORT int16_t djID3V2CommercialFramePictureFileGet(int16_t nIndex, const uint16_t *strPathname, int16_t nFormat, int32_t nFormatParameter)
-{
-    char k[256] = "ID3V2CommercialFrame", f[300];
-    TAG_LOCK();
-    if (nIndex < 0 || nIndex >= list_count(k)) TAG_RET(ERR_VALUE_OUT_OF_RANGE);
-    key_int(k, sizeof k, nIndex);
-    field(f, sizeof f, k, "data");
-    TAG_RET(blob_to_file(f, strPathname));
-}
-
+{ return frame_data_file("ID3V2CommercialFrame", nIndex, strPathname); }
 DJ_EXPORT int16_t djID3V2CommercialFramePictureMemoryFileGet(int16_t nIndex, void *pBuffer, int32_t lenBuffer)
-{
-    char k[256] = "ID3V2CommercialFrame", f[300];
-    TAG_LOCK();
-    if (nIndex < 0 || nIndex >= list_count(k)) TAG_RET(ERR_VALUE_OUT_OF_RANGE);
-    key_int(k, sizeof k, nIndex);
-    field(f, sizeof f, k, "data");
-    TAG_RET(blob_get(f, pBuffer, lenBuffer));
-}
-
+{ return frame_data_mem("ID3V2CommercialFrame", nIndex, pBuffer, lenBuffer); }
 DJ_EXPORT int16_t djID3V2CommercialFramePictureSizeGet(int16_t nIndex, int32_t *nSize)
-{
-    char k[256] = "ID3V2CommercialFrame";
-    TAG_LOCK();
-    if (nIndex < 0 || nIndex >= list_count(k)) TAG_RET(ERR_VALUE_OUT_OF_RANGE);
-    key_int(k, sizeof k, nIndex);
-    { char fs[300]; field(fs, sizeof fs, k, "data"); if (nSize) *nSize = blob_len(fs); }
-    TAG_RET(ERR_NOERROR);
-}
-
+{ return frame_num("ID3V2CommercialFrame", nIndex, "data#len", nSize); }
 DJ_EXPORT int16_t djID3V2CommercialFrameReceivedAsGet(int16_t nIndex, int32_t *nReceivedAs)
-{
-    char k[256] = "ID3V2CommercialFrame";
-    TAG_LOCK();
-    if (nIndex < 0 || nIndex >= list_count(k)) TAG_RET(ERR_VALUE_OUT_OF_RANGE);
-    key_int(k, sizeof k, nIndex);
-    { char fs[300]; field(fs, sizeof fs, k, "nReceivedAs"); if (nReceivedAs) *nReceivedAs = (int32_t)kept_i32(fs); }
-    TAG_RET(ERR_NOERROR);
-}
-
-DJ_EXPORT int16_t djID3V2CommercialFrameRemove(int16_t nIndex)
-{
-    char k[256] = "ID3V2CommercialFrame";
-    TAG_LOCK();
-    TAG_RET(list_remove(k, nIndex));
-}
+{ return frame_num("ID3V2CommercialFrame", nIndex, "nReceivedAs", nReceivedAs); }
+DJ_EXPORT int16_t djID3V2CommercialFrameRemove(int16_t nIndex) { return frame_remove("ID3V2CommercialFrame", nIndex); }
 
 DJ_EXPORT int16_t djID3V2EventTimingsFrameEventAdd(int16_t nEventTimingType, int32_t nPositionInMs)
-{
-    char k[256] = "ID3V2EventTimingsFrameEvent", f[300];
-    TAG_LOCK();
-    key_int(k, sizeof k, list_add("ID3V2EventTimingsFrameEvent"));
-    field(f, sizeof f, k, "nEventTimingType"); keep_i32(f, nEventTimingType);
-    field(f, sizeof f, k, "nPositionInMs"); keep_i32(f, nPositionInMs);
-    TAG_RET(ERR_NOERROR);
-}
-
+{ return frame_keep(ADD, "ID3V2EventTimingsFrameEvent", "nn", KV(nEventTimingType), KV(nPositionInMs)); }
 DJ_EXPORT int16_t djID3V2EventTimingsFrameEventCountGet(int16_t *nCount, int32_t *nTimeStampFormat)
 {
-    char k[256] = "ID3V2EventTimingsFrameEvent";
     TAG_LOCK();
-    key_int(k, sizeof k, 0);
     if (nCount) *nCount = (int16_t)list_count("ID3V2EventTimingsFrameEvent");
     if (nTimeStampFormat) *nTimeStampFormat = 0;
     TAG_RET(ERR_NOERROR);
 }
-
 DJ_EXPORT int16_t djID3V2EventTimingsFrameEventInfoGet(int16_t nIndex, int32_t *nEventTimingType, int32_t *nPosition)
-{
-    char k[256] = "ID3V2EventTimingsFrameEvent";
-    TAG_LOCK();
-    if (nIndex < 0 || nIndex >= list_count(k)) TAG_RET(ERR_VALUE_OUT_OF_RANGE);
-    key_int(k, sizeof k, nIndex);
-    { char fs[300]; field(fs, sizeof fs, k, "nEventTimingType"); if (nEventTimingType) *nEventTimingType = (int32_t)kept_i32(fs); }
-    { char fs[300]; field(fs, sizeof fs, k, "nPositionInMs"); if (nPosition) *nPosition = (int32_t)kept_i32(fs); }
-    TAG_RET(ERR_NOERROR);
-}
-
-DJ_EXPORT int16_t djID3V2EventTimingsFrameEventRemove(int16_t nIndex)
-{
-    char k[256] = "ID3V2EventTimingsFrameEvent";
-    TAG_LOCK();
-    TAG_RET(list_remove(k, nIndex));
-}
-
-DJ_EXPORT int16_t djID3V2EventTimingsFrameRemove(void)
-{
-    char k[256] = "ID3V2EventTimingsFrame";
-    TAG_LOCK();
-    i7_kv_del_prefix(&g_tag_kv, k);
-    TAG_RET(ERR_NOERROR);
-}
+{ return frame_nums("ID3V2EventTimingsFrameEvent", nIndex, "nEventTimingType", nEventTimingType, "nPositionInMs", nPosition); }
+DJ_EXPORT int16_t djID3V2EventTimingsFrameEventRemove(int16_t nIndex) { return frame_remove("ID3V2EventTimingsFrameEvent", nIndex); }
+DJ_EXPORT int16_t djID3V2EventTimingsFrameRemove(void) { return kept_remove("ID3V2EventTimingsFrame"); }
 
 DJ_EXPORT int16_t djID3V2GeneralObjectFrameAddFromFile(const uint16_t *szPathname, const uint16_t *strPathname, const uint16_t *strDescription, const uint16_t *strMimeType)
-{
-    char k[256] = "ID3V2GeneralObjectFrame", f[300];
-    TAG_LOCK();
-    key_int(k, sizeof k, list_add("ID3V2GeneralObjectFrame"));
-    field(f, sizeof f, k, "strDescription"); set_text(f, strDescription);
-    field(f, sizeof f, k, "s0"); set_text(f, strDescription);
-    field(f, sizeof f, k, "strMimeType"); set_text(f, strMimeType);
-    field(f, sizeof f, k, "s1"); set_text(f, strMimeType);
-    field(f, sizeof f, k, "$"); set_text(f, strMimeType);
-    field(f, sizeof f, k, "data");
-    int r = blob_from_file(f, szPathname);
-    if (r) { list_remove("ID3V2GeneralObjectFrame", list_count("ID3V2GeneralObjectFrame") - 1); TAG_RET(r); }
-    TAG_RET(ERR_NOERROR);
-}
-
+{ return frame_keep(ADD, "ID3V2GeneralObjectFrame", "ttf", KV(strDescription), KV(strMimeType), szPathname, 0); }
 DJ_EXPORT int16_t djID3V2GeneralObjectFrameAddFromMemoryFile(void *pBuffer, int32_t lenBuffer, const uint16_t *strFilename, const uint16_t *strDescription, const uint16_t *strMimeType)
-{
-    char k[256] = "ID3V2GeneralObjectFrame", f[300];
-    TAG_LOCK();
-    key_int(k, sizeof k, list_add("ID3V2GeneralObjectFrame"));
-    field(f, sizeof f, k, "strFilename"); set_text(f, strFilename);
-    field(f, sizeof f, k, "s0"); set_text(f, strFilename);
-    field(f, sizeof f, k, "strDescription"); set_text(f, strDescription);
-    field(f, sizeof f, k, "s1"); set_text(f, strDescription);
-    field(f, sizeof f, k, "strMimeType"); set_text(f, strMimeType);
-    field(f, sizeof f, k, "s2"); set_text(f, strMimeType);
-    field(f, sizeof f, k, "$"); set_text(f, strMimeType);
-    field(f, sizeof f, k, "data"); blob_set(f, pBuffer, lenBuffer);
-    TAG_RET(ERR_NOERROR);
-}
-
+{ return frame_keep(ADD, "ID3V2GeneralObjectFrame", "tttm", KV(strFilename), KV(strDescription), KV(strMimeType), pBuffer, lenBuffer); }
 DJ_EXPORT int16_t djID3V2GeneralObjectFrameFileGet(int16_t nIndex, const uint16_t *strPathname)
-{
-    char k[256] = "ID3V2GeneralObjectFrame", f[300];
-    TAG_LOCK();
-    if (nIndex < 0 || nIndex >= list_count(k)) TAG_RET(ERR_VALUE_OUT_OF_RANGE);
-    key_int(k, sizeof k, nIndex);
-    field(f, sizeof f, k, "data");
-    TAG_RET(blob_to_file(f, strPathname));
-}
-
+{ return frame_data_file("ID3V2GeneralObjectFrame", nIndex, strPathname); }
 DJ_EXPORT int16_t djID3V2GeneralObjectFrameInfoGet(int16_t nIndex, int16_t nInfo, uint16_t *pBuffer, int32_t *lenBuffer)
-{
-    char k[256] = "ID3V2GeneralObjectFrame", f[300];
-    TAG_LOCK();
-    if (nIndex < 0 || nIndex >= list_count(k)) TAG_RET(ERR_VALUE_OUT_OF_RANGE);
-    key_int(k, sizeof k, nIndex);
-    static const char *const info[] = { "-", "strDescription", "-", "-", "strMimeType", "strFilename" };
-    field(f, sizeof f, k, nInfo >= 0 && nInfo < 6 ? info[nInfo] : "-");
-    TAG_RET(put_text(i7_kv_str(&g_tag_kv, f), pBuffer, lenBuffer));
-}
-
+{ return frame_info("ID3V2GeneralObjectFrame", nIndex, g_info_obj, nInfo, pBuffer, lenBuffer); }
 DJ_EXPORT int16_t djID3V2GeneralObjectFrameMemoryFileGet(int16_t nIndex, void *pBuffer, int32_t lenBuffer)
-{
-    char k[256] = "ID3V2GeneralObjectFrame", f[300];
-    TAG_LOCK();
-    if (nIndex < 0 || nIndex >= list_count(k)) TAG_RET(ERR_VALUE_OUT_OF_RANGE);
-    key_int(k, sizeof k, nIndex);
-    field(f, sizeof f, k, "data");
-    TAG_RET(blob_get(f, pBuffer, lenBuffer));
-}
-
-DJ_EXPORT int16_t djID3V2GeneralObjectFrameRemove(int16_t nIndex)
-{
-    char k[256] = "ID3V2GeneralObjectFrame";
-    TAG_LOCK();
-    TAG_RET(list_remove(k, nIndex));
-}
-
+{ return frame_data_mem("ID3V2GeneralObjectFrame", nIndex, pBuffer, lenBuffer); }
+DJ_EXPORT int16_t djID3V2GeneralObjectFrameRemove(int16_t nIndex) { return frame_remove("ID3V2GeneralObjectFrame", nIndex); }
 DJ_EXPORT int16_t djID3V2GeneralObjectFrameSizeGet(int16_t nIndex, int32_t *nSize)
-{
-    char k[256] = "ID3V2GeneralObjectFrame";
-    TAG_LOCK();
-    if (nIndex < 0 || nIndex >= list_count(k)) TAG_RET(ERR_VALUE_OUT_OF_RANGE);
-    key_int(k, sizeof k, nIndex);
-    { char fs[300]; field(fs, sizeof fs, k, "data"); if (nSize) *nSize = blob_len(fs); }
-    TAG_RET(ERR_NOERROR);
-}
+{ return frame_num("ID3V2GeneralObjectFrame", nIndex, "data#len", nSize); }
 
 DJ_EXPORT int16_t djID3V2GetTextFrame(const uint16_t *szFrameId, uint16_t *pBuffer, int32_t *lenBuffer)
-{
-    char k[512] = "ID3V2TextFrame", f[600];
-    key_str(k, sizeof k, szFrameId);
-    TAG_LOCK();
-    field(f, sizeof f, k, "$");
-    TAG_RET(put_text(i7_kv_str(&g_tag_kv, f), pBuffer, lenBuffer));
-}
-
+{ return text_get("ID3V2TextFrame", BY_NAME, 0, szFrameId, pBuffer, lenBuffer); }
 DJ_EXPORT int16_t djID3V2GetUrlFrame(const uint16_t *szFrameId, uint16_t *pBuffer, int32_t *lenBuffer)
-{
-    char k[512] = "ID3V2UrlFrame", f[600];
-    key_str(k, sizeof k, szFrameId);
-    TAG_LOCK();
-    field(f, sizeof f, k, "$");
-    TAG_RET(put_text(i7_kv_str(&g_tag_kv, f), pBuffer, lenBuffer));
-}
+{ return text_get("ID3V2UrlFrame", BY_NAME, 0, szFrameId, pBuffer, lenBuffer); }
+DJ_EXPORT int16_t djID3V2SetTextFrame(const uint16_t *szFrameId, const uint16_t *szText)
+{ return text_set("ID3V2TextFrame", BY_NAME, 0, szFrameId, szText); }
+DJ_EXPORT int16_t djID3V2SetUrlFrame(const uint16_t *szFrameId, const uint16_t *szUrl)
+{ return text_set("ID3V2UrlFrame", BY_NAME, 0, szFrameId, szUrl); }
 
 DJ_EXPORT int16_t djID3V2MusicCdIdentifierFrameAdd(void *pBuffer, int32_t lenBuffer)
-{
-    char k[256] = "ID3V2MusicCdIdentifierFrame", f[300];
-    TAG_LOCK();
-    key_int(k, sizeof k, list_add("ID3V2MusicCdIdentifierFrame"));
-    field(f, sizeof f, k, "data"); blob_set(f, pBuffer, lenBuffer);
-    TAG_RET(ERR_NOERROR);
-}
-
+{ return frame_keep(ADD, "ID3V2MusicCdIdentifierFrame", "m", pBuffer, lenBuffer); }
 DJ_EXPORT int16_t djID3V2MusicCdIdentifierFrameGet(void *pBuffer, int32_t lenBuffer)
-{
-    char k[256] = "ID3V2MusicCdIdentifierFrame", f[300];
-    TAG_LOCK();
-    if (list_count(k) == 0) TAG_RET(ERR_NOT_FOUND);
-    key_int(k, sizeof k, 0);
-    field(f, sizeof f, k, "data");
-    TAG_RET(blob_get(f, pBuffer, lenBuffer));
-}
-
-DJ_EXPORT int16_t djID3V2MusicCdIdentifierFrameRemove(void)
-{
-    char k[256] = "ID3V2MusicCdIdentifierFrame";
-    TAG_LOCK();
-    i7_kv_del_prefix(&g_tag_kv, k);
-    TAG_RET(ERR_NOERROR);
-}
-
+{ return frame_data_mem("ID3V2MusicCdIdentifierFrame", THE_ONE, pBuffer, lenBuffer); }
+DJ_EXPORT int16_t djID3V2MusicCdIdentifierFrameRemove(void) { return kept_remove("ID3V2MusicCdIdentifierFrame"); }
 DJ_EXPORT int16_t djID3V2MusicCdIdentifierFrameSizeGet(int32_t *nSize)
-{
-    char k[256] = "ID3V2MusicCdIdentifierFrame";
-    TAG_LOCK();
-    if (list_count(k) == 0) TAG_RET(ERR_NOT_FOUND);
-    key_int(k, sizeof k, 0);
-    { char fs[300]; field(fs, sizeof fs, k, "data"); if (nSize) *nSize = blob_len(fs); }
-    TAG_RET(ERR_NOERROR);
-}
+{ return frame_num("ID3V2MusicCdIdentifierFrame", THE_ONE, "data#len", nSize); }
 
 DJ_EXPORT int16_t djID3V2OwnershipFrameInfoGet(int16_t nInfo, uint16_t *pBuffer, int32_t *lenBuffer)
-{
-    char k[256] = "ID3V2OwnershipFrame", f[300];
-    TAG_LOCK();
-    if (list_count(k) == 0) TAG_RET(ERR_NOT_FOUND);
-    key_int(k, sizeof k, 0);
-    char fi[16]; snprintf(fi, sizeof fi, "s%d", nInfo); field(f, sizeof f, k, fi);
-    TAG_RET(put_text(i7_kv_str(&g_tag_kv, f), pBuffer, lenBuffer));
-}
-
-DJ_EXPORT int16_t djID3V2OwnershipFrameRemove(void)
-{
-    char k[256] = "ID3V2OwnershipFrame";
-    TAG_LOCK();
-    i7_kv_del_prefix(&g_tag_kv, k);
-    TAG_RET(ERR_NOERROR);
-}
-
+{ return frame_info("ID3V2OwnershipFrame", THE_ONE, NULL, nInfo, pBuffer, lenBuffer); }
+DJ_EXPORT int16_t djID3V2OwnershipFrameRemove(void) { return kept_remove("ID3V2OwnershipFrame"); }
 DJ_EXPORT int16_t djID3V2OwnershipFrameSet(const uint16_t *strPrice, const uint16_t *strDateOfPurchase, const uint16_t *strSeller)
-{
-    char k[256] = "ID3V2OwnershipFrame", f[300];
-    TAG_LOCK();
-    if (list_count("ID3V2OwnershipFrame") == 0) list_add("ID3V2OwnershipFrame");
-    key_int(k, sizeof k, 0);
-    field(f, sizeof f, k, "strPrice"); set_text(f, strPrice);
-    field(f, sizeof f, k, "s0"); set_text(f, strPrice);
-    field(f, sizeof f, k, "strDateOfPurchase"); set_text(f, strDateOfPurchase);
-    field(f, sizeof f, k, "s1"); set_text(f, strDateOfPurchase);
-    field(f, sizeof f, k, "strSeller"); set_text(f, strSeller);
-    field(f, sizeof f, k, "s2"); set_text(f, strSeller);
-    field(f, sizeof f, k, "$"); set_text(f, strSeller);
-    TAG_RET(ERR_NOERROR);
-}
+{ return frame_keep(SET, "ID3V2OwnershipFrame", "ttt", KV(strPrice), KV(strDateOfPurchase), KV(strSeller)); }
 
 DJ_EXPORT int16_t djID3V2PictureFrameBitmapGet(int16_t nIndex, int32_t *hBitmap, int32_t *nOriginalWidth, int32_t *nOriginalHeight, int32_t nResizeWidth, int32_t nResizeHeight)
-{
-    return dj_err(NULL, ERR_NOT_SUPPORTED);              /* Windows bitmaps */
-}
-
+{ return dj_err(NULL, ERR_NOT_SUPPORTED); }
 DJ_EXPORT int16_t djID3V2PictureFrameBitmapSet(int32_t hBitmap, const uint16_t *strDescription, int16_t nPictureType, int16_t nFormat, int32_t nFormatParameter)
-{
-    return dj_err(NULL, ERR_NOT_SUPPORTED);              /* Windows bitmaps */
-}
-
+{ return dj_err(NULL, ERR_NOT_SUPPORTED); }
 DJ_EXPORT int16_t djID3V2PictureFrameFileGet(int16_t nIndex, const uint16_t *strPathname, int16_t nFormat, int32_t nFormatParameter)
-{
-    char k[256] = "ID3V2PictureFrame", f[300];
-    TAG_LOCK();
-    if (nIndex < 0 || nIndex >= list_count(k)) TAG_RET(ERR_VALUE_OUT_OF_RANGE);
-    key_int(k, sizeof k, nIndex);
-    field(f, sizeof f, k, "data");
-    TAG_RET(blob_to_file(f, strPathname));
-}
-
+{ return frame_data_file("ID3V2PictureFrame", nIndex, strPathname); }
 DJ_EXPORT int16_t djID3V2PictureFrameFileSet(const uint16_t *strPathname, const uint16_t *strDescription, int16_t nPictureType, int32_t bAsLink)
-{
-    char k[256] = "ID3V2PictureFrame", f[300];
-    TAG_LOCK();
-    key_int(k, sizeof k, list_add("ID3V2PictureFrame"));
-    field(f, sizeof f, k, "strDescription"); set_text(f, strDescription);
-    field(f, sizeof f, k, "s0"); set_text(f, strDescription);
-    field(f, sizeof f, k, "$"); set_text(f, strDescription);
-    field(f, sizeof f, k, "nPictureType"); keep_i32(f, nPictureType);
-    field(f, sizeof f, k, "bAsLink"); keep_i32(f, bAsLink);
-    field(f, sizeof f, k, "data");
-    int r = bAsLink ? (set_text(f, strPathname), ERR_NOERROR) : blob_from_file(f, strPathname);   /* a link keeps the URL */
-    if (r) { list_remove("ID3V2PictureFrame", list_count("ID3V2PictureFrame") - 1); TAG_RET(r); }
-    TAG_RET(ERR_NOERROR);
-}
-
+{ return frame_keep(ADD, "ID3V2PictureFrame", "tnnf", KV(strDescription), KV(nPictureType), KV(bAsLink), strPathname, bAsLink); }
 DJ_EXPORT int16_t djID3V2PictureFrameInfoGet(int16_t nIndex, int16_t nInfo, uint16_t *pBuffer, int32_t *lenBuffer)
-{
-    char k[256] = "ID3V2PictureFrame", f[300];
-    TAG_LOCK();
-    if (nIndex < 0 || nIndex >= list_count(k)) TAG_RET(ERR_VALUE_OUT_OF_RANGE);
-    key_int(k, sizeof k, nIndex);
-    static const char *const info[] = { "-", "strDescription", "-", "-", "-", "-" };
-    field(f, sizeof f, k, nInfo >= 0 && nInfo < 6 ? info[nInfo] : "-");
-    TAG_RET(put_text(i7_kv_str(&g_tag_kv, f), pBuffer, lenBuffer));
-}
-
+{ return frame_info("ID3V2PictureFrame", nIndex, g_info_pic, nInfo, pBuffer, lenBuffer); }
 DJ_EXPORT int16_t djID3V2PictureFrameMemoryFileGet(int16_t nIndex, void *pBuffer, int32_t lenBuffer)
-{
-    char k[256] = "ID3V2PictureFrame", f[300];
-    TAG_LOCK();
-    if (nIndex < 0 || nIndex >= list_count(k)) TAG_RET(ERR_VALUE_OUT_OF_RANGE);
-    key_int(k, sizeof k, nIndex);
-    field(f, sizeof f, k, "data");
-    TAG_RET(blob_get(f, pBuffer, lenBuffer));
-}
-
+{ return frame_data_mem("ID3V2PictureFrame", nIndex, pBuffer, lenBuffer); }
 DJ_EXPORT int16_t djID3V2PictureFrameMemoryFileSet(void *pBuffer, int32_t lenBuffer, const uint16_t *strDescription, int16_t nPictureType)
-{
-    char k[256] = "ID3V2PictureFrame", f[300];
-    TAG_LOCK();
-    key_int(k, sizeof k, list_add("ID3V2PictureFrame"));
-    field(f, sizeof f, k, "strDescription"); set_text(f, strDescription);
-    field(f, sizeof f, k, "s0"); set_text(f, strDescription);
-    field(f, sizeof f, k, "$"); set_text(f, strDescription);
-    field(f, sizeof f, k, "nPictureType"); keep_i32(f, nPictureType);
-    field(f, sizeof f, k, "data"); blob_set(f, pBuffer, lenBuffer);
-    TAG_RET(ERR_NOERROR);
-}
-
-DJ_EXPORT int16_t djID3V2PictureFrameRemove(int16_t nIndex)
-{
-    char k[256] = "ID3V2PictureFrame";
-    TAG_LOCK();
-    TAG_RET(list_remove(k, nIndex));
-}
-
-DJ_EXPORT int16_t djID3V2PictureFrameSizeGet(int16_t nIndex, int32_t *nSize)
-{
-    char k[256] = "ID3V2PictureFrame";
-    TAG_LOCK();
-    if (nIndex < 0 || nIndex >= list_count(k)) TAG_RET(ERR_VALUE_OUT_OF_RANGE);
-    key_int(k, sizeof k, nIndex);
-    { char fs[300]; field(fs, sizeof fs, k, "data"); if (nSize) *nSize = blob_len(fs); }
-    TAG_RET(ERR_NOERROR);
-}
-
+{ return frame_keep(ADD, "ID3V2PictureFrame", "tnm", KV(strDescription), KV(nPictureType), pBuffer, lenBuffer); }
+DJ_EXPORT int16_t djID3V2PictureFrameRemove(int16_t nIndex) { return frame_remove("ID3V2PictureFrame", nIndex); }
+DJ_EXPORT int16_t djID3V2PictureFrameSizeGet(int16_t nIndex, int32_t *nSize) { return frame_num("ID3V2PictureFrame", nIndex, "data#len", nSize); }
 DJ_EXPORT int16_t djID3V2PictureFrameTypeGet(int16_t nIndex, int32_t *nPictureType)
-{
-    char k[256] = "ID3V2PictureFrame";
-    TAG_LOCK();
-    if (nIndex < 0 || nIndex >= list_count(k)) TAG_RET(ERR_VALUE_OUT_OF_RANGE);
-    key_int(k, sizeof k, nIndex);
-    { char fs[300]; field(fs, sizeof fs, k, "nPictureType"); if (nPictureType) *nPictureType = (int32_t)kept_i32(fs); }
-    TAG_RET(ERR_NOERROR);
-}
+{ return frame_num("ID3V2PictureFrame", nIndex, "nPictureType", nPictureType); }
 
-DJ_EXPORT int16_t djID3V2PlayCounterFrameCountGet(int32_t *nCount)
-{
-    char k[256] = "ID3V2PlayCounterFrame";
-    TAG_LOCK();
-    if (list_count(k) == 0) TAG_RET(ERR_NOT_FOUND);
-    key_int(k, sizeof k, 0);
-    { char fs[300]; field(fs, sizeof fs, k, "nCount"); if (nCount) *nCount = (int32_t)kept_i32(fs); }
-    TAG_RET(ERR_NOERROR);
-}
-
-DJ_EXPORT int16_t djID3V2PlayCounterFrameCountSet(int32_t nCount)
-{
-    char k[256] = "ID3V2PlayCounterFrame", f[300];
-    TAG_LOCK();
-    if (list_count("ID3V2PlayCounterFrame") == 0) list_add("ID3V2PlayCounterFrame");
-    key_int(k, sizeof k, 0);
-    field(f, sizeof f, k, "nCount"); keep_i32(f, nCount);
-    TAG_RET(ERR_NOERROR);
-}
-
-DJ_EXPORT int16_t djID3V2PlayCounterFrameRemove(void)
-{
-    char k[256] = "ID3V2PlayCounterFrame";
-    TAG_LOCK();
-    i7_kv_del_prefix(&g_tag_kv, k);
-    TAG_RET(ERR_NOERROR);
-}
+DJ_EXPORT int16_t djID3V2PlayCounterFrameCountGet(int32_t *nCount) { return frame_num("ID3V2PlayCounterFrame", THE_ONE, "nCount", nCount); }
+DJ_EXPORT int16_t djID3V2PlayCounterFrameCountSet(int32_t nCount) { return frame_keep(SET, "ID3V2PlayCounterFrame", "n", KV(nCount)); }
+DJ_EXPORT int16_t djID3V2PlayCounterFrameRemove(void) { return kept_remove("ID3V2PlayCounterFrame"); }
 
 DJ_EXPORT int16_t djID3V2PopularimeterFrameAdd(const uint16_t *strEmail, int16_t nRating, int32_t nCounter)
-{
-    char k[256] = "ID3V2PopularimeterFrame", f[300];
-    TAG_LOCK();
-    key_int(k, sizeof k, list_add("ID3V2PopularimeterFrame"));
-    field(f, sizeof f, k, "strEmail"); set_text(f, strEmail);
-    field(f, sizeof f, k, "s0"); set_text(f, strEmail);
-    field(f, sizeof f, k, "$"); set_text(f, strEmail);
-    field(f, sizeof f, k, "nRating"); keep_i32(f, nRating);
-    field(f, sizeof f, k, "nCounter"); keep_i32(f, nCounter);
-    TAG_RET(ERR_NOERROR);
-}
-
+{ return frame_keep(ADD, "ID3V2PopularimeterFrame", "tnn", KV(strEmail), KV(nRating), KV(nCounter)); }
 DJ_EXPORT int16_t djID3V2PopularimeterFrameCounterGet(int16_t nIndex, int32_t *nCounter)
-{
-    char k[256] = "ID3V2PopularimeterFrame";
-    TAG_LOCK();
-    if (nIndex < 0 || nIndex >= list_count(k)) TAG_RET(ERR_VALUE_OUT_OF_RANGE);
-    key_int(k, sizeof k, nIndex);
-    { char fs[300]; field(fs, sizeof fs, k, "nCounter"); if (nCounter) *nCounter = (int32_t)kept_i32(fs); }
-    TAG_RET(ERR_NOERROR);
-}
-
+{ return frame_num("ID3V2PopularimeterFrame", nIndex, "nCounter", nCounter); }
 DJ_EXPORT int16_t djID3V2PopularimeterFrameEmailGet(int16_t nIndex, uint16_t *pBuffer, int32_t *lenBuffer)
-{
-    char k[256] = "ID3V2PopularimeterFrame", f[300];
-    TAG_LOCK();
-    if (nIndex < 0 || nIndex >= list_count(k)) TAG_RET(ERR_VALUE_OUT_OF_RANGE);
-    key_int(k, sizeof k, nIndex);
-    field(f, sizeof f, k, "strEmail");
-    TAG_RET(put_text(i7_kv_str(&g_tag_kv, f), pBuffer, lenBuffer));
-}
-
+{ return frame_text("ID3V2PopularimeterFrame", nIndex, "strEmail", pBuffer, lenBuffer); }
 DJ_EXPORT int16_t djID3V2PopularimeterFrameRatingGet(int16_t nIndex, int16_t *nRating)
 {
-    char k[256] = "ID3V2PopularimeterFrame";
-    TAG_LOCK();
-    if (nIndex < 0 || nIndex >= list_count(k)) TAG_RET(ERR_VALUE_OUT_OF_RANGE);
-    key_int(k, sizeof k, nIndex);
-    { char fs[300]; field(fs, sizeof fs, k, "nRating"); if (nRating) *nRating = (int16_t)kept_i32(fs); }
-    TAG_RET(ERR_NOERROR);
+    int32_t n;
+    int16_t r = frame_num("ID3V2PopularimeterFrame", nIndex, "nRating", &n);
+    if (!r && nRating) *nRating = (int16_t)n;
+    return r;
 }
-
-DJ_EXPORT int16_t djID3V2PopularimeterFrameRemove(int16_t nIndex)
-{
-    char k[256] = "ID3V2PopularimeterFrame";
-    TAG_LOCK();
-    TAG_RET(list_remove(k, nIndex));
-}
+DJ_EXPORT int16_t djID3V2PopularimeterFrameRemove(int16_t nIndex) { return frame_remove("ID3V2PopularimeterFrame", nIndex); }
 
 DJ_EXPORT int16_t djID3V2PrivateFrameAddFromFile(const uint16_t *szPathname, const uint16_t *strUrl)
-{
-    char k[256] = "ID3V2PrivateFrame", f[300];
-    TAG_LOCK();
-    key_int(k, sizeof k, list_add("ID3V2PrivateFrame"));
-    field(f, sizeof f, k, "strUrl"); set_text(f, strUrl);
-    field(f, sizeof f, k, "s0"); set_text(f, strUrl);
-    field(f, sizeof f, k, "$"); set_text(f, strUrl);
-    field(f, sizeof f, k, "data");
-    int r = blob_from_file(f, szPathname);
-    if (r) { list_remove("ID3V2PrivateFrame", list_count("ID3V2PrivateFrame") - 1); TAG_RET(r); }
-    TAG_RET(ERR_NOERROR);
-}
-
+{ return frame_keep(ADD, "ID3V2PrivateFrame", "tf", KV(strUrl), szPathname, 0); }
 DJ_EXPORT int16_t djID3V2PrivateFrameAddFromMemoryFile(void *pBuffer, int32_t lenBuffer, const uint16_t *strUrl)
-{
-    char k[256] = "ID3V2PrivateFrame", f[300];
-    TAG_LOCK();
-    key_int(k, sizeof k, list_add("ID3V2PrivateFrame"));
-    field(f, sizeof f, k, "strUrl"); set_text(f, strUrl);
-    field(f, sizeof f, k, "s0"); set_text(f, strUrl);
-    field(f, sizeof f, k, "$"); set_text(f, strUrl);
-    field(f, sizeof f, k, "data"); blob_set(f, pBuffer, lenBuffer);
-    TAG_RET(ERR_NOERROR);
-}
-
+{ return frame_keep(ADD, "ID3V2PrivateFrame", "tm", KV(strUrl), pBuffer, lenBuffer); }
 DJ_EXPORT int16_t djID3V2PrivateFrameDataGet(int16_t nIndex, const uint16_t *strPathname)
-{
-    char k[256] = "ID3V2PrivateFrame", f[300];
-    TAG_LOCK();
-    if (nIndex < 0 || nIndex >= list_count(k)) TAG_RET(ERR_VALUE_OUT_OF_RANGE);
-    key_int(k, sizeof k, nIndex);
-    field(f, sizeof f, k, "data");
-    TAG_RET(blob_to_file(f, strPathname));
-}
-
+{ return frame_data_file("ID3V2PrivateFrame", nIndex, strPathname); }
 DJ_EXPORT int16_t djID3V2PrivateFrameMemoryFileGet(int16_t nIndex, void *pBuffer, int32_t lenBuffer)
-{
-    char k[256] = "ID3V2PrivateFrame", f[300];
-    TAG_LOCK();
-    if (nIndex < 0 || nIndex >= list_count(k)) TAG_RET(ERR_VALUE_OUT_OF_RANGE);
-    key_int(k, sizeof k, nIndex);
-    field(f, sizeof f, k, "data");
-    TAG_RET(blob_get(f, pBuffer, lenBuffer));
-}
-
-DJ_EXPORT int16_t djID3V2PrivateFrameRemove(int16_t nIndex)
-{
-    char k[256] = "ID3V2PrivateFrame";
-    TAG_LOCK();
-    TAG_RET(list_remove(k, nIndex));
-}
-
-DJ_EXPORT int16_t djID3V2PrivateFrameSizeGet(int16_t nIndex, int32_t *nSize)
-{
-    char k[256] = "ID3V2PrivateFrame";
-    TAG_LOCK();
-    if (nIndex < 0 || nIndex >= list_count(k)) TAG_RET(ERR_VALUE_OUT_OF_RANGE);
-    key_int(k, sizeof k, nIndex);
-    { char fs[300]; field(fs, sizeof fs, k, "data"); if (nSize) *nSize = blob_len(fs); }
-    TAG_RET(ERR_NOERROR);
-}
-
+{ return frame_data_mem("ID3V2PrivateFrame", nIndex, pBuffer, lenBuffer); }
+DJ_EXPORT int16_t djID3V2PrivateFrameRemove(int16_t nIndex) { return frame_remove("ID3V2PrivateFrame", nIndex); }
+DJ_EXPORT int16_t djID3V2PrivateFrameSizeGet(int16_t nIndex, int32_t *nSize) { return frame_num("ID3V2PrivateFrame", nIndex, "data#len", nSize); }
 DJ_EXPORT int16_t djID3V2PrivateFrameUrlGet(int16_t nIndex, uint16_t *pBuffer, int32_t *lenBuffer)
-{
-    char k[256] = "ID3V2PrivateFrame", f[300];
-    TAG_LOCK();
-    if (nIndex < 0 || nIndex >= list_count(k)) TAG_RET(ERR_VALUE_OUT_OF_RANGE);
-    key_int(k, sizeof k, nIndex);
-    field(f, sizeof f, k, "strUrl");
-    TAG_RET(put_text(i7_kv_str(&g_tag_kv, f), pBuffer, lenBuffer));
-}
+{ return frame_text("ID3V2PrivateFrame", nIndex, "strUrl", pBuffer, lenBuffer); }
 
-DJ_EXPORT int16_t djID3V2RemoveTag(void)
-{
-    TAG_LOCK();
-    i7_kv_del_prefix(&g_tag_kv, "ID3V2");
-    TAG_RET(ERR_NOERROR);
-}
-
-DJ_EXPORT int16_t djID3V2SaveChanges(int16_t nFormat, int16_t nEncoding)
-{
-    return dj_err(NULL, ERR_NOT_SUPPORTED);              /* no served package writes this family */
-}
-
-DJ_EXPORT int16_t djID3V2SetTextFrame(const uint16_t *szFrameId, const uint16_t *szText)
-{
-    char k[512] = "ID3V2TextFrame", f[600];
-    key_str(k, sizeof k, szFrameId);
-    TAG_LOCK();
-    field(f, sizeof f, k, "$"); set_text(f, szText);
-    TAG_RET(ERR_NOERROR);
-}
-
-DJ_EXPORT int16_t djID3V2SetUrlFrame(const uint16_t *szFrameId, const uint16_t *szUrl)
-{
-    char k[512] = "ID3V2UrlFrame", f[600];
-    key_str(k, sizeof k, szFrameId);
-    TAG_LOCK();
-    field(f, sizeof f, k, "$"); set_text(f, szUrl);
-    TAG_RET(ERR_NOERROR);
-}
+DJ_EXPORT int16_t djID3V2RemoveTag(void) { return kept_remove("ID3V2"); }
+DJ_EXPORT int16_t djID3V2SaveChanges(int16_t nFormat, int16_t nEncoding) { return dj_err(NULL, ERR_NOT_SUPPORTED); }
 
 DJ_EXPORT int16_t djID3V2SynchLyricsFrameAdd(const uint16_t *strLanguage, const uint16_t *strDescription, const uint16_t *strLyrics, int16_t nType, int16_t nTimeStampFormat)
-{
-    char k[256] = "ID3V2SynchLyricsFrame", f[300];
-    TAG_LOCK();
-    key_int(k, sizeof k, list_add("ID3V2SynchLyricsFrame"));
-    field(f, sizeof f, k, "strLanguage"); set_text(f, strLanguage);
-    field(f, sizeof f, k, "s0"); set_text(f, strLanguage);
-    field(f, sizeof f, k, "strDescription"); set_text(f, strDescription);
-    field(f, sizeof f, k, "s1"); set_text(f, strDescription);
-    field(f, sizeof f, k, "strLyrics"); set_text(f, strLyrics);
-    field(f, sizeof f, k, "s2"); set_text(f, strLyrics);
-    field(f, sizeof f, k, "$"); set_text(f, strLyrics);
-    field(f, sizeof f, k, "nType"); keep_i32(f, nType);
-    field(f, sizeof f, k, "nTimeStampFormat"); keep_i32(f, nTimeStampFormat);
-    TAG_RET(ERR_NOERROR);
-}
-
+{ return frame_keep(ADD, "ID3V2SynchLyricsFrame", "tttnn", KV(strLanguage), KV(strDescription), KV(strLyrics), KV(nType), KV(nTimeStampFormat)); }
 DJ_EXPORT int16_t djID3V2SynchLyricsFrameGet(int16_t nIndex, uint16_t *pBuffer, int32_t *lenBuffer)
-{
-    char k[256] = "ID3V2SynchLyricsFrame", f[300];
-    TAG_LOCK();
-    if (nIndex < 0 || nIndex >= list_count(k)) TAG_RET(ERR_VALUE_OUT_OF_RANGE);
-    key_int(k, sizeof k, nIndex);
-    field(f, sizeof f, k, "$");
-    TAG_RET(put_text(i7_kv_str(&g_tag_kv, f), pBuffer, lenBuffer));
-}
-
+{ return frame_text("ID3V2SynchLyricsFrame", nIndex, "$", pBuffer, lenBuffer); }
 DJ_EXPORT int16_t djID3V2SynchLyricsFrameInfoGet(int16_t nIndex, int16_t nInfo, uint16_t *pBuffer, int32_t *lenBuffer)
-{
-    char k[256] = "ID3V2SynchLyricsFrame", f[300];
-    TAG_LOCK();
-    if (nIndex < 0 || nIndex >= list_count(k)) TAG_RET(ERR_VALUE_OUT_OF_RANGE);
-    key_int(k, sizeof k, nIndex);
-    static const char *const info[] = { "strLanguage", "strDescription", "-", "-", "-", "-" };
-    field(f, sizeof f, k, nInfo >= 0 && nInfo < 6 ? info[nInfo] : "-");
-    TAG_RET(put_text(i7_kv_str(&g_tag_kv, f), pBuffer, lenBuffer));
-}
-
+{ return frame_info("ID3V2SynchLyricsFrame", nIndex, g_info_lang, nInfo, pBuffer, lenBuffer); }
 DJ_EXPORT int16_t djID3V2SynchLyricsFrameInfoNumGet(int16_t nIndex, int32_t *nContentType, int32_t *nTimeFormat)
-{
-    char k[256] = "ID3V2SynchLyricsFrame";
-    TAG_LOCK();
-    if (nIndex < 0 || nIndex >= list_count(k)) TAG_RET(ERR_VALUE_OUT_OF_RANGE);
-    key_int(k, sizeof k, nIndex);
-    if (nContentType) *nContentType = 0;
-    if (nTimeFormat) *nTimeFormat = 0;
-    TAG_RET(ERR_NOERROR);
-}
-
-DJ_EXPORT int16_t djID3V2SynchLyricsFrameRemove(int16_t nIndex)
-{
-    char k[256] = "ID3V2SynchLyricsFrame";
-    TAG_LOCK();
-    TAG_RET(list_remove(k, nIndex));
-}
+{ return frame_nums("ID3V2SynchLyricsFrame", nIndex, NULL, nContentType, NULL, nTimeFormat); }
+DJ_EXPORT int16_t djID3V2SynchLyricsFrameRemove(int16_t nIndex) { return frame_remove("ID3V2SynchLyricsFrame", nIndex); }
 
 DJ_EXPORT int16_t djID3V2TermsOfUseFrameAdd(const uint16_t *strLanguage, const uint16_t *strText)
-{
-    char k[256] = "ID3V2TermsOfUseFrame", f[300];
-    TAG_LOCK();
-    key_int(k, sizeof k, list_add("ID3V2TermsOfUseFrame"));
-    field(f, sizeof f, k, "strLanguage"); set_text(f, strLanguage);
-    field(f, sizeof f, k, "s0"); set_text(f, strLanguage);
-    field(f, sizeof f, k, "strText"); set_text(f, strText);
-    field(f, sizeof f, k, "s1"); set_text(f, strText);
-    field(f, sizeof f, k, "$"); set_text(f, strText);
-    TAG_RET(ERR_NOERROR);
-}
-
+{ return frame_keep(ADD, "ID3V2TermsOfUseFrame", "tt", KV(strLanguage), KV(strText)); }
 DJ_EXPORT int16_t djID3V2TermsOfUseFrameGet(int16_t nIndex, uint16_t *pBuffer, int32_t *lenBuffer)
-{
-    char k[256] = "ID3V2TermsOfUseFrame", f[300];
-    TAG_LOCK();
-    if (nIndex < 0 || nIndex >= list_count(k)) TAG_RET(ERR_VALUE_OUT_OF_RANGE);
-    key_int(k, sizeof k, nIndex);
-    field(f, sizeof f, k, "$");
-    TAG_RET(put_text(i7_kv_str(&g_tag_kv, f), pBuffer, lenBuffer));
-}
-
+{ return frame_text("ID3V2TermsOfUseFrame", nIndex, "$", pBuffer, lenBuffer); }
 DJ_EXPORT int16_t djID3V2TermsOfUseFrameLanguageGet(int16_t nIndex, uint16_t *pBuffer, int32_t *lenBuffer)
-{
-    char k[256] = "ID3V2TermsOfUseFrame", f[300];
-    TAG_LOCK();
-    if (nIndex < 0 || nIndex >= list_count(k)) TAG_RET(ERR_VALUE_OUT_OF_RANGE);
-    key_int(k, sizeof k, nIndex);
-    field(f, sizeof f, k, "strLanguage");
-    TAG_RET(put_text(i7_kv_str(&g_tag_kv, f), pBuffer, lenBuffer));
-}
-
-DJ_EXPORT int16_t djID3V2TermsOfUseFrameRemove(int16_t nIndex)
-{
-    char k[256] = "ID3V2TermsOfUseFrame";
-    TAG_LOCK();
-    TAG_RET(list_remove(k, nIndex));
-}
+{ return frame_text("ID3V2TermsOfUseFrame", nIndex, "strLanguage", pBuffer, lenBuffer); }
+DJ_EXPORT int16_t djID3V2TermsOfUseFrameRemove(int16_t nIndex) { return frame_remove("ID3V2TermsOfUseFrame", nIndex); }
 
 DJ_EXPORT int16_t djID3V2UnsynchLyricsFrameAdd(const uint16_t *strLanguage, const uint16_t *strDescription, const uint16_t *strLyrics)
-{
-    char k[256] = "ID3V2UnsynchLyricsFrame", f[300];
-    TAG_LOCK();
-    key_int(k, sizeof k, list_add("ID3V2UnsynchLyricsFrame"));
-    field(f, sizeof f, k, "strLanguage"); set_text(f, strLanguage);
-    field(f, sizeof f, k, "s0"); set_text(f, strLanguage);
-    field(f, sizeof f, k, "strDescription"); set_text(f, strDescription);
-    field(f, sizeof f, k, "s1"); set_text(f, strDescription);
-    field(f, sizeof f, k, "strLyrics"); set_text(f, strLyrics);
-    field(f, sizeof f, k, "s2"); set_text(f, strLyrics);
-    field(f, sizeof f, k, "$"); set_text(f, strLyrics);
-    TAG_RET(ERR_NOERROR);
-}
-
+{ return frame_keep(ADD, "ID3V2UnsynchLyricsFrame", "ttt", KV(strLanguage), KV(strDescription), KV(strLyrics)); }
 DJ_EXPORT int16_t djID3V2UnsynchLyricsFrameGet(int16_t nIndex, uint16_t *pBuffer, int32_t *lenBuffer)
-{
-    char k[256] = "ID3V2UnsynchLyricsFrame", f[300];
-    TAG_LOCK();
-    if (nIndex < 0 || nIndex >= list_count(k)) TAG_RET(ERR_VALUE_OUT_OF_RANGE);
-    key_int(k, sizeof k, nIndex);
-    field(f, sizeof f, k, "$");
-    TAG_RET(put_text(i7_kv_str(&g_tag_kv, f), pBuffer, lenBuffer));
-}
-
+{ return frame_text("ID3V2UnsynchLyricsFrame", nIndex, "$", pBuffer, lenBuffer); }
 DJ_EXPORT int16_t djID3V2UnsynchLyricsFrameInfoGet(int16_t nIndex, int16_t nInfo, uint16_t *pBuffer, int32_t *lenBuffer)
-{
-    char k[256] = "ID3V2UnsynchLyricsFrame", f[300];
-    TAG_LOCK();
-    if (nIndex < 0 || nIndex >= list_count(k)) TAG_RET(ERR_VALUE_OUT_OF_RANGE);
-    key_int(k, sizeof k, nIndex);
-    static const char *const info[] = { "strLanguage", "strDescription", "-", "-", "-", "-" };
-    field(f, sizeof f, k, nInfo >= 0 && nInfo < 6 ? info[nInfo] : "-");
-    TAG_RET(put_text(i7_kv_str(&g_tag_kv, f), pBuffer, lenBuffer));
-}
-
-DJ_EXPORT int16_t djID3V2UnsynchLyricsFrameRemove(int16_t nIndex)
-{
-    char k[256] = "ID3V2UnsynchLyricsFrame";
-    TAG_LOCK();
-    TAG_RET(list_remove(k, nIndex));
-}
+{ return frame_info("ID3V2UnsynchLyricsFrame", nIndex, g_info_lang, nInfo, pBuffer, lenBuffer); }
+DJ_EXPORT int16_t djID3V2UnsynchLyricsFrameRemove(int16_t nIndex) { return frame_remove("ID3V2UnsynchLyricsFrame", nIndex); }
 
 DJ_EXPORT int16_t djID3V2UserTextFrameAdd(const uint16_t *strDescription, const uint16_t *strText)
-{
-    char k[256] = "ID3V2UserTextFrame", f[300];
-    TAG_LOCK();
-    key_int(k, sizeof k, list_add("ID3V2UserTextFrame"));
-    field(f, sizeof f, k, "strDescription"); set_text(f, strDescription);
-    field(f, sizeof f, k, "s0"); set_text(f, strDescription);
-    field(f, sizeof f, k, "strText"); set_text(f, strText);
-    field(f, sizeof f, k, "s1"); set_text(f, strText);
-    field(f, sizeof f, k, "$"); set_text(f, strText);
-    TAG_RET(ERR_NOERROR);
-}
-
+{ return frame_keep(ADD, "ID3V2UserTextFrame", "tt", KV(strDescription), KV(strText)); }
 DJ_EXPORT int16_t djID3V2UserTextFrameDescriptionGet(int16_t nIndex, uint16_t *pBuffer, int32_t *lenBuffer)
-{
-    char k[256] = "ID3V2UserTextFrame", f[300];
-    TAG_LOCK();
-    if (nIndex < 0 || nIndex >= list_count(k)) TAG_RET(ERR_VALUE_OUT_OF_RANGE);
-    key_int(k, sizeof k, nIndex);
-    field(f, sizeof f, k, "strDescription");
-    TAG_RET(put_text(i7_kv_str(&g_tag_kv, f), pBuffer, lenBuffer));
-}
-
+{ return frame_text("ID3V2UserTextFrame", nIndex, "strDescription", pBuffer, lenBuffer); }
 DJ_EXPORT int16_t djID3V2UserTextFrameGet(int16_t nIndex, uint16_t *pBuffer, int32_t *lenBuffer)
-{
-    char k[256] = "ID3V2UserTextFrame", f[300];
-    TAG_LOCK();
-    if (nIndex < 0 || nIndex >= list_count(k)) TAG_RET(ERR_VALUE_OUT_OF_RANGE);
-    key_int(k, sizeof k, nIndex);
-    field(f, sizeof f, k, "$");
-    TAG_RET(put_text(i7_kv_str(&g_tag_kv, f), pBuffer, lenBuffer));
-}
-
-DJ_EXPORT int16_t djID3V2UserTextFrameRemove(int16_t nIndex)
-{
-    char k[256] = "ID3V2UserTextFrame";
-    TAG_LOCK();
-    TAG_RET(list_remove(k, nIndex));
-}
+{ return frame_text("ID3V2UserTextFrame", nIndex, "$", pBuffer, lenBuffer); }
+DJ_EXPORT int16_t djID3V2UserTextFrameRemove(int16_t nIndex) { return frame_remove("ID3V2UserTextFrame", nIndex); }
 
 DJ_EXPORT int16_t djID3V2UserURLFrameAdd(const uint16_t *strDescription, const uint16_t *strUrl)
-{
-    char k[256] = "ID3V2UserURLFrame", f[300];
-    TAG_LOCK();
-    key_int(k, sizeof k, list_add("ID3V2UserURLFrame"));
-    field(f, sizeof f, k, "strDescription"); set_text(f, strDescription);
-    field(f, sizeof f, k, "s0"); set_text(f, strDescription);
-    field(f, sizeof f, k, "strUrl"); set_text(f, strUrl);
-    field(f, sizeof f, k, "s1"); set_text(f, strUrl);
-    field(f, sizeof f, k, "$"); set_text(f, strUrl);
-    TAG_RET(ERR_NOERROR);
-}
-
+{ return frame_keep(ADD, "ID3V2UserURLFrame", "tt", KV(strDescription), KV(strUrl)); }
 DJ_EXPORT int16_t djID3V2UserURLFrameDescriptionGet(int16_t nIndex, uint16_t *pBuffer, int32_t *lenBuffer)
-{
-    char k[256] = "ID3V2UserURLFrame", f[300];
-    TAG_LOCK();
-    if (nIndex < 0 || nIndex >= list_count(k)) TAG_RET(ERR_VALUE_OUT_OF_RANGE);
-    key_int(k, sizeof k, nIndex);
-    field(f, sizeof f, k, "strDescription");
-    TAG_RET(put_text(i7_kv_str(&g_tag_kv, f), pBuffer, lenBuffer));
-}
-
+{ return frame_text("ID3V2UserURLFrame", nIndex, "strDescription", pBuffer, lenBuffer); }
 DJ_EXPORT int16_t djID3V2UserURLFrameGet(int16_t nIndex, uint16_t *pBuffer, int32_t *lenBuffer)
-{
-    char k[256] = "ID3V2UserURLFrame", f[300];
-    TAG_LOCK();
-    if (nIndex < 0 || nIndex >= list_count(k)) TAG_RET(ERR_VALUE_OUT_OF_RANGE);
-    key_int(k, sizeof k, nIndex);
-    field(f, sizeof f, k, "$");
-    TAG_RET(put_text(i7_kv_str(&g_tag_kv, f), pBuffer, lenBuffer));
-}
-
-DJ_EXPORT int16_t djID3V2UserURLFrameRemove(int16_t nIndex)
-{
-    char k[256] = "ID3V2UserURLFrame";
-    TAG_LOCK();
-    TAG_RET(list_remove(k, nIndex));
-}
+{ return frame_text("ID3V2UserURLFrame", nIndex, "$", pBuffer, lenBuffer); }
+DJ_EXPORT int16_t djID3V2UserURLFrameRemove(int16_t nIndex) { return frame_remove("ID3V2UserURLFrame", nIndex); }
 
 DJ_EXPORT int16_t djLYRICS3GetImageLink(uint16_t *pBuffer, int32_t *lenBuffer)
-{
-    char k[512] = "LYRICS3ImageLink", f[600];
-    TAG_LOCK();
-    field(f, sizeof f, k, "$");
-    TAG_RET(put_text(i7_kv_str(&g_tag_kv, f), pBuffer, lenBuffer));
-}
-
-DJ_EXPORT int16_t djLYRICS3GetLyrics(uint16_t *pBuffer, int32_t *lenBuffer)
-{
-    char k[512] = "LYRICS3Lyrics", f[600];
-    TAG_LOCK();
-    field(f, sizeof f, k, "$");
-    TAG_RET(put_text(i7_kv_str(&g_tag_kv, f), pBuffer, lenBuffer));
-}
-
+{ return text_get("LYRICS3ImageLink", 0, 0, NULL, pBuffer, lenBuffer); }
+DJ_EXPORT int16_t djLYRICS3GetLyrics(uint16_t *pBuffer, int32_t *lenBuffer) { return text_get("LYRICS3Lyrics", 0, 0, NULL, pBuffer, lenBuffer); }
 DJ_EXPORT int16_t djLYRICS3GetTextField(int16_t nField, uint16_t *pBuffer, int32_t *lenBuffer)
-{
-    char k[512] = "LYRICS3TextField", f[600];
-    key_int(k, sizeof k, nField);
-    TAG_LOCK();
-    field(f, sizeof f, k, "$");
-    TAG_RET(put_text(i7_kv_str(&g_tag_kv, f), pBuffer, lenBuffer));
-}
+{ return text_get("LYRICS3TextField", BY_ID, nField, NULL, pBuffer, lenBuffer); }
+DJ_EXPORT int16_t djLYRICS3SetImageLink(const uint16_t *szText) { return text_set("LYRICS3ImageLink", 0, 0, NULL, szText); }
+DJ_EXPORT int16_t djLYRICS3SetLyrics(const uint16_t *szText) { return text_set("LYRICS3Lyrics", 0, 0, NULL, szText); }
+DJ_EXPORT int16_t djLYRICS3SetTextField(int16_t nField, const uint16_t *szText) { return text_set("LYRICS3TextField", BY_ID, nField, NULL, szText); }
+DJ_EXPORT int16_t djLYRICS3RemoveTag(void) { return kept_remove("LYRICS3"); }
+DJ_EXPORT int16_t djLYRICS3SaveChanges(void) { return dj_err(NULL, ERR_NOT_SUPPORTED); }
 
-DJ_EXPORT int16_t djLYRICS3RemoveTag(void)
-{
-    TAG_LOCK();
-    i7_kv_del_prefix(&g_tag_kv, "LYRICS3");
-    TAG_RET(ERR_NOERROR);
-}
-
-DJ_EXPORT int16_t djLYRICS3SaveChanges(void)
-{
-    return dj_err(NULL, ERR_NOT_SUPPORTED);              /* no served package writes this family */
-}
-
-DJ_EXPORT int16_t djLYRICS3SetImageLink(const uint16_t *szText)
-{
-    char k[512] = "LYRICS3ImageLink", f[600];
-    TAG_LOCK();
-    field(f, sizeof f, k, "$"); set_text(f, szText);
-    TAG_RET(ERR_NOERROR);
-}
-
-DJ_EXPORT int16_t djLYRICS3SetLyrics(const uint16_t *szText)
-{
-    char k[512] = "LYRICS3Lyrics", f[600];
-    TAG_LOCK();
-    field(f, sizeof f, k, "$"); set_text(f, szText);
-    TAG_RET(ERR_NOERROR);
-}
-
-DJ_EXPORT int16_t djLYRICS3SetTextField(int16_t nField, const uint16_t *szText)
-{
-    char k[512] = "LYRICS3TextField", f[600];
-    key_int(k, sizeof k, nField);
-    TAG_LOCK();
-    field(f, sizeof f, k, "$"); set_text(f, szText);
-    TAG_RET(ERR_NOERROR);
-}
-
-DJ_EXPORT int16_t djMP4AllFramesRemove(void)
-{
-    TAG_LOCK();
-    i7_kv_del_prefix(&g_tag_kv, "MP4");
-    TAG_RET(ERR_NOERROR);
-}
-
+DJ_EXPORT int16_t djMP4AllFramesRemove(void) { return kept_remove("MP4"); }
 DJ_EXPORT int16_t djMP4GetTextField(int16_t nFrameId, const uint16_t *szFrameId, uint16_t *pBuffer, int32_t *lenBuffer)
-{
-    char k[512] = "MP4TextField", f[600];
-    key_int(k, sizeof k, nFrameId);
-    key_str(k, sizeof k, szFrameId);
-    TAG_LOCK();
-    field(f, sizeof f, k, "$");
-    TAG_RET(put_text(i7_kv_str(&g_tag_kv, f), pBuffer, lenBuffer));
-}
-
-DJ_EXPORT int16_t djMP4PictureFrameBitmapGet(int16_t nIndex, int32_t *hBitmap, int32_t *nOriginalWidth, int32_t *nOriginalHeight, int32_t nResizeWidth, int32_t nResizeHeight)
-{
-    return dj_err(NULL, ERR_NOT_SUPPORTED);              /* Windows bitmaps */
-}
-
-DJ_EXPORT int16_t djMP4PictureFrameBitmapSet(int32_t hBitmap, int16_t nFormat, int32_t nFormatParameter)
-{
-    return dj_err(NULL, ERR_NOT_SUPPORTED);              /* Windows bitmaps */
-}
-
-DJ_EXPORT int16_t djMP4PictureFrameCount(void)
-{
-    char k[256] = "MP4PictureFrame";
-    TAG_LOCK();
-    int n = list_count(k);
-    TAG_UNLOCK();
-    return (int16_t)n;
-}
-
-DJ_EXPORT int16_t djMP4PictureFrameFileGet(int16_t nIndex, const uint16_t *strPathname, int16_t nFormat, int32_t nFormatParameter)
-{
-    char k[256] = "MP4PictureFrame", f[300];
-    TAG_LOCK();
-    if (nIndex < 0 || nIndex >= list_count(k)) TAG_RET(ERR_VALUE_OUT_OF_RANGE);
-    key_int(k, sizeof k, nIndex);
-    field(f, sizeof f, k, "data");
-    TAG_RET(blob_to_file(f, strPathname));
-}
-
-DJ_EXPORT int16_t djMP4PictureFrameFileSet(const uint16_t *strPathname)
-{
-    char k[256] = "MP4PictureFrame", f[300];
-    TAG_LOCK();
-    key_int(k, sizeof k, list_add("MP4PictureFrame"));
-    field(f, sizeof f, k, "data");
-    int r = blob_from_file(f, strPathname);
-    if (r) { list_remove("MP4PictureFrame", list_count("MP4PictureFrame") - 1); TAG_RET(r); }
-    TAG_RET(ERR_NOERROR);
-}
-
-DJ_EXPORT int16_t djMP4PictureFrameMemoryFileGet(int16_t nIndex, void *pBuffer, int32_t lenBuffer)
-{
-    char k[256] = "MP4PictureFrame", f[300];
-    TAG_LOCK();
-    if (nIndex < 0 || nIndex >= list_count(k)) TAG_RET(ERR_VALUE_OUT_OF_RANGE);
-    key_int(k, sizeof k, nIndex);
-    field(f, sizeof f, k, "data");
-    TAG_RET(blob_get(f, pBuffer, lenBuffer));
-}
-
-DJ_EXPORT int16_t djMP4PictureFrameMemoryFileSet(void *pBuffer, int32_t lenBuffer)
-{
-    char k[256] = "MP4PictureFrame", f[300];
-    TAG_LOCK();
-    key_int(k, sizeof k, list_add("MP4PictureFrame"));
-    field(f, sizeof f, k, "data"); blob_set(f, pBuffer, lenBuffer);
-    TAG_RET(ERR_NOERROR);
-}
-
-DJ_EXPORT int16_t djMP4PictureFrameMimeGet(int16_t nIndex, uint16_t *pBuffer, int32_t *lenBuffer)
-{
-    char k[256] = "MP4PictureFrame", f[300];
-    TAG_LOCK();
-    if (nIndex < 0 || nIndex >= list_count(k)) TAG_RET(ERR_VALUE_OUT_OF_RANGE);
-    key_int(k, sizeof k, nIndex);
-    field(f, sizeof f, k, "Mime");
-    TAG_RET(put_text(i7_kv_str(&g_tag_kv, f), pBuffer, lenBuffer));
-}
-
-DJ_EXPORT int16_t djMP4PictureFrameRemove(int16_t nIndex)
-{
-    char k[256] = "MP4PictureFrame";
-    TAG_LOCK();
-    TAG_RET(list_remove(k, nIndex));
-}
-
-DJ_EXPORT int16_t djMP4PictureFrameSizeGet(int16_t nIndex, int32_t *nSize)
-{
-    char k[256] = "MP4PictureFrame";
-    TAG_LOCK();
-    if (nIndex < 0 || nIndex >= list_count(k)) TAG_RET(ERR_VALUE_OUT_OF_RANGE);
-    key_int(k, sizeof k, nIndex);
-    { char fs[300]; field(fs, sizeof fs, k, "data"); if (nSize) *nSize = blob_len(fs); }
-    TAG_RET(ERR_NOERROR);
-}
-
-DJ_EXPORT int16_t djMP4SaveChanges(void)
-{
-    return dj_err(NULL, ERR_NOT_SUPPORTED);              /* no served package writes this family */
-}
-
+{ return text_get("MP4TextField", BY_ID | BY_NAME, nFrameId, szFrameId, pBuffer, lenBuffer); }
 DJ_EXPORT int16_t djMP4SetTextField(int16_t nFrameId, const uint16_t *szFrameId, const uint16_t *szText)
-{
-    char k[512] = "MP4TextField", f[600];
-    key_int(k, sizeof k, nFrameId);
-    key_str(k, sizeof k, szFrameId);
-    TAG_LOCK();
-    field(f, sizeof f, k, "$"); set_text(f, szText);
-    TAG_RET(ERR_NOERROR);
-}
+{ return text_set("MP4TextField", BY_ID | BY_NAME, nFrameId, szFrameId, szText); }
+DJ_EXPORT int16_t djMP4PictureFrameBitmapGet(int16_t nIndex, int32_t *hBitmap, int32_t *nOriginalWidth, int32_t *nOriginalHeight, int32_t nResizeWidth, int32_t nResizeHeight)
+{ return dj_err(NULL, ERR_NOT_SUPPORTED); }
+DJ_EXPORT int16_t djMP4PictureFrameBitmapSet(int32_t hBitmap, int16_t nFormat, int32_t nFormatParameter) { return dj_err(NULL, ERR_NOT_SUPPORTED); }
+DJ_EXPORT int16_t djMP4PictureFrameCount(void) { return frame_count("MP4PictureFrame"); }
+DJ_EXPORT int16_t djMP4PictureFrameFileGet(int16_t nIndex, const uint16_t *strPathname, int16_t nFormat, int32_t nFormatParameter)
+{ return frame_data_file("MP4PictureFrame", nIndex, strPathname); }
+DJ_EXPORT int16_t djMP4PictureFrameFileSet(const uint16_t *strPathname) { return frame_keep(ADD, "MP4PictureFrame", "f", strPathname, 0); }
+DJ_EXPORT int16_t djMP4PictureFrameMemoryFileGet(int16_t nIndex, void *pBuffer, int32_t lenBuffer)
+{ return frame_data_mem("MP4PictureFrame", nIndex, pBuffer, lenBuffer); }
+DJ_EXPORT int16_t djMP4PictureFrameMemoryFileSet(void *pBuffer, int32_t lenBuffer)
+{ return frame_keep(ADD, "MP4PictureFrame", "m", pBuffer, lenBuffer); }
+DJ_EXPORT int16_t djMP4PictureFrameMimeGet(int16_t nIndex, uint16_t *pBuffer, int32_t *lenBuffer)
+{ return frame_text("MP4PictureFrame", nIndex, "Mime", pBuffer, lenBuffer); }
+DJ_EXPORT int16_t djMP4PictureFrameRemove(int16_t nIndex) { return frame_remove("MP4PictureFrame", nIndex); }
+DJ_EXPORT int16_t djMP4PictureFrameSizeGet(int16_t nIndex, int32_t *nSize) { return frame_num("MP4PictureFrame", nIndex, "data#len", nSize); }
+DJ_EXPORT int16_t djMP4SaveChanges(void) { return dj_err(NULL, ERR_NOT_SUPPORTED); }
 
-DJ_EXPORT int16_t djOGGRemoveTag(void)
-{
-    TAG_LOCK();
-    i7_kv_del_prefix(&g_tag_kv, "OGG");
-    TAG_RET(ERR_NOERROR);
-}
+DJ_EXPORT int16_t djOGGRemoveTag(void) { return kept_remove("OGG"); }
 
 DJ_EXPORT int16_t djWAVBextChunkGetBinaryField(int16_t nField, uint16_t *pBuffer, int32_t *lenBuffer)
 {
-    char k[512] = "WAVBextChunkBinaryField", f[600];
-    key_int(k, sizeof k, nField);
+    char f[600]; kept_field(f, sizeof f, "WAVBextChunkBinaryField", BY_ID, nField, NULL, "data");
     TAG_LOCK();
-    field(f, sizeof f, k, "data");
     TAG_RET(blob_get_len(f, pBuffer, lenBuffer));
 }
-
-DJ_EXPORT int16_t djWAVBextChunkGetTextField(int16_t nField, uint16_t *pBuffer, int32_t *lenBuffer)
-{
-    char k[512] = "WAVBextChunkTextField", f[600];
-    key_int(k, sizeof k, nField);
-    TAG_LOCK();
-    field(f, sizeof f, k, "$");
-    TAG_RET(put_text(i7_kv_str(&g_tag_kv, f), pBuffer, lenBuffer));
-}
-
-DJ_EXPORT int16_t djWAVBextChunkRemove(int32_t bExternal)
-{
-    TAG_LOCK();
-    i7_kv_del_prefix(&g_tag_kv, "WAVBextChunk");
-    TAG_RET(ERR_NOERROR);
-}
-
 DJ_EXPORT int16_t djWAVBextChunkSetBinaryField(int16_t nField, void *pBuffer, int32_t lenBuffer)
 {
-    char k[512] = "WAVBextChunkBinaryField", f[600];
-    key_int(k, sizeof k, nField);
+    char f[600]; kept_field(f, sizeof f, "WAVBextChunkBinaryField", BY_ID, nField, NULL, "data");
     TAG_LOCK();
-    field(f, sizeof f, k, "data"); blob_set(f, pBuffer, lenBuffer);
+    blob_set(f, pBuffer, lenBuffer);
     TAG_RET(ERR_NOERROR);
 }
-
+DJ_EXPORT int16_t djWAVBextChunkGetTextField(int16_t nField, uint16_t *pBuffer, int32_t *lenBuffer)
+{ return text_get("WAVBextChunkTextField", BY_ID, nField, NULL, pBuffer, lenBuffer); }
 DJ_EXPORT int16_t djWAVBextChunkSetTextField(int16_t nField, const uint16_t *szText)
-{
-    char k[512] = "WAVBextChunkTextField", f[600];
-    key_int(k, sizeof k, nField);
-    TAG_LOCK();
-    field(f, sizeof f, k, "$"); set_text(f, szText);
-    TAG_RET(ERR_NOERROR);
-}
+{ return text_set("WAVBextChunkTextField", BY_ID, nField, NULL, szText); }
+DJ_EXPORT int16_t djWAVBextChunkRemove(int32_t bExternal) { return kept_remove("WAVBextChunk"); }
 
 DJ_EXPORT int16_t djWAVCartChunkGetTextField(int16_t nField, uint16_t *pBuffer, int32_t *lenBuffer)
-{
-    char k[512] = "WAVCartChunkTextField", f[600];
-    key_int(k, sizeof k, nField);
-    TAG_LOCK();
-    field(f, sizeof f, k, "$");
-    TAG_RET(put_text(i7_kv_str(&g_tag_kv, f), pBuffer, lenBuffer));
-}
-
+{ return text_get("WAVCartChunkTextField", BY_ID, nField, NULL, pBuffer, lenBuffer); }
+DJ_EXPORT int16_t djWAVCartChunkSetTextField(int16_t nField, const uint16_t *szText)
+{ return text_set("WAVCartChunkTextField", BY_ID, nField, NULL, szText); }
 DJ_EXPORT int16_t djWAVCartChunkGetTimerField(int16_t nField, int32_t *nPositionInSamples, uint16_t *pBuffer, int32_t *lenBuffer)
 {
-    char k[512] = "WAVCartChunkTimerField", f[600];
-    key_int(k, sizeof k, nField);
+    char f[600], p[600];
+    kept_field(f, sizeof f, "WAVCartChunkTimerField", BY_ID, nField, NULL, "$");
+    kept_field(p, sizeof p, "WAVCartChunkTimerField", BY_ID, nField, NULL, "PositionInSamples");
     TAG_LOCK();
-    field(f, sizeof f, k, "PositionInSamples"); if (nPositionInSamples) *nPositionInSamples = (int32_t)kept_i32(f);
-    field(f, sizeof f, k, "$");
+    if (nPositionInSamples) *nPositionInSamples = kept_i32(p);
     TAG_RET(put_text(i7_kv_str(&g_tag_kv, f), pBuffer, lenBuffer));
 }
-
-DJ_EXPORT int16_t djWAVCartChunkRemove(int32_t bExternal)
-{
-    TAG_LOCK();
-    i7_kv_del_prefix(&g_tag_kv, "WAVCartChunk");
-    TAG_RET(ERR_NOERROR);
-}
-
-DJ_EXPORT int16_t djWAVCartChunkSetTextField(int16_t nField, const uint16_t *szText)
-{
-    char k[512] = "WAVCartChunkTextField", f[600];
-    key_int(k, sizeof k, nField);
-    TAG_LOCK();
-    field(f, sizeof f, k, "$"); set_text(f, szText);
-    TAG_RET(ERR_NOERROR);
-}
-
 DJ_EXPORT int16_t djWAVCartChunkSetTimerField(int16_t nField, const uint16_t *szFourccId, int32_t nPositionInSamples)
 {
-    char k[512] = "WAVCartChunkTimerField", f[600];
-    key_int(k, sizeof k, nField);
+    char f[600], p[600];
+    kept_field(f, sizeof f, "WAVCartChunkTimerField", BY_ID, nField, NULL, "$");
+    kept_field(p, sizeof p, "WAVCartChunkTimerField", BY_ID, nField, NULL, "PositionInSamples");
     TAG_LOCK();
-    field(f, sizeof f, k, "$"); set_text(f, szFourccId);
-    field(f, sizeof f, k, "PositionInSamples"); keep_i32(f, nPositionInSamples);
+    set_text(f, szFourccId); keep_i32(p, nPositionInSamples);
     TAG_RET(ERR_NOERROR);
 }
+DJ_EXPORT int16_t djWAVCartChunkRemove(int32_t bExternal) { return kept_remove("WAVCartChunk"); }
 
 DJ_EXPORT int16_t djWAVDisplayChunkGetText(uint16_t *pBuffer, int32_t *lenBuffer)
-{
-    char k[512] = "WAVDisplayChunkText", f[600];
-    TAG_LOCK();
-    field(f, sizeof f, k, "$");
-    TAG_RET(put_text(i7_kv_str(&g_tag_kv, f), pBuffer, lenBuffer));
-}
-
-DJ_EXPORT int16_t djWAVDisplayChunkSetText(const uint16_t *szText)
-{
-    char k[512] = "WAVDisplayChunkText", f[600];
-    TAG_LOCK();
-    field(f, sizeof f, k, "$"); set_text(f, szText);
-    TAG_RET(ERR_NOERROR);
-}
+{ return text_get("WAVDisplayChunkText", 0, 0, NULL, pBuffer, lenBuffer); }
+DJ_EXPORT int16_t djWAVDisplayChunkSetText(const uint16_t *szText) { return text_set("WAVDisplayChunkText", 0, 0, NULL, szText); }
 
 DJ_EXPORT int16_t djWAVListInfoChunkGetTextField(const uint16_t *strFrameId, uint16_t *pBuffer, int32_t *lenBuffer)
-{
-    char k[512] = "WAVListInfoChunkTextField", f[600];
-    key_str(k, sizeof k, strFrameId);
-    TAG_LOCK();
-    field(f, sizeof f, k, "$");
-    TAG_RET(put_text(i7_kv_str(&g_tag_kv, f), pBuffer, lenBuffer));
-}
-
-DJ_EXPORT int16_t djWAVListInfoChunkRemove(int32_t bExternal)
-{
-    TAG_LOCK();
-    i7_kv_del_prefix(&g_tag_kv, "WAVListInfoChunk");
-    TAG_RET(ERR_NOERROR);
-}
-
+{ return text_get("WAVListInfoChunkTextField", BY_NAME, 0, strFrameId, pBuffer, lenBuffer); }
 DJ_EXPORT int16_t djWAVListInfoChunkSetTextField(const uint16_t *strFrameId, const uint16_t *szText)
-{
-    char k[512] = "WAVListInfoChunkTextField", f[600];
-    key_str(k, sizeof k, strFrameId);
-    TAG_LOCK();
-    field(f, sizeof f, k, "$"); set_text(f, szText);
-    TAG_RET(ERR_NOERROR);
-}
+{ return text_set("WAVListInfoChunkTextField", BY_NAME, 0, strFrameId, szText); }
+DJ_EXPORT int16_t djWAVListInfoChunkRemove(int32_t bExternal) { return kept_remove("WAVListInfoChunk"); }
 
-DJ_EXPORT int16_t djWMAAllFramesRemove(void)
-{
-    TAG_LOCK();
-    i7_kv_del_prefix(&g_tag_kv, "WMA");
-    TAG_RET(ERR_NOERROR);
-}
-
+DJ_EXPORT int16_t djWMAAllFramesRemove(void) { return kept_remove("WMA"); }
 DJ_EXPORT int16_t djWMAGetTextField(const uint16_t *szFrameId, uint16_t *pBuffer, int32_t *lenBuffer)
-{
-    char k[512] = "WMATextField", f[600];
-    key_str(k, sizeof k, szFrameId);
-    TAG_LOCK();
-    field(f, sizeof f, k, "$");
-    TAG_RET(put_text(i7_kv_str(&g_tag_kv, f), pBuffer, lenBuffer));
-}
-
-DJ_EXPORT int16_t djWMAPictureFrameBitmapGet(int16_t nIndex, int32_t *hBitmap, int32_t *nOriginalWidth, int32_t *nOriginalHeight, int32_t nResizeWidth, int32_t nResizeHeight)
-{
-    return dj_err(NULL, ERR_NOT_SUPPORTED);              /* Windows bitmaps */
-}
-
-DJ_EXPORT int16_t djWMAPictureFrameBitmapSet(int32_t hBitmap, const uint16_t *strDescription, int16_t nPictureType, int16_t nFormat, int32_t nFormatParameter)
-{
-    return dj_err(NULL, ERR_NOT_SUPPORTED);              /* Windows bitmaps */
-}
-
-DJ_EXPORT int16_t djWMAPictureFrameCount(void)
-{
-    char k[256] = "WMAPictureFrame";
-    TAG_LOCK();
-    int n = list_count(k);
-    TAG_UNLOCK();
-    return (int16_t)n;
-}
-
-DJ_EXPORT int16_t djWMAPictureFrameFileGet(int16_t nIndex, const uint16_t *strPathname, int16_t nFormat, int32_t nFormatParameter)
-{
-    char k[256] = "WMAPictureFrame", f[300];
-    TAG_LOCK();
-    if (nIndex < 0 || nIndex >= list_count(k)) TAG_RET(ERR_VALUE_OUT_OF_RANGE);
-    key_int(k, sizeof k, nIndex);
-    field(f, sizeof f, k, "data");
-    TAG_RET(blob_to_file(f, strPathname));
-}
-
-DJ_EXPORT int16_t djWMAPictureFrameFileSet(const uint16_t *strPathname, const uint16_t *strDescription, int16_t nPictureType, int32_t bAsLink)
-{
-    char k[256] = "WMAPictureFrame", f[300];
-    TAG_LOCK();
-    key_int(k, sizeof k, list_add("WMAPictureFrame"));
-    field(f, sizeof f, k, "strDescription"); set_text(f, strDescription);
-    field(f, sizeof f, k, "s0"); set_text(f, strDescription);
-    field(f, sizeof f, k, "$"); set_text(f, strDescription);
-    field(f, sizeof f, k, "nPictureType"); keep_i32(f, nPictureType);
-    field(f, sizeof f, k, "bAsLink"); keep_i32(f, bAsLink);
-    field(f, sizeof f, k, "data");
-    int r = bAsLink ? (set_text(f, strPathname), ERR_NOERROR) : blob_from_file(f, strPathname);   /* a link keeps the URL */
-    if (r) { list_remove("WMAPictureFrame", list_count("WMAPictureFrame") - 1); TAG_RET(r); }
-    TAG_RET(ERR_NOERROR);
-}
-
-DJ_EXPORT int16_t djWMAPictureFrameInfoGet(int16_t nIndex, int16_t nInfo, uint16_t *pBuffer, int32_t *lenBuffer)
-{
-    char k[256] = "WMAPictureFrame", f[300];
-    TAG_LOCK();
-    if (nIndex < 0 || nIndex >= list_count(k)) TAG_RET(ERR_VALUE_OUT_OF_RANGE);
-    key_int(k, sizeof k, nIndex);
-    static const char *const info[] = { "-", "strDescription", "-", "-", "-", "-" };
-    field(f, sizeof f, k, nInfo >= 0 && nInfo < 6 ? info[nInfo] : "-");
-    TAG_RET(put_text(i7_kv_str(&g_tag_kv, f), pBuffer, lenBuffer));
-}
-
-DJ_EXPORT int16_t djWMAPictureFrameMemoryFileGet(int16_t nIndex, void *pBuffer, int32_t lenBuffer)
-{
-    char k[256] = "WMAPictureFrame", f[300];
-    TAG_LOCK();
-    if (nIndex < 0 || nIndex >= list_count(k)) TAG_RET(ERR_VALUE_OUT_OF_RANGE);
-    key_int(k, sizeof k, nIndex);
-    field(f, sizeof f, k, "data");
-    TAG_RET(blob_get(f, pBuffer, lenBuffer));
-}
-
-DJ_EXPORT int16_t djWMAPictureFrameMemoryFileSet(void *pBuffer, int32_t lenBuffer, const uint16_t *strDescription, int16_t nPictureType)
-{
-    char k[256] = "WMAPictureFrame", f[300];
-    TAG_LOCK();
-    key_int(k, sizeof k, list_add("WMAPictureFrame"));
-    field(f, sizeof f, k, "strDescription"); set_text(f, strDescription);
-    field(f, sizeof f, k, "s0"); set_text(f, strDescription);
-    field(f, sizeof f, k, "$"); set_text(f, strDescription);
-    field(f, sizeof f, k, "nPictureType"); keep_i32(f, nPictureType);
-    field(f, sizeof f, k, "data"); blob_set(f, pBuffer, lenBuffer);
-    TAG_RET(ERR_NOERROR);
-}
-
-DJ_EXPORT int16_t djWMAPictureFrameRemove(int16_t nIndex)
-{
-    char k[256] = "WMAPictureFrame";
-    TAG_LOCK();
-    TAG_RET(list_remove(k, nIndex));
-}
-
-DJ_EXPORT int16_t djWMAPictureFrameSizeGet(int16_t nIndex, int32_t *nSize)
-{
-    char k[256] = "WMAPictureFrame";
-    TAG_LOCK();
-    if (nIndex < 0 || nIndex >= list_count(k)) TAG_RET(ERR_VALUE_OUT_OF_RANGE);
-    key_int(k, sizeof k, nIndex);
-    { char fs[300]; field(fs, sizeof fs, k, "data"); if (nSize) *nSize = blob_len(fs); }
-    TAG_RET(ERR_NOERROR);
-}
-
-DJ_EXPORT int16_t djWMAPictureFrameTypeGet(int16_t nIndex, int32_t *nPictureType)
-{
-    char k[256] = "WMAPictureFrame";
-    TAG_LOCK();
-    if (nIndex < 0 || nIndex >= list_count(k)) TAG_RET(ERR_VALUE_OUT_OF_RANGE);
-    key_int(k, sizeof k, nIndex);
-    { char fs[300]; field(fs, sizeof fs, k, "nPictureType"); if (nPictureType) *nPictureType = (int32_t)kept_i32(fs); }
-    TAG_RET(ERR_NOERROR);
-}
-
-DJ_EXPORT int16_t djWMASaveChanges(void)
-{
-    return dj_err(NULL, ERR_NOT_SUPPORTED);              /* no served package writes this family */
-}
-
+{ return text_get("WMATextField", BY_NAME, 0, szFrameId, pBuffer, lenBuffer); }
 DJ_EXPORT int16_t djWMASetTextField(const uint16_t *szFrameId, const uint16_t *szText)
-{
-    char k[512] = "WMATextField", f[600];
-    key_str(k, sizeof k, szFrameId);
-    TAG_LOCK();
-    field(f, sizeof f, k, "$"); set_text(f, szText);
-    TAG_RET(ERR_NOERROR);
-}
-
+{ return text_set("WMATextField", BY_NAME, 0, szFrameId, szText); }
+DJ_EXPORT int16_t djWMAPictureFrameBitmapGet(int16_t nIndex, int32_t *hBitmap, int32_t *nOriginalWidth, int32_t *nOriginalHeight, int32_t nResizeWidth, int32_t nResizeHeight)
+{ return dj_err(NULL, ERR_NOT_SUPPORTED); }
+DJ_EXPORT int16_t djWMAPictureFrameBitmapSet(int32_t hBitmap, const uint16_t *strDescription, int16_t nPictureType, int16_t nFormat, int32_t nFormatParameter)
+{ return dj_err(NULL, ERR_NOT_SUPPORTED); }
+DJ_EXPORT int16_t djWMAPictureFrameCount(void) { return frame_count("WMAPictureFrame"); }
+DJ_EXPORT int16_t djWMAPictureFrameFileGet(int16_t nIndex, const uint16_t *strPathname, int16_t nFormat, int32_t nFormatParameter)
+{ return frame_data_file("WMAPictureFrame", nIndex, strPathname); }
+DJ_EXPORT int16_t djWMAPictureFrameFileSet(const uint16_t *strPathname, const uint16_t *strDescription, int16_t nPictureType, int32_t bAsLink)
+{ return frame_keep(ADD, "WMAPictureFrame", "tnnf", KV(strDescription), KV(nPictureType), KV(bAsLink), strPathname, bAsLink); }
+DJ_EXPORT int16_t djWMAPictureFrameInfoGet(int16_t nIndex, int16_t nInfo, uint16_t *pBuffer, int32_t *lenBuffer)
+{ return frame_info("WMAPictureFrame", nIndex, g_info_pic, nInfo, pBuffer, lenBuffer); }
+DJ_EXPORT int16_t djWMAPictureFrameMemoryFileGet(int16_t nIndex, void *pBuffer, int32_t lenBuffer)
+{ return frame_data_mem("WMAPictureFrame", nIndex, pBuffer, lenBuffer); }
+DJ_EXPORT int16_t djWMAPictureFrameMemoryFileSet(void *pBuffer, int32_t lenBuffer, const uint16_t *strDescription, int16_t nPictureType)
+{ return frame_keep(ADD, "WMAPictureFrame", "tnm", KV(strDescription), KV(nPictureType), pBuffer, lenBuffer); }
+DJ_EXPORT int16_t djWMAPictureFrameRemove(int16_t nIndex) { return frame_remove("WMAPictureFrame", nIndex); }
+DJ_EXPORT int16_t djWMAPictureFrameSizeGet(int16_t nIndex, int32_t *nSize) { return frame_num("WMAPictureFrame", nIndex, "data#len", nSize); }
+DJ_EXPORT int16_t djWMAPictureFrameTypeGet(int16_t nIndex, int32_t *nPictureType)
+{ return frame_num("WMAPictureFrame", nIndex, "nPictureType", nPictureType); }
+DJ_EXPORT int16_t djWMASaveChanges(void) { return dj_err(NULL, ERR_NOT_SUPPORTED); }
