@@ -8,20 +8,6 @@ namespace AudioSoundEditorApi
     /// </summary>
     public partial class AudioSoundEditorApiObj
     {
-        #region Helpers
-
-        // returns the string held by a buffer filled by the engine, up to the first terminating null
-        private static string SoundBufferToString(char[] pBuffer)
-        {
-            string strData = new string(pBuffer);
-            int nPos = strData.IndexOf('\0');
-            if (nPos >= 0)
-                strData = strData.Substring(0, nPos);
-            return strData.Trim();
-        }
-
-        #endregion
-
         #region Cancel, enable
 
         /// <summary>Cancels the editing operation in progress.</summary>
@@ -250,7 +236,7 @@ namespace AudioSoundEditorApi
                 return "";
             }
             m_errorLast = enumErrorCodes.ERR_NOERROR;
-            return SoundBufferToString(pBuffer);
+            return BufferToString(pBuffer);
         }
 
         /// <summary>Converts a time in milliseconds into a formatted string.</summary>
@@ -265,7 +251,7 @@ namespace AudioSoundEditorApi
                 return "";
             }
             m_errorLast = enumErrorCodes.ERR_NOERROR;
-            return SoundBufferToString(pBuffer);
+            return BufferToString(pBuffer);
         }
 
         /// <summary>Converts a time in milliseconds into samples of the loaded sound.</summary>
@@ -296,7 +282,7 @@ namespace AudioSoundEditorApi
                 return "";
             }
             m_errorLast = enumErrorCodes.ERR_NOERROR;
-            return SoundBufferToString(pBuffer);
+            return BufferToString(pBuffer);
         }
 
         /// <summary>Converts a time in samples of the loaded sound into milliseconds.</summary>
@@ -361,7 +347,7 @@ namespace AudioSoundEditorApi
                 return "";
             }
             m_errorLast = enumErrorCodes.ERR_NOERROR;
-            return SoundBufferToString(pBuffer);
+            return BufferToString(pBuffer);
         }
 
         /// <summary>Returns the type of the loaded sound file.</summary>
@@ -387,7 +373,7 @@ namespace AudioSoundEditorApi
                 return "";
             }
             m_errorLast = enumErrorCodes.ERR_NOERROR;
-            return SoundBufferToString(pBuffer);
+            return BufferToString(pBuffer);
         }
 
         /// <summary>Returns the duration of the loaded sound as a formatted string.</summary>
@@ -523,7 +509,7 @@ namespace AudioSoundEditorApi
                 return "";
             }
             m_errorLast = enumErrorCodes.ERR_NOERROR;
-            return SoundBufferToString(pBuffer);
+            return BufferToString(pBuffer);
         }
 
         /// <summary>Returns the size of the temporary file holding the sound.</summary>
@@ -556,7 +542,7 @@ namespace AudioSoundEditorApi
                 return "";
             }
             m_errorLast = enumErrorCodes.ERR_NOERROR;
-            return SoundBufferToString(pBuffer);
+            return BufferToString(pBuffer);
         }
 
         /// <summary>Returns the requested information about the loaded sound.</summary>
@@ -571,7 +557,7 @@ namespace AudioSoundEditorApi
                 return "";
             }
             m_errorLast = enumErrorCodes.ERR_NOERROR;
-            return SoundBufferToString(pBuffer);
+            return BufferToString(pBuffer);
         }
 
         /// <summary>Obtains the peak levels of the sound being played.</summary>
@@ -938,7 +924,7 @@ namespace AudioSoundEditorApi
                 return "";
             }
             m_errorLast = enumErrorCodes.ERR_NOERROR;
-            return SoundBufferToString(pBuffer);
+            return BufferToString(pBuffer);
         }
 
         /// <summary>Changes the output device used for playback.</summary>
@@ -1151,7 +1137,7 @@ namespace AudioSoundEditorApi
             m_errorLast = (enumErrorCodes)DJ.SapiVoiceGetAttribute(nVoice, (Int16)nAttribute, pBuffer, ref nBufferLength);
             if (m_errorLast != enumErrorCodes.ERR_NOERROR)
                 return "";
-            return SoundBufferToString(pBuffer);
+            return BufferToString(pBuffer);
         }
 
         /// <summary>Obtains the number of installed speech voices.</summary>

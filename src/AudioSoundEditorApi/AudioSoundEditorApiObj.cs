@@ -301,6 +301,40 @@ namespace AudioSoundEditorApi
             return strPathname;
         }
 
+        /// <summary>
+        /// Builds a string from a buffer that the engine filled, up to its first null character.
+        /// </summary>
+        internal static string BufferToString(char[] pBuffer)
+        {
+            int nLength = Array.IndexOf(pBuffer, '\0');
+            return nLength < 0 ? new string(pBuffer) : new string(pBuffer, 0, nLength);
+        }
+
+        /// <summary>
+        /// Builds the LOGFONT of a font that the engine describes.
+        /// </summary>
+        internal static LOGFONT LogfontFromDll(JalteBex.QUAVONIX_LOGFONT_DLL fontInfo, char[] pFontName)
+        {
+            LOGFONT logfont = new LOGFONT();
+
+            logfont.lfHeight = fontInfo.lfHeight;
+            logfont.lfWidth = fontInfo.lfWidth;
+            logfont.lfEscapement = fontInfo.lfEscapement;
+            logfont.lfOrientation = fontInfo.lfOrientation;
+            logfont.lfWeight = fontInfo.lfWeight;
+            logfont.lfItalic = fontInfo.lfItalic;
+            logfont.lfUnderline = fontInfo.lfUnderline;
+            logfont.lfStrikeOut = fontInfo.lfStrikeOut;
+            logfont.lfCharSet = fontInfo.lfCharSet;
+            logfont.lfOutPrecision = fontInfo.lfOutPrecision;
+            logfont.lfClipPrecision = fontInfo.lfClipPrecision;
+            logfont.lfQuality = fontInfo.lfQuality;
+            logfont.lfPitchAndFamily = fontInfo.lfPitchAndFamily;
+            logfont.lfFaceName = BufferToString(pFontName);
+
+            return logfont;
+        }
+
         //
         //Managers.
         //------------------------------------------------------------
@@ -1688,7 +1722,7 @@ namespace AudioSoundEditorApi
                 return "";
             }
             m_errorLast = enumErrorCodes.ERR_NOERROR;
-            return new string(pBuff).TrimEnd('\0').Trim();
+            return BufferToString(pBuff);
         }
 
         /// <summary>

@@ -158,7 +158,7 @@ namespace AudioSoundEditorApi
             if (m_editor.m_errorLast != enumErrorCodes.ERR_NOERROR)
                 return "";
 
-            return new string(pBuffer).TrimEnd('\0').Trim();
+            return AudioSoundEditorApiObj.BufferToString(pBuffer);
         }
     }
 }

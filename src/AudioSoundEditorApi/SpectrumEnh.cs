@@ -195,7 +195,7 @@ namespace AudioSoundEditorApi
             if (m_editor.m_errorLast != 0)
                 return m_editor.m_errorLast;
 
-            hFontText = (int)CreateFontIndirect(LogfontFromDll(fontInfo, pFontName));
+            hFontText = (int)CreateFontIndirect(AudioSoundEditorApiObj.LogfontFromDll(fontInfo, pFontName));
 
             return m_editor.m_errorLast;
         }
@@ -223,7 +223,7 @@ namespace AudioSoundEditorApi
             m_editor.IntToColor(s.colorTicks, ref settings.colorTicks);
             m_editor.IntToColor(s.colorText, ref settings.colorText);
 
-            fontText = Font.FromLogFont(LogfontFromDll(fontInfo, pFontName));
+            fontText = Font.FromLogFont(AudioSoundEditorApiObj.LogfontFromDll(fontInfo, pFontName));
 
             return m_editor.m_errorLast;
         }
@@ -327,32 +327,6 @@ namespace AudioSoundEditorApi
 
             m_editor.m_errorLast = (enumErrorCodes)m_editor.DJ.SpectrumEnhSetWaveSettings((Int16)(m_editor.m_nEditorIndex + 2000), ref s);
             return m_editor.m_errorLast;
-        }
-
-        //
-        //Helpers.
-        //------------------------------------------------------------
-        //
-        private static LOGFONT LogfontFromDll(JalteBex.QUAVONIX_LOGFONT_DLL fontInfo, char[] pFontName)
-        {
-            LOGFONT logfont = new LOGFONT();
-
-            logfont.lfHeight = fontInfo.lfHeight;
-            logfont.lfWidth = fontInfo.lfWidth;
-            logfont.lfEscapement = fontInfo.lfEscapement;
-            logfont.lfOrientation = fontInfo.lfOrientation;
-            logfont.lfWeight = fontInfo.lfWeight;
-            logfont.lfItalic = fontInfo.lfItalic;
-            logfont.lfUnderline = fontInfo.lfUnderline;
-            logfont.lfStrikeOut = fontInfo.lfStrikeOut;
-            logfont.lfCharSet = fontInfo.lfCharSet;
-            logfont.lfOutPrecision = fontInfo.lfOutPrecision;
-            logfont.lfClipPrecision = fontInfo.lfClipPrecision;
-            logfont.lfQuality = fontInfo.lfQuality;
-            logfont.lfPitchAndFamily = fontInfo.lfPitchAndFamily;
-            logfont.lfFaceName = new string(pFontName).TrimEnd('\0').Trim();
-
-            return logfont;
         }
     }
 }

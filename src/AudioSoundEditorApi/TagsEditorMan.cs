@@ -47,15 +47,6 @@ namespace AudioSoundEditorApi
         //Helpers.
         //------------------------------------------------------------
         //
-        /// <summary>Builds a string from a buffer up to its first null character.</summary>
-        private static string BufferToString(char[] pBuffer)
-        {
-            int nLength = Array.IndexOf(pBuffer, '\0');
-            if (nLength < 0)
-                return new string(pBuffer);
-            return new string(pBuffer, 0, nLength);
-        }
-
         /// <summary>Asks the size of a text, then fetches it.</summary>
         private string StringGet(StringGetCallback callback)
         {
@@ -69,7 +60,7 @@ namespace AudioSoundEditorApi
             m_editor.m_errorLast = (enumErrorCodes)callback(pBuffer, ref lenBuffer);
             if (m_editor.m_errorLast != enumErrorCodes.ERR_NOERROR)
                 return "";
-            return BufferToString(pBuffer);
+            return AudioSoundEditorApiObj.BufferToString(pBuffer);
         }
 
         /// <summary>Identifier of the unique frame at the given index in the given tag format.</summary>
@@ -80,7 +71,7 @@ namespace AudioSoundEditorApi
                 m_editor.DJ.TagsGetUniqueFrame((short)nTagFormat, (short)nFrameIndex, pBuffer, pBuffer.Length);
             if (m_editor.m_errorLast != enumErrorCodes.ERR_NOERROR)
                 return "";
-            return BufferToString(pBuffer);
+            return AudioSoundEditorApiObj.BufferToString(pBuffer);
         }
 
         ///////////////////////////////////////////////////////////////////////////////////////////
@@ -1596,7 +1587,7 @@ namespace AudioSoundEditorApi
             m_editor.m_errorLast = (enumErrorCodes)m_editor.DJ.LYRICS3GetLyrics(pBuffer, ref lenBuffer);
             if (m_editor.m_errorLast != enumErrorCodes.ERR_NOERROR)
                 return "";
-            return BufferToString(pBuffer);
+            return AudioSoundEditorApiObj.BufferToString(pBuffer);
         }
 
         /// <summary>Sets the Lyrics3 lyrics.</summary>

@@ -218,7 +218,7 @@ namespace AudioSoundEditorApi
             if (m_editor.m_errorLast != enumErrorCodes.ERR_NOERROR)
                 return "";
 
-            return StringFromBuffer(pBuffer);
+            return AudioSoundEditorApiObj.BufferToString(pBuffer);
         }
 
         /// <summary>
@@ -341,7 +341,7 @@ namespace AudioSoundEditorApi
             if (m_editor.m_errorLast != enumErrorCodes.ERR_NOERROR)
                 return "";
 
-            return StringFromBuffer(pBuffer);
+            return AudioSoundEditorApiObj.BufferToString(pBuffer);
         }
 
         /// <summary>
@@ -405,7 +405,7 @@ namespace AudioSoundEditorApi
             if (m_editor.m_errorLast != enumErrorCodes.ERR_NOERROR)
                 return "";
 
-            return StringFromBuffer(pBuffer);
+            return AudioSoundEditorApiObj.BufferToString(pBuffer);
         }
 
         /// <summary>
@@ -568,7 +568,7 @@ namespace AudioSoundEditorApi
             if (m_editor.m_errorLast != enumErrorCodes.ERR_NOERROR)
                 return "";
 
-            return StringFromBuffer(pBuffer);
+            return AudioSoundEditorApiObj.BufferToString(pBuffer);
         }
 
         /// <summary>
@@ -857,7 +857,7 @@ namespace AudioSoundEditorApi
             settings.nVertRulerWidthInPix = s.nVertRulerWidthInPix;
             settings.fTimeTicksFrequencyInPix = s.fTimeTicksFrequencyInPix;
 
-            fontText = FontFromDll(fontInfo, pFontName);
+            fontText = Font.FromLogFont(AudioSoundEditorApiObj.LogfontFromDll(fontInfo, pFontName));
 
             return m_editor.m_errorLast;
         }
@@ -1039,7 +1039,7 @@ namespace AudioSoundEditorApi
             m_editor.IntToColor(s.colorTitleTextBackground, ref settings.colorTitleTextBackground);
             m_editor.IntToColor(s.colorTitleTextBackgroundSel, ref settings.colorTitleTextBackgroundSel);
 
-            fontText = FontFromDll(fontInfo, pFontName);
+            fontText = Font.FromLogFont(AudioSoundEditorApiObj.LogfontFromDll(fontInfo, pFontName));
 
             return m_editor.m_errorLast;
         }
@@ -1570,7 +1570,7 @@ namespace AudioSoundEditorApi
             if (m_editor.m_errorLast != enumErrorCodes.ERR_NOERROR)
                 return "";
 
-            return StringFromBuffer(pBuffer);
+            return AudioSoundEditorApiObj.BufferToString(pBuffer);
         }
 
         /// <summary>
@@ -1594,7 +1594,7 @@ namespace AudioSoundEditorApi
             if (m_editor.m_errorLast != enumErrorCodes.ERR_NOERROR)
                 return "";
 
-            return StringFromBuffer(pBuffer);
+            return AudioSoundEditorApiObj.BufferToString(pBuffer);
         }
 
         /// <summary>
@@ -1628,11 +1628,6 @@ namespace AudioSoundEditorApi
         //Helpers.
         //------------------------------------------------------------
         //
-        private static string StringFromBuffer(char[] pBuffer)
-        {
-            return new string(pBuffer).TrimEnd('\0').Trim();
-        }
-
         private JalteBex.WANALYZER_VERTICAL_LINE_DLL VerticalLineToDll(WANALYZER_VERTICAL_LINE settings)
         {
             JalteBex.WANALYZER_VERTICAL_LINE_DLL s = new JalteBex.WANALYZER_VERTICAL_LINE_DLL();
@@ -1646,28 +1641,6 @@ namespace AudioSoundEditorApi
             s.nDashCap = (Int32)settings.nDashCap;
 
             return s;
-        }
-
-        private static Font FontFromDll(JalteBex.QUAVONIX_LOGFONT_DLL fontInfo, char[] pFontName)
-        {
-            LOGFONT logfont = new LOGFONT();
-
-            logfont.lfHeight = fontInfo.lfHeight;
-            logfont.lfWidth = fontInfo.lfWidth;
-            logfont.lfEscapement = fontInfo.lfEscapement;
-            logfont.lfOrientation = fontInfo.lfOrientation;
-            logfont.lfWeight = fontInfo.lfWeight;
-            logfont.lfItalic = fontInfo.lfItalic;
-            logfont.lfUnderline = fontInfo.lfUnderline;
-            logfont.lfStrikeOut = fontInfo.lfStrikeOut;
-            logfont.lfCharSet = fontInfo.lfCharSet;
-            logfont.lfOutPrecision = fontInfo.lfOutPrecision;
-            logfont.lfClipPrecision = fontInfo.lfClipPrecision;
-            logfont.lfQuality = fontInfo.lfQuality;
-            logfont.lfPitchAndFamily = fontInfo.lfPitchAndFamily;
-            logfont.lfFaceName = StringFromBuffer(pFontName);
-
-            return Font.FromLogFont(logfont);
         }
     }
 }
