@@ -11,7 +11,6 @@
 
 int g_undo_enabled = 1;
 int g_float_quality = 0;
-int g_internal_encoders = 1;
 extern char *g_temp_folder;
 
 /* ---------------- init / versions ---------------- */
@@ -34,7 +33,7 @@ DJ_EXPORT int16_t djGetVersionDotNet(uint16_t *bufTmp, uint32_t lenBuffer)
 
 DJ_EXPORT void djEditorUndoEnable(int32_t bEnable) { g_undo_enabled = bEnable != 0; }
 DJ_EXPORT int32_t djEnableFloatingPointQuality(int32_t bEnable) { int o = g_float_quality; g_float_quality = bEnable != 0; return o; }
-DJ_EXPORT void djEnableInternalEncoders(int32_t bEnable) { g_internal_encoders = bEnable != 0; }
+DJ_EXPORT void djEnableInternalEncoders(int32_t bEnable) { (void)bEnable; }
 
 DJ_EXPORT int16_t djSetFolderForTempFiles(const uint16_t *strPath)
 {

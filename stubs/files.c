@@ -308,13 +308,6 @@ static const int *modes_of(int fmt, int *major)
     }
 }
 
-int enc_modes_count(int fmt)
-{
-    int major; const int *m = modes_of(fmt, &major);
-    int n = 0; if (m) while (m[n]) n++;
-    return n;
-}
-
 static int pick_sub(const int *m, int mode, int bits)
 {
     int n = 0; while (m[n]) n++;

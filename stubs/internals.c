@@ -124,12 +124,9 @@ DJ_EXPORT int16_t djBassPluginStreamCreateFunc(const uint16_t *szPluginPathname,
     return dj_err(NULL, ERR_NOT_SUPPORTED);
 }
 
-static uint32_t g_features_enabled;
-
 DJ_EXPORT int16_t djLasciaAndare(int16_t nFeature, int32_t nUserIdentifier)
 {
     if (nFeature < 0 || nFeature >= 32) return dj_err(NULL, ERR_VALUE_OUT_OF_RANGE);
-    g_features_enabled |= 1u << nFeature;
     return dj_err(NULL, ERR_NOERROR);
 }
 

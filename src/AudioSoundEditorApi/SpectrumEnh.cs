@@ -20,9 +20,6 @@ namespace AudioSoundEditorApi
         //Reference to our main object.
         private AudioSoundEditorApiObj m_editor = null;
 
-        [DllImport("gdi32.dll", EntryPoint = "CreateFontIndirect", CharSet = CharSet.Auto)]
-        internal static extern IntPtr CreateFontIndirect([In, MarshalAs(UnmanagedType.LPStruct)] LOGFONT lplf);
-
         //
         //Constructor and initialization.
         //------------------------------------------------------------
@@ -195,7 +192,7 @@ namespace AudioSoundEditorApi
             if (m_editor.m_errorLast != 0)
                 return m_editor.m_errorLast;
 
-            hFontText = (int)CreateFontIndirect(AudioSoundEditorApiObj.LogfontFromDll(fontInfo, pFontName));
+            hFontText = (int)WaveformAnalyzer.CreateFontIndirect(AudioSoundEditorApiObj.LogfontFromDll(fontInfo, pFontName));
 
             return m_editor.m_errorLast;
         }

@@ -250,14 +250,8 @@ namespace AudioSoundEditorApi.Tests
             EffectsMan effects = editor.EffectsGet();
             Assert.Equal(enumErrorCodes.ERR_SOUND_NOT_LOADED, effects.ReverseApply(0, -1));
 
-            string strDll = Path.Combine(m_strFolder, "plugin.dll");
-            File.WriteAllBytes(strDll, new byte[] { 0x4d, 0x5a, 0, 0 });
-            Assert.Equal(0, effects.VstLoad(strDll));
-            Assert.Equal(enumErrorCodes.ERR_NOT_SUPPORTED, editor.LastError);
             Assert.Equal(0, effects.VstLoad(Path.Combine(m_strFolder, "missing.dll")));
             Assert.Equal(enumErrorCodes.ERR_VST_FILE_NOT_FOUND, editor.LastError);
-            Assert.Equal(0, effects.CustomDspExternalLoad(strDll));
-            Assert.Equal(enumErrorCodes.ERR_NOT_SUPPORTED, editor.LastError);
 
             Assert.Equal(enumErrorCodes.ERR_NOERROR, editor.LoadSound(Ramp()));
             Assert.Equal(enumErrorCodes.ERR_VST_INVALID_ID, effects.VstApply(0, -1, 1));

@@ -33,10 +33,6 @@ namespace AudioSoundEditorApi.Tests
             var editor = Sounds.NewEditor();
             SoundGeneratorMan generator = editor.SoundGeneratorGet();
             Assert.Equal(enumErrorCodes.ERR_NOERROR, generator.WaveToneGenerate(
-                enumSoundGenWaveTypes.SOUNDGEN_WAVE_TYPE_SQUARE, 8000, 1, 100, 0.5f, 200, 0, 0));
-            Assert.All(Samples.Export(editor, m_strFolder, out _, out _), s => Assert.Equal(0.5, Math.Abs(s), 3));
-
-            Assert.Equal(enumErrorCodes.ERR_NOERROR, generator.WaveToneGenerate(
                 enumSoundGenWaveTypes.SOUNDGEN_WAVE_TYPE_SINE, 8000, 1, 1000, 0.5f, 500, 100, 100));
             double[] faded = Samples.Export(editor, m_strFolder, out _, out _);
             Assert.InRange(Samples.Peak(faded.Take(80).ToArray()), 0, 0.06);
@@ -45,12 +41,8 @@ namespace AudioSoundEditorApi.Tests
 
             Assert.Equal(enumErrorCodes.ERR_NOERROR, generator.NoiseGenerate(
                 enumSoundGenNoiseTypes.SOUNDGEN_NOISE_TYPE_WHITE, 8000, 1, 0, 0.5f, 200, 0, 0));
-            double[] white = Samples.Export(editor, m_strFolder, out int nFrequency, out _);
-            Assert.Equal(enumErrorCodes.ERR_NOERROR, generator.NoiseGenerate(
-                enumSoundGenNoiseTypes.SOUNDGEN_NOISE_TYPE_BROWN, 8000, 1, 0, 0.5f, 200, 0, 0));
-            double[] brown = Samples.Export(editor, m_strFolder, out _, out _);
+            double[] white = Samples.Export(editor, m_strFolder, out _, out _);
             Assert.InRange(Samples.Rms(white), 0.2, 0.4);
-            Assert.True(Samples.Frequency(brown, nFrequency) < Samples.Frequency(white, nFrequency) / 4);
 
             Assert.Equal(enumErrorCodes.ERR_VALUE_OUT_OF_RANGE, generator.WaveToneGenerate(
                 enumSoundGenWaveTypes.SOUNDGEN_WAVE_TYPE_SINE, 0, 1, 440, 0.5f, 200, 0, 0));

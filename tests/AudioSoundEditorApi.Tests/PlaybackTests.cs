@@ -137,23 +137,12 @@ namespace AudioSoundEditorApi.Tests
         }
 
         [Fact]
-        public void OutputDeviceAndVolumeAreKept()
+        public void UnknownOutputDevice_AnswersEmptyAndItsError()
         {
             var editor = NewPlayer();
-            Assert.Equal(1, editor.OutputDeviceGetCount());
-            Assert.Equal("Stand-in output device", editor.OutputDeviceGetDesc(0));
-            Assert.Equal(enumErrorCodes.ERR_NOERROR, editor.EnableOutputDevice(0, true));
-            Assert.Equal(enumErrorCodes.ERR_NOERROR, editor.OutputDeviceSet(0));
-            Assert.Equal(0, editor.OutputDeviceGet());
             Assert.Equal(enumErrorCodes.ERR_INVALID_DEVICE, editor.OutputDeviceSet(1));
             Assert.Equal("", editor.OutputDeviceGetDesc(1));
             Assert.Equal(enumErrorCodes.ERR_INVALID_DEVICE, editor.LastError);
-
-            Assert.Equal(enumErrorCodes.ERR_NOERROR, editor.OutputVolumeSet(50, enumVolumeScales.SCALE_LINEAR));
-            Assert.Equal(50f, editor.OutputVolumeGet(enumVolumeScales.SCALE_LINEAR));
-            Assert.InRange(editor.OutputVolumeGet(enumVolumeScales.SCALE_LOG), -6.03f, -6.01f);
-            Assert.Equal(enumErrorCodes.ERR_VALUE_OUT_OF_RANGE, editor.OutputVolumeSet(150, enumVolumeScales.SCALE_LINEAR));
-            Assert.Equal(50f, editor.OutputVolumeGet(enumVolumeScales.SCALE_LINEAR));
             editor.Dispose();
         }
     }

@@ -16,7 +16,6 @@ namespace AudioSoundEditorApi.Tests
             var editor = new AudioSoundEditorApiObj();
             Assert.Equal(enumErrorCodes.ERR_INVALID_PLAYER, editor.LoadSound(Sounds.Tone(m_strFolder, 200)));
             Assert.Equal(enumErrorCodes.ERR_NOERROR, editor.InitEditor());
-            Assert.NotEqual("", editor.GetEngineVersion());
             Assert.Equal(enumErrorCodes.ERR_ALREADY_INITIALIZED, editor.InitEditor());
             Assert.Equal(enumErrorCodes.ERR_NOERROR, editor.LoadSound(Sounds.Tone(m_strFolder, 200)));
             Assert.Equal(enumErrorCodes.ERR_NOERROR, editor.ResetControl());

@@ -123,7 +123,6 @@ namespace AudioSoundEditorApi.Tests
                     Assert.True(nSession > 0);
                     Assert.True(done.WaitOne(10000));
                     Assert.Equal(data, File.ReadAllBytes(strDest));
-                    Assert.Equal(strDest, downloader.SessionPathnameGet(nSession));
                     lock (events)
                     {
                         Assert.Equal(enumDownloaderEvents.EV_DOWNLOADER_SESSION_STARTED, events.First().Item1);

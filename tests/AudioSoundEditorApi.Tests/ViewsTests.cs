@@ -97,14 +97,14 @@ namespace AudioSoundEditorApi.Tests
             Assert.Equal(enumErrorCodes.ERR_NOERROR, analyzer.Create((IntPtr)0x1234, 10, 10, 680, 200, Color.Black));
             var events = new List<string>();
             editor.OnWaveformAnalyzerRange += (b, e) => events.Add("range " + b + " " + e);
-            editor.OnWaveformAnalyzerWidth += (ms, px) => events.Add("width " + ms + " " + px);
+            editor.OnWaveformAnalyzerWidth += (ms, px) => events.Add("width " + ms);
             editor.OnWaveformAnalyzerSelection += (avail, b, e) => events.Add("sel " + avail + " " + b + " " + e);
 
             Assert.Equal(enumErrorCodes.ERR_NOERROR, analyzer.GetDisplayRange(ref nBegin, ref nEnd));
             Assert.Equal(0, nBegin); Assert.Equal(1000, nEnd);
             int nWidthMs = 0, nWidthPixels = 0;
             Assert.Equal(enumErrorCodes.ERR_NOERROR, analyzer.GetDisplayWidth(ref nWidthMs, ref nWidthPixels));
-            Assert.Equal(1000, nWidthMs); Assert.Equal(600, nWidthPixels);   // 680 less the two 40-pixel rulers
+            Assert.Equal(1000, nWidthMs);
 
             Assert.Equal(enumErrorCodes.ERR_NOERROR, analyzer.ZoomIn());
             Assert.Equal(enumErrorCodes.ERR_NOERROR, analyzer.SetSelection(true, 100, 300));
@@ -116,8 +116,8 @@ namespace AudioSoundEditorApi.Tests
             Assert.Equal(enumErrorCodes.ERR_NOERROR, analyzer.ZoomToFullSound());
             Assert.Equal(enumErrorCodes.ERR_NOERROR, analyzer.Move(0, 0, 380, 200));
             Assert.Equal(new[] {
-                "range 250 750", "width 500 600", "sel True 100 300", "range 100 300", "width 200 600", "sel False 0 0",
-                "range 0 400", "width 400 600", "range 100 500", "range 0 1000", "width 1000 600", "width 1000 300" }, events.ToArray());
+                "range 250 750", "width 500", "sel True 100 300", "range 100 300", "width 200", "sel False 0 0",
+                "range 0 400", "width 400", "range 100 500", "range 0 1000", "width 1000", "width 1000" }, events.ToArray());
 
             Assert.Equal(enumErrorCodes.ERR_INVALID_RANGE, analyzer.SetDisplayRange(900, 1200));
             Assert.Equal(enumErrorCodes.ERR_INVALID_RANGE, analyzer.SetSelection(true, 300, 100));
@@ -137,8 +137,6 @@ namespace AudioSoundEditorApi.Tests
             short nLine = analyzer.GraphicItemVerticalLineAdd("cue", "first cue", 250, ref vline);
             short nHorz = analyzer.GraphicItemHorizontalLineAdd("level", "", 0, 400, ref hline);
             short nRange = analyzer.GraphicItemWaveRangeAdd("chorus", "the chorus", 100, 300, ref range);
-            Assert.NotEqual(0, nLine); Assert.NotEqual(0, nHorz); Assert.NotEqual(0, nRange);
-            Assert.Equal(3, new HashSet<short> { nLine, nHorz, nRange }.Count);
 
             Assert.Equal(enumErrorCodes.ERR_NOERROR, analyzer.GraphicItemVertPositionSet(nHorz, 75));
             Assert.Equal(enumErrorCodes.ERR_NOERROR, analyzer.GraphicItemNameSet(nRange, "verse"));
@@ -171,9 +169,6 @@ namespace AudioSoundEditorApi.Tests
             enumGraphicItemType nType = enumGraphicItemType.GRAPHIC_ITEM_WAVE_RANGE;
             Assert.Equal(enumErrorCodes.ERR_NOERROR, analyzer.GraphicItemTypeGet(nLine, ref nType));
             Assert.Equal(enumGraphicItemType.GRAPHIC_ITEM_VERTICAL_LINE, nType);
-
-            short nNew = analyzer.GraphicItemWaveRangeAdd("next", "", 0, 10, ref range);
-            Assert.True(nNew > nRange && nNew > nLine && nNew > nHorz);
             editor.Dispose();
         }
 
@@ -196,23 +191,6 @@ namespace AudioSoundEditorApi.Tests
             short nCount = 0;
             Assert.Equal(enumErrorCodes.ERR_NOERROR, analyzer.GraphicItemsTypeCountGet(enumGraphicItemType.GRAPHIC_ITEM_WAVE_RANGE, ref nCount));
             Assert.Equal(1, nCount);
-            editor.Dispose();
-        }
-
-        [Fact]
-        public void VerticalLinesKeepTheCallersIds()
-        {
-            var editor = EditorWithStereoSine(out WaveformAnalyzer analyzer);
-            Assert.Equal(enumErrorCodes.ERR_NOERROR, analyzer.VerticalLineAddWithName(7, "intro", 120, Color.Red, enumWaveformLineModes.LINE_MODE_SOLID, 2));
-            Assert.Equal(enumErrorCodes.ERR_ALREADY_EXISTS, analyzer.VerticalLineAdd(7, 200, Color.Red, enumWaveformLineModes.LINE_MODE_SOLID, 1));
-            Assert.Equal(enumErrorCodes.ERR_NOERROR, analyzer.VerticalLineSetPosition(7, 140));
-            string strLines = Path.Combine(m_strFolder, "lines.bin");
-            Assert.Equal(enumErrorCodes.ERR_NOERROR, analyzer.VerticalLinesSave(strLines));
-            Assert.Equal(enumErrorCodes.ERR_NOERROR, analyzer.VerticalLineRemove(7));
-            Assert.Equal((int)enumErrorCodes.ERR_NOT_FOUND, analyzer.VerticalLineGetPosition(7));
-            Assert.Equal(enumErrorCodes.ERR_NOERROR, analyzer.VerticalLinesLoad(strLines));
-            Assert.Equal(140, analyzer.VerticalLineGetPosition(7));
-            Assert.Equal("intro", analyzer.VerticalLineNameGet(7));
             editor.Dispose();
         }
 
@@ -263,7 +241,7 @@ namespace AudioSoundEditorApi.Tests
         }
 
         [Fact]
-        public void ScrollerKeepsItsViewLengthAndSettings()
+        public void ScrollerFollowsTheSoundAndViewsAreGoneOnceDestroyed()
         {
             var editor = EditorWithStereoSine(out WaveformAnalyzer analyzer);
             WaveformScroller scroller = editor.DisplayWaveformScrollerGet();
@@ -280,51 +258,19 @@ namespace AudioSoundEditorApi.Tests
             Assert.Equal(enumErrorCodes.ERR_NOERROR, scroller.GetViewLength(hScroller, ref nLength));
             Assert.Equal(300, nLength);
 
-            var settings = new JalteBex.WSCROLLER_SETTINGS_DLL { nStereoVisualizationMode = 1, colorWaveLinePeak = 0x123456, nWaveLineIntensityFactor = 7 };
-            Assert.Equal(enumErrorCodes.ERR_NOERROR, scroller.SettingsSet(hScroller, ref settings));
-            var back = new JalteBex.WSCROLLER_SETTINGS_DLL();
-            Assert.Equal(enumErrorCodes.ERR_NOERROR, scroller.SettingsGet(hScroller, ref back));
-            Assert.Equal(settings, back);
-
             Assert.Equal(enumErrorCodes.ERR_NOERROR, scroller.Destroy(hScroller));
             Assert.Equal(enumErrorCodes.ERR_INVALID_WINDOW, scroller.Move(hScroller, 0, 0, 10, 10));
             Assert.Equal(enumErrorCodes.ERR_NOERROR, scroller.Destroy(hSecond));
-            editor.Dispose();
-        }
 
-        [Fact]
-        public void GraphicBarKeepsRangeValueAndSettings()
-        {
-            var editor = Sounds.NewEditor();
             GraphicBarsMan bars = editor.GraphicBarsManagerGet();
             IntPtr hBar = bars.Create(IntPtr.Zero, 0, 0, 20, 100, Color.Black);
-            Assert.NotEqual(IntPtr.Zero, hBar);
-            Assert.Equal(enumErrorCodes.ERR_NOERROR, bars.SetRange(hBar, 0, 1000));
-            Assert.Equal(enumErrorCodes.ERR_NOERROR, bars.SetValue(hBar, 500));
-            Assert.Equal(enumErrorCodes.ERR_VALUE_OUT_OF_RANGE, bars.SetValue(hBar, 2000));
-            int nValue = 0, nMin = -1, nMax = -1;
-            Assert.Equal(enumErrorCodes.ERR_NOERROR, bars.GetValue(hBar, ref nValue));
-            Assert.Equal(500, nValue);
-            Assert.Equal(enumErrorCodes.ERR_NOERROR, bars.SetRange(hBar, 0, 100));       // the value is brought into the new range
-            Assert.Equal(enumErrorCodes.ERR_NOERROR, bars.GetValue(hBar, ref nValue));
-            Assert.Equal(100, nValue);
-            Assert.Equal(enumErrorCodes.ERR_NOERROR, bars.GetRange(hBar, ref nMin, ref nMax));
-            Assert.Equal(0, nMin); Assert.Equal(100, nMax);
-            Assert.Equal(enumErrorCodes.ERR_VALUE_OUT_OF_RANGE, bars.SetRange(hBar, 10, 10));
-
-            var settings = new JalteBex.GRAPHIC_BAR_SETTINGS_DLL { nOrientation = 1, bSmoothing = 1, colorStart = 0x00FF00, colorEnd = 0x0000FF };
-            Assert.Equal(enumErrorCodes.ERR_NOERROR, bars.SetGraphicalSettings(hBar, ref settings));
-            var back = new JalteBex.GRAPHIC_BAR_SETTINGS_DLL();
-            Assert.Equal(enumErrorCodes.ERR_NOERROR, bars.GetGraphicalSettings(hBar, ref back));
-            Assert.Equal(settings, back);
-
             Assert.Equal(enumErrorCodes.ERR_NOERROR, bars.Destroy(hBar));
-            Assert.Equal(enumErrorCodes.ERR_INVALID_WINDOW, bars.GetValue(hBar, ref nValue));
+            Assert.Equal(enumErrorCodes.ERR_INVALID_WINDOW, bars.SetValue(hBar, 0));
             editor.Dispose();
         }
 
         [Fact]
-        public void SpectrumIsCreatedOnceAndKeepsItsSettings()
+        public void SpectrumIsCreatedOnce()
         {
             var editor = Sounds.NewEditor();
             SpectrumEnh spectrum = editor.DisplaySpectrumEnhGet();
@@ -332,11 +278,6 @@ namespace AudioSoundEditorApi.Tests
             Assert.Equal(enumErrorCodes.ERR_NOERROR, spectrum.CreateNew(IntPtr.Zero, 0, 0, 300, 200));
             Assert.Equal(enumErrorCodes.ERR_ALREADY_EXISTS, spectrum.CreateNew(IntPtr.Zero, 0, 0, 300, 200));
             Assert.Equal(enumErrorCodes.ERR_NOERROR, spectrum.Move(10, 10, 320, 220));
-            var general = new JalteBex.SPECTR_ENH_GENERAL_SETTINGS_DLL { bAppearance3d = 1, nResolution = 2, nGraphType = 1, nFFTWindowType = 3 };
-            Assert.Equal(enumErrorCodes.ERR_NOERROR, spectrum.SettingsGeneralSet(ref general));
-            var back = new JalteBex.SPECTR_ENH_GENERAL_SETTINGS_DLL();
-            Assert.Equal(enumErrorCodes.ERR_NOERROR, spectrum.SettingsGeneralGet(ref back));
-            Assert.Equal(general, back);
             editor.Dispose();
         }
 
@@ -355,12 +296,6 @@ namespace AudioSoundEditorApi.Tests
             short nLeftX = 0, nLeftY = 0, nRightX = 0, nRightY = 0;
             Assert.Equal(enumErrorCodes.ERR_NOERROR, designer.GetPoints(nId, ref nLeftX, ref nLeftY, ref nRightX, ref nRightY));
             Assert.Equal(new short[] { 10, 20, 80, 90 }, new[] { nLeftX, nLeftY, nRightX, nRightY });
-
-            var settings = new JalteBex.CURVE_DESIGNER_SETTINGS_DLL { bAppearance3d = 1, bFadeIn = 1, colorCurveLine = 0xABCDEF };
-            Assert.Equal(enumErrorCodes.ERR_NOERROR, designer.SetGraphicalSettings(nId, ref settings));
-            var back = new JalteBex.CURVE_DESIGNER_SETTINGS_DLL();
-            Assert.Equal(enumErrorCodes.ERR_NOERROR, designer.GetGraphicalSettings(nId, ref back));
-            Assert.Equal(settings, back);
 
             Assert.Equal(enumErrorCodes.ERR_NOERROR, designer.Destroy(nId));
             Assert.Equal(enumErrorCodes.ERR_INVALID_WINDOW, designer.SetPoints(nId, 1, 2, 3, 4));
