@@ -148,7 +148,7 @@ DJ_EXPORT int16_t djWasapiDeviceLatencyGet(int16_t nDevice, int16_t nDeviceType,
     return dj_err(NULL, ERR_NOERROR);
 }
 
-/* volume kept linear (0..1); the log scale is in dB (0 = full, -100 = silence) */
+/* volume kept linear (0..1); the linear scale is a percentage (0..100), the log scale is in dB (0 = full, -100 = silence) */
 DJ_EXPORT int16_t djWasapiDeviceVolumeSet(int16_t nDevice, int16_t nDeviceType, int16_t nScaleType, float fVolume)
 {
     GET_DEV_OR_FAIL(d, nDevice, nDeviceType);
@@ -156,8 +156,8 @@ DJ_EXPORT int16_t djWasapiDeviceVolumeSet(int16_t nDevice, int16_t nDeviceType, 
         if (fVolume > 0 || fVolume < -100) return dj_err(NULL, ERR_VALUE_OUT_OF_RANGE);
         d->volume = fVolume <= -100 ? 0 : powf(10.0f, fVolume / 20.0f);
     } else {
-        if (fVolume < 0 || fVolume > 1) return dj_err(NULL, ERR_VALUE_OUT_OF_RANGE);
-        d->volume = fVolume;
+        if (fVolume < 0 || fVolume > 100) return dj_err(NULL, ERR_VALUE_OUT_OF_RANGE);
+        d->volume = fVolume / 100.0f;
     }
     return dj_err(NULL, ERR_NOERROR);
 }
@@ -165,7 +165,7 @@ DJ_EXPORT int16_t djWasapiDeviceVolumeSet(int16_t nDevice, int16_t nDeviceType, 
 DJ_EXPORT int16_t djWasapiDeviceVolumeGet(int16_t nDevice, int16_t nDeviceType, int16_t nScaleType, float *fVolume)
 {
     GET_DEV_OR_FAIL(d, nDevice, nDeviceType);
-    *fVolume = nScaleType == SCALE_LOG ? (d->volume <= 0 ? -100.0f : 20.0f * log10f(d->volume)) : d->volume;
+    *fVolume = nScaleType == SCALE_LOG ? (d->volume <= 0 ? -100.0f : 20.0f * log10f(d->volume)) : d->volume * 100.0f;
     return dj_err(NULL, ERR_NOERROR);
 }
 

@@ -19,8 +19,13 @@ extern char *g_temp_folder;
 DJ_EXPORT int32_t djEditorDotNetInit(const uint16_t *szInitString) { (void)szInitString; return 1; }
 DJ_EXPORT int32_t djResetEngineDotNet(const uint16_t *szInitString) { (void)szInitString; return 1; }
 DJ_EXPORT void djInitWithoutOutputs(int32_t hWndParent, int32_t hWndCtrl) { (void)hWndParent; (void)hWndCtrl; }
+int g_driver_type;   /* enumDriverTypes of the outputs; read by playback.c */
 DJ_EXPORT int16_t djInitDriverType(int16_t nDriverType)
-{ return nDriverType >= 0 && nDriverType <= 2 ? ERR_NOERROR : dj_err(NULL, ERR_INVALID_DRIVER_TYPE); }
+{
+    if ((nDriverType < 0 || nDriverType > 2) && nDriverType != DRIVER_TYPE_WASAPI) return dj_err(NULL, ERR_INVALID_DRIVER_TYPE);
+    g_driver_type = nDriverType;
+    return ERR_NOERROR;
+}
 DJ_EXPORT int16_t djGetDirectSoundVersion(int16_t nRecorderIndex) { (void)nRecorderIndex; return 0; }   /* no DirectSound here */
 DJ_EXPORT int32_t djIsWmaAvailable(void) { return ffmpeg_available(); }
 DJ_EXPORT void djConsoleWait(int32_t nWaitTimeMs) { if (nWaitTimeMs > 0) usleep((useconds_t)nWaitTimeMs * 1000); }

@@ -263,6 +263,7 @@ enum { /* enumSoundEditCommands (those used by part 1) */
     SOUND_EDIT_CMD_REDUCE_TO_RANGE = 0, SOUND_EDIT_CMD_DELETE_RANGE = 1, SOUND_EDIT_CMD_INSERT_SILENCE = 2,
     SOUND_EDIT_CMD_APPLY_REMOVE_SILENCE = 14, SOUND_EDIT_CMD_TRIM_SILENCE = 22 };
 enum { SCALE_LINEAR, SCALE_LOG };
+enum { DRIVER_TYPE_DIRECT_SOUND = 0, DRIVER_TYPE_WASAPI = 4 };   /* enumDriverTypes */
 
 /* ---- callbacks: C function pointers mirroring the delegates of src/AudioSoundEditor.cs ---- */
 typedef void (*CallbackSetLastError)(int32_t nLastError);

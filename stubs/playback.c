@@ -28,6 +28,8 @@ typedef struct {
 } dj_playback;
 
 int16_t djGetFormattedTimeFromMs(int64_t nTimeInMs, uint16_t *pBuffer, int32_t lenBuffer, int32_t bShowHour, int32_t bShowMs);
+int16_t djWasapiDeviceIsStarted(int16_t nDevice, int16_t nDeviceType);   /* devices.c */
+extern int g_driver_type;                                                 /* editor.c */
 
 static double now_ms(void)
 {
@@ -156,9 +158,12 @@ static void pb_stop_thread(dj_playback *p)
     else pthread_join(th, NULL);
 }
 
-/* starts playing [start_ms, end_ms] from the position by the direction */
+/* starts playing [start_ms, end_ms] from the position by the direction; with the WASAPI driver type, through the
+ * render device chosen as output, which the caller starts (WASAPIMan) */
 static int pb_start(dj_editor *e, dj_playback *p, double start_ms, double end_ms, float mult)
 {
+    if (g_driver_type == DRIVER_TYPE_WASAPI && djWasapiDeviceIsStarted((int16_t)p->output, 0) <= 0)
+        return dj_err(e, ERR_WASAPI_DEVICE_NOT_STARTED);
     pb_stop_thread(p);
     pthread_mutex_lock(&p->m);
     p->start_ms = start_ms; p->end_ms = end_ms; p->mult = mult;
