@@ -57,6 +57,7 @@ static void AN(fxargs *a, double v, const char *suffix)
     A(a, b);
 }
 static double clampd(double v, double lo, double hi) { return v < lo ? lo : v > hi ? hi : v; }
+static char *fnum(char *b, double v);
 
 int fx_sox(const dj_sound *in, dj_sound *out, const char *const *effects)
 {
@@ -64,11 +65,12 @@ int fx_sox(const dj_sound *in, dj_sound *out, const char *const *effects)
     int r = ERR_GENERIC;
     dj_encoding enc = { ENCODING_FORMAT_WAV_IEEE_FLOAT, 0, 0, 0 };
     if (ti && to && snd_save_file(in, ti, &enc, 32) == ERR_NOERROR) {
-        fxargs a = {0}; char rate[24]; snprintf(rate, sizeof rate, "%d", in->rate);
-        A(&a, "sox"); A(&a, "-q"); A(&a, "-D"); A(&a, ti); A(&a, "-e"); A(&a, "floating-point"); A(&a, "-b"); A(&a, "32");
-        A(&a, "-r"); A(&a, rate); A(&a, to);
-        for (int i = 0; effects && effects[i]; i++) A(&a, effects[i]);
-        int x = prog_run(a.argv, NULL);
+        char rate[24]; snprintf(rate, sizeof rate, "%d", in->rate);
+        int n = 0; while (effects && effects[n]) n++;
+        const char *argv[12 + n], *head[] = { "sox", "-q", "-D", ti, "-e", "floating-point", "-b", "32", "-r", rate, to };
+        memcpy(argv, head, sizeof head);
+        for (int i = 0; i <= n; i++) argv[11 + i] = i < n ? effects[i] : NULL;
+        int x = prog_run(argv, NULL);
         if (x == -1) r = ERR_NOT_SUPPORTED;
         else if (x == 0 && snd_load_file(to, out) == ERR_NOERROR) { r = snd_convert(out, in->rate, in->channels); if (r) snd_free(out); }
     }
@@ -138,7 +140,7 @@ static int put_back(dj_editor *e, int64_t f0, int64_t f1, dj_sound *res, int mas
 }
 
 /* Runs sox with the effects on the range and puts the result back. */
-static int sox_range(dj_editor *e, int start, int end, int mask, int keep_len, fxargs *fx, float dry, float wet)
+static int sox_range_v(dj_editor *e, int start, int end, int mask, int keep_len, const char *const *fx, float dry, float wet)
 {
     int64_t f0, f1; int r = snd_range(&e->snd, start, end, &f0, &f1);
     if (r) return r;
@@ -146,11 +148,13 @@ static int sox_range(dj_editor *e, int start, int end, int mask, int keep_len, f
     if (f1 <= f0) return ERR_NOERROR;
     dj_sound seg, res;
     if ((r = snd_extract(&seg, &e->snd, f0, f1))) return r;
-    r = fx_sox(&seg, &res, fx->argv);
+    r = fx_sox(&seg, &res, fx);
     snd_free(&seg);
     if (r) return r;
     return put_back(e, f0, f1, &res, mask, keep_len, dry, wet);
 }
+static int sox_range(dj_editor *e, int start, int end, int mask, int keep_len, fxargs *fx, float dry, float wet)
+{ return sox_range_v(e, start, end, mask, keep_len, fx->argv, dry, wet); }
 static int all_mask(dj_editor *e) { return chan_mask(0, e->snd.channels); }
 
 /* ---------------- volume ---------------- */
@@ -668,14 +672,16 @@ DJ_EXPORT int16_t djEditorEqualizerApply(int16_t nEditor, int32_t dwStartPositio
 {
     FX_BEGIN(e, nEditor, CMD_EQUALIZER);
     fx_state *s = st_of(e);
-    fxargs a = {0}; int n = 0;
-    for (int i = 0; i < s->nbands && n < 15; i++) {
+    char num[3 * s->nbands + 1][32]; const char *fx[4 * s->nbands + 1]; int n = 0;   /* sox's equalizer, one a band */
+    for (int i = 0; i < s->nbands; i++) {
         eq_band *b = &s->bands[i];
         if (b->gain == 0 || b->freq >= e->snd.rate / 2.0f) continue;
-        A(&a, "equalizer"); AN(&a, b->freq, NULL); AN(&a, b->bw, "h"); AN(&a, b->gain, NULL); n++;
+        fx[n++] = "equalizer"; fx[n++] = fnum(num[3 * i], b->freq);
+        fx[n++] = strcat(fnum(num[3 * i + 1], b->bw), "h"); fx[n++] = fnum(num[3 * i + 2], b->gain);
     }
+    fx[n] = NULL;
     if (!s->nbands) r = ERR_LIST_EMPTY;
-    else if (n) r = sox_range(e, dwStartPosition, dwEndPosition, all_mask(e), 1, &a, -1, 0);
+    else if (n) r = sox_range_v(e, dwStartPosition, dwEndPosition, all_mask(e), 1, fx, -1, 0);
     FX_END(e, CMD_EQUALIZER);
 }
 

@@ -159,6 +159,14 @@ namespace AudioSoundEditorApi.Tests
             double[] samples = Samples.Export(editor, m_strFolder, out _, out _);
             Assert.Equal(4000, samples.Length);
             Assert.InRange(Samples.Rms(samples.Skip(400).ToArray()), 0.01, 0.06);
+
+            // 17 bands: the last one, on the tone, brings it back up
+            Assert.Equal(enumErrorCodes.ERR_NOERROR, effects.EqualizerReset());
+            for (int i = 0; i < 16; i++) Assert.Equal(enumErrorCodes.ERR_NOERROR, effects.EqualizerBandAdd(2000 + 100 * i, 50, -1));
+            Assert.Equal(enumErrorCodes.ERR_NOERROR, effects.EqualizerBandAdd(1000, 200, 20));
+            Assert.Equal(enumErrorCodes.ERR_NOERROR, effects.EqualizerApply(0, -1));
+            samples = Samples.Export(editor, m_strFolder, out _, out _);
+            Assert.InRange(Samples.Rms(samples.Skip(400).ToArray()), 0.25, 0.45);
             editor.Dispose();
         }
 
