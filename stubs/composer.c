@@ -91,17 +91,8 @@ static int render(comp_state *s, comp_item *it, dj_sound *out)
     }
     if (r) return r;
     int c = out->channels;
-    for (int k = 0; k < 2; k++) {                                  /* fades: 0 in, 1 out */
-        if (!it->has_fade[k]) continue;
-        int64_t n = ms_to_frames(out->rate, it->fade_ms[k]); if (n > out->frames) n = out->frames;
-        for (int64_t i = 0; i < n; i++) {
-            float t = n > 1 ? (float)i / (float)(n - 1) : 1.0f;
-            float g = fx_curve(it->fade_curve[k], t, it->fade_pts[k][0] / 100.0f, it->fade_pts[k][1] / 100.0f,
-                               it->fade_pts[k][2] / 100.0f, it->fade_pts[k][3] / 100.0f);
-            int64_t f = k == 0 ? i : out->frames - 1 - i;
-            for (int ch = 0; ch < c; ch++) out->data[f * c + ch] *= g;
-        }
-    }
+    for (int k = 0; k < 2; k++)                                    /* fades: 0 in, 1 out */
+        if (it->has_fade[k]) fx_fade(out, k, ms_to_frames(out->rate, it->fade_ms[k]), it->fade_curve[k], it->fade_pts[k]);
     for (int k = 0; k < it->nslides; k++) {                        /* volume slidings: the end level holds after */
         comp_slide *sl = &it->slides[k];
         int64_t a = ms_to_frames(out->rate, sl->start), n = ms_to_frames(out->rate, sl->len);

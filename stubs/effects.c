@@ -100,6 +100,18 @@ float fx_curve(int curve, float t, float lx, float ly, float rx, float ry)
     }
 }
 
+/* a fade over the first (fade_out 0) or the last n frames of s, shaped by the curve; pts: its Bezier points in percent */
+void fx_fade(dj_sound *s, int fade_out, int64_t n, int curve, const int32_t pts[4])
+{
+    int c = s->channels;
+    if (n > s->frames) n = s->frames;
+    for (int64_t i = 0; i < n; i++) {
+        float g = fx_curve(curve, (float)i / (float)n, pts[0] / 100.0f, pts[1] / 100.0f, pts[2] / 100.0f, pts[3] / 100.0f);
+        int64_t f = fade_out ? s->frames - 1 - i : i;
+        for (int ch = 0; ch < c; ch++) s->data[f * c + ch] *= g;
+    }
+}
+
 /* ---------------- common frame of an effect ---------------- */
 
 #define FX_BEGIN(e, n, cmd) GET_EDITOR_OR_FAIL(e, n); if (!e->loaded) return dj_err(e, ERR_SOUND_NOT_LOADED); \
@@ -244,11 +256,15 @@ DJ_EXPORT int32_t djVolumeAutomationAddPoint(int16_t nPlayerIndex, float fPositi
 }
 /* a custom curve drawn in a curve designer (views.c, when there): its Bezier points, in percent */
 extern int16_t djVolumeCurveDesignerGetBezierPoints(int32_t dwUniqueId, int16_t *nLeftX, int16_t *nLeftY, int16_t *nRightX, int16_t *nRightY) __attribute__((weak));
+int fx_designer_points(int curve, int32_t id, int16_t pts[4])
+{
+    return curve == CURVE_CUSTOM && id && djVolumeCurveDesignerGetBezierPoints &&
+           djVolumeCurveDesignerGetBezierPoints(id, &pts[0], &pts[1], &pts[2], &pts[3]) == ERR_NOERROR;
+}
 static void designer_points(int curve, int32_t id, va_point *p)
 {
-    int16_t lx, ly, rx, ry;
-    if (curve == CURVE_CUSTOM && id && djVolumeCurveDesignerGetBezierPoints && djVolumeCurveDesignerGetBezierPoints(id, &lx, &ly, &rx, &ry) == ERR_NOERROR)
-        { p->lx = lx / 100.0f; p->ly = ly / 100.0f; p->rx = rx / 100.0f; p->ry = ry / 100.0f; }
+    int16_t q[4];
+    if (fx_designer_points(curve, id, q)) { p->lx = q[0] / 100.0f; p->ly = q[1] / 100.0f; p->rx = q[2] / 100.0f; p->ry = q[3] / 100.0f; }
 }
 
 DJ_EXPORT int32_t djVolumeAutomationAddPointEx(int16_t nPlayerIndex, const uint16_t *strVolumePointName, int16_t nPositionUnit, float fPosition, float fVolumeLevel, int16_t nScaleType, int16_t nCurveType, int32_t nCurveDesignerId)

@@ -82,14 +82,9 @@ int gen_noise(dj_sound *out, int rate, int ch, int type, float amp, int dur_ms)
 
 void gen_fade(dj_sound *s, int fin_ms, int fout_ms)
 {
-    int64_t fi = fin_ms > 0 ? ms_to_frames(s->rate, fin_ms) : 0, fo = fout_ms > 0 ? ms_to_frames(s->rate, fout_ms) : 0;
-    if (fi > s->frames) fi = s->frames;
-    if (fo > s->frames) fo = s->frames;
-    for (int64_t i = 0; i < fi; i++) for (int c = 0; c < s->channels; c++) s->data[i * s->channels + c] *= (float)i / (float)fi;
-    for (int64_t i = 0; i < fo; i++) {
-        int64_t k = s->frames - 1 - i;
-        for (int c = 0; c < s->channels; c++) s->data[k * s->channels + c] *= (float)i / (float)fo;
-    }
+    static const int32_t linear[4];
+    fx_fade(s, 0, fin_ms > 0 ? ms_to_frames(s->rate, fin_ms) : 0, 0, linear);
+    fx_fade(s, 1, fout_ms > 0 ? ms_to_frames(s->rate, fout_ms) : 0, 0, linear);
 }
 
 static int dtmf_freqs(char d, float *lo, float *hi)

@@ -7,6 +7,8 @@
 /* effects.c */
 int   fx_sox(const dj_sound *in, dj_sound *out, const char *const *effects); /* runs sox on a copy; out has in's rate */
 float fx_curve(int curve, float t, float lx, float ly, float rx, float ry); /* enumVolumeCurves shape, t and result 0..1 */
+void  fx_fade(dj_sound *s, int fade_out, int64_t n, int curve, const int32_t pts[4]); /* curved fade of the first/last n frames */
+int   fx_designer_points(int curve, int32_t id, int16_t pts[4]);   /* a curve designer's Bezier points (percent) for CURVE_CUSTOM */
 
 /* generator.c */
 float gen_wave(int type, double phase);                              /* enumSoundGenWaveTypes, phase in cycles */

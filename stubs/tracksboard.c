@@ -1,14 +1,17 @@
 /* Stand-in for the maker's NorbeLor64 engine, written from the callers.
  * tracksboard.c: the TracksBoard multitrack editor (job 18): items made from sound files, raw files and
- * speech (espeak-ng) on tracks, with offsets, load ranges, amplitude, volume points, fades, split, clone,
- * attach, select and names; the export and the compose mix the items for real. The view itself is plain:
- * nothing is drawn, its settings and geometry are kept and handed back. */
+ * speech (espeak-ng, as the generator speaks) on tracks, with offsets, load ranges, amplitude, volume points, fades
+ * (shaped by their curves), split, clone, attach, select and names; the export and the compose mix the items for real.
+ * The view itself is plain: nothing is drawn, its settings and geometry are kept and handed back, and its range,
+ * width and paint events fire when a call changes the range, the shown width or repaints it. */
 #include <stdlib.h>
 #include <string.h>
 #include <stdio.h>
 #include <math.h>
 #include <unistd.h>
-#include "engine.h"
+#include "sndfx.h"
+
+int views_new_handle(void);                                  /* views.c */
 
 /* helpers of internals.c */
 typedef struct i7_kv i7_kv;
@@ -19,8 +22,8 @@ void i7_kv_clear(i7_kv **h);
 enum { TB_ITEM_SOUNDFILE, TB_ITEM_SOUNDFILE_RAW, TB_ITEM_SPEECH, TB_ITEM_VERTICAL_LINE };
 #define TB_MAX_TRACKS 256
 
-typedef struct { int32_t pos; float amp; char *name; int curve; int16_t lx, ly, rx, ry; int designer; } tb_vpoint;
-typedef struct { int32_t ms; int curve; int32_t lx, ly, rx, ry; int designer; } tb_fade;
+typedef struct { int32_t pos; float amp; char *name; int curve; int16_t pts[4]; } tb_vpoint;         /* pts: Bezier points in percent */
+typedef struct { int32_t ms; int curve; int32_t pts[4]; } tb_fade;
 
 typedef struct {
     int32_t id; int type; int16_t track; char *name;
@@ -43,7 +46,7 @@ typedef struct {
     uint8_t track_mute[TB_MAX_TRACKS], track_lock[TB_MAX_TRACKS];
     tb_item **items; int nitems; int32_t next_id, selected;
     tb_vline *vl; int nvl; int vl_show, vl_mouse;
-    int32_t x, y, w, h, color_parent, range0, range1, playhead_avail, playhead_pos;
+    int32_t x, y, w, h, color_parent, range0, range1, playhead_avail, playhead_pos, handle;
     int16_t speakers, playhead_width, view_mode;
     i7_kv *kv;                                               /* settings kept for the view */
 } tb_board;
@@ -75,10 +78,18 @@ typedef void (*cb_tb_id_pos)(int32_t nUniqueId, int32_t nPosInMs);
 typedef void (*cb_tb_id_point)(int32_t nUniqueId, int16_t nVolumePoint);
 typedef void (*cb_tb_range)(int32_t nBeginPosInMs, int32_t nEndPosInMs);
 typedef void (*cb_tb_playhead)(int32_t bPlayHeadAvailable, int32_t nPosInMs);
+typedef void (*cb_tb_width)(int32_t nWidthInMs, int32_t nWidthInPixels);
+typedef void (*cb_tb_paint)(void *hWnd);
 static void tb_cb_moved(dj_editor *e, int32_t id, int32_t pos) { if (e->cb[CB_TB_ITEM_MOVED]) CB(e, CB_TB_ITEM_MOVED, cb_tb_id_pos)(id, pos); }
 static void tb_cb_selected(dj_editor *e, int32_t id) { if (e->cb[CB_TB_ITEM_SELECTED]) CB(e, CB_TB_ITEM_SELECTED, cb_tb_id_point)(id, -1); }
 static void tb_cb_volume(dj_editor *e, int32_t id, int point) { if (e->cb[CB_TB_ITEM_VOLUME]) CB(e, CB_TB_ITEM_VOLUME, cb_tb_id_point)(id, (int16_t)point); }
-static void tb_cb_range(dj_editor *e, tb_board *b) { if (e->cb[CB_TB_RANGE]) CB(e, CB_TB_RANGE, cb_tb_range)(b->range0, b->range1); }
+static void tb_cb_width(dj_editor *e, tb_board *b) { if (e->cb[CB_TB_WIDTH]) CB(e, CB_TB_WIDTH, cb_tb_width)(b->range1 - b->range0, b->w); }
+/* the range changed from one that was old_ms wide */
+static void tb_cb_range(dj_editor *e, tb_board *b, int32_t old_ms)
+{
+    if (e->cb[CB_TB_RANGE]) CB(e, CB_TB_RANGE, cb_tb_range)(b->range0, b->range1);
+    if (b->range1 - b->range0 != old_ms) tb_cb_width(e, b);
+}
 
 #define GET_BOARD(e, b, n) GET_EDITOR_OR_FAIL(e, n); tb_board *b = tb_of(e); if (!b->created) return dj_err(e, ERR_NOT_INITIALIZED)
 #define GET_ITEM(e, b, it, n, id) GET_BOARD(e, b, n); tb_item *it = tb_find(b, id); if (!it) return dj_err(e, ERR_NOT_FOUND)
@@ -124,33 +135,12 @@ static int tb_put_str(const char *s, uint16_t *buf, int32_t *len)
 
 /* ---------------- loading the sound of an item ---------------- */
 
-static int tb_speech(const tb_item *it, dj_sound *out)
-{
-    char *wav = dj_temp_path(".wav");
-    if (!wav) return ERR_CANNOT_CREATE_FILE;
-    char voice[32]; snprintf(voice, sizeof voice, "%s", "en");
-    const char *argv[10]; int n = 0;
-    argv[n++] = "espeak-ng"; argv[n++] = "-w"; argv[n++] = wav;
-    if (it->isfile) { argv[n++] = "-f"; argv[n++] = it->text; }
-    else { argv[n++] = "--"; argv[n++] = it->text ? it->text : ""; }
-    argv[n] = NULL;
-    int rc = prog_run(argv, NULL);
-    int r = rc == 0 ? snd_load_file(wav, out) : rc == -1 ? ERR_NOT_SUPPORTED : ERR_GENERIC;
-    unlink(wav); free(wav);
-    if (r == ERR_NOERROR && it->remove_final_sil) {
-        int64_t f = out->frames;
-        while (f > 0 && snd_is_silent(out, f - 1, 0.002f)) f--;
-        out->frames = f;
-    }
-    return r;
-}
-
 /* (re)loads the item's sound from its source, within its load range */
 static int tb_load(tb_item *it)
 {
     dj_sound s = {0};
     int r;
-    if (it->type == TB_ITEM_SPEECH) r = tb_speech(it, &s);
+    if (it->type == TB_ITEM_SPEECH) r = gen_speech(&s, 22050, 1, it->text, it->isfile, it->voice, 1.0f, it->remove_final_sil); /* espeak-ng's rate */
     else if (it->type == TB_ITEM_SOUNDFILE_RAW) r = snd_load_raw_file(it->path, it->rawmode, it->rawbig, it->rawrate, it->rawch, &s);
     else if (it->path) r = snd_load_file(it->path, &s);
     else return ERR_NOERROR;                                 /* pasted from the clipboard: the sound is all there is */
@@ -244,15 +234,12 @@ DJ_EXPORT int16_t djTrackBoardPasteFromClipboard(int16_t nPlayer, int32_t nOffse
 static float tb_env(const tb_item *it, int32_t ms)
 {
     if (it->nvp == 0) return 1.0f;
-    if (ms <= it->vp[0].pos) {
-        if (it->vp[0].pos <= 0) return it->vp[0].amp;
-        return 1.0f + (it->vp[0].amp - 1.0f) * (float)ms / (float)it->vp[0].pos;
-    }
-    for (int i = 1; i < it->nvp; i++)
-        if (ms <= it->vp[i].pos) {
-            const tb_vpoint *a = &it->vp[i - 1], *c = &it->vp[i];
-            float t = c->pos > a->pos ? (float)(ms - a->pos) / (float)(c->pos - a->pos) : 1.0f;
-            return a->amp + (c->amp - a->amp) * t;
+    for (int i = 0; i < it->nvp; i++)
+        if (ms <= it->vp[i].pos) {                           /* from the previous point (or full level) along this point's curve */
+            const tb_vpoint *c = &it->vp[i];
+            float a_amp = i ? it->vp[i - 1].amp : 1.0f; int32_t a_pos = i ? it->vp[i - 1].pos : 0;
+            float t = c->pos > a_pos ? (float)(ms - a_pos) / (float)(c->pos - a_pos) : 1.0f;
+            return a_amp + (c->amp - a_amp) * fx_curve(c->curve, t, c->pts[0] / 100.0f, c->pts[1] / 100.0f, c->pts[2] / 100.0f, c->pts[3] / 100.0f);
         }
     return it->vp[it->nvp - 1].amp;
 }
@@ -266,11 +253,9 @@ static int tb_render(const tb_item *it, int rate, int channels, dj_sound *out)
     for (int64_t f = 0; f < out->frames; f++) {
         int32_t ms = (int32_t)frames_to_ms(srate, f);
         float g = it->amp * tb_env(it, ms);
-        int64_t fin = ms_to_frames(srate, it->fade[0].ms), fout = ms_to_frames(srate, it->fade[1].ms);
-        if (fin > 0 && f < fin) g *= (float)f / (float)fin;
-        if (fout > 0 && f >= out->frames - fout) g *= (float)(out->frames - 1 - f) / (float)fout;
         for (int c = 0; c < out->channels; c++) out->data[f * out->channels + c] *= g;
     }
+    for (int k = 0; k < 2; k++) fx_fade(out, k, ms_to_frames(srate, it->fade[k].ms), it->fade[k].curve, it->fade[k].pts);
     if (rate > 0 || channels > 0) r = snd_convert(out, rate > 0 ? rate : out->rate, channels > 0 ? channels : out->channels);
     return r;
 }
@@ -363,7 +348,7 @@ DJ_EXPORT int16_t djTrackBoardCreateDotNet(int16_t nPlayer, void *hWndParent, in
     if (nInitialTracks <= 0 || nInitialTracks > TB_MAX_TRACKS || nInitialDurationMs < 0) return dj_err(e, ERR_VALUE_OUT_OF_RANGE);
     b->created = 1; b->tracks = nInitialTracks; b->duration_ms = nInitialDurationMs; b->selected = -1;
     b->x = dwX; b->y = dwY; b->w = dwWidth; b->h = dwHeight; b->color_parent = colorParentBackground;
-    b->range0 = 0; b->range1 = nInitialDurationMs; b->speakers = 2; b->playhead_width = 1; b->vl_show = 1;
+    b->range0 = 0; b->range1 = nInitialDurationMs; b->speakers = 2; b->playhead_width = 1; b->vl_show = 1; b->handle = views_new_handle();
     memset(b->track_mute, 0, sizeof b->track_mute); memset(b->track_lock, 0, sizeof b->track_lock);
     OK(e);
 }
@@ -778,7 +763,7 @@ DJ_EXPORT int16_t djTrackBoardItemVolumePointAdd(int16_t nPlayer, int32_t nUniqu
     it->vp = realloc(it->vp, sizeof *it->vp * (size_t)(it->nvp + 1));
     tb_vpoint *p = &it->vp[it->nvp++];
     memset(p, 0, sizeof *p);
-    p->pos = nPositionMs; p->amp = fAmplitude; p->name = utf16_to_utf8(strFriendlyName); p->curve = nCurveType; p->designer = nCurveEditorUniqueId;
+    p->pos = nPositionMs; p->amp = fAmplitude; p->name = utf16_to_utf8(strFriendlyName); p->curve = nCurveType; fx_designer_points(nCurveType, nCurveEditorUniqueId, p->pts);
     if (!p->name) p->name = dj_strdup("");
     qsort(it->vp, (size_t)it->nvp, sizeof *it->vp, tb_cmp_vp);
     OK(e);
@@ -819,17 +804,17 @@ DJ_EXPORT int16_t djTrackBoardItemVolumePointCurveGet(int16_t nPlayer, int32_t n
 {
     GET_VP(e, b, it, vp, nPlayer, nUniqueId, nIndex);
     if (nCurveType) *nCurveType = vp->curve;
-    if (nLeftX) *nLeftX = vp->lx;
-    if (nLeftY) *nLeftY = vp->ly;
-    if (nRightX) *nRightX = vp->rx;
-    if (nRightY) *nRightY = vp->ry;
+    if (nLeftX) *nLeftX = vp->pts[0];
+    if (nLeftY) *nLeftY = vp->pts[1];
+    if (nRightX) *nRightX = vp->pts[2];
+    if (nRightY) *nRightY = vp->pts[3];
     OK(e);
 }
 DJ_EXPORT int16_t djTrackBoardItemVolumePointCurveSet(int16_t nPlayer, int32_t nUniqueId, int32_t nIndex, int16_t nCurveType, int32_t nDesignerUniqueId, int32_t bAutoRefresh)
-{ GET_VP(e, b, it, vp, nPlayer, nUniqueId, nIndex); vp->curve = nCurveType; vp->designer = nDesignerUniqueId; OK(e); }
+{ GET_VP(e, b, it, vp, nPlayer, nUniqueId, nIndex); vp->curve = nCurveType; fx_designer_points(nCurveType, nDesignerUniqueId, vp->pts); OK(e); }
 DJ_EXPORT int16_t djTrackBoardItemVolumePointCurveSetEx(int16_t nPlayer, int32_t nUniqueId, int32_t nIndex, int16_t nCurveType,
     int16_t nLeftX, int16_t nLeftY, int16_t nRightX, int16_t nRightY, int32_t bAutoRefresh)
-{ GET_VP(e, b, it, vp, nPlayer, nUniqueId, nIndex); vp->curve = nCurveType; vp->lx = nLeftX; vp->ly = nLeftY; vp->rx = nRightX; vp->ry = nRightY; OK(e); }
+{ GET_VP(e, b, it, vp, nPlayer, nUniqueId, nIndex); vp->curve = nCurveType; vp->pts[0] = nLeftX; vp->pts[1] = nLeftY; vp->pts[2] = nRightX; vp->pts[3] = nRightY; OK(e); }
 
 /* bakes the volume points into the item's sound */
 DJ_EXPORT int16_t djTrackBoardItemVolumePointApply(int16_t nPlayer, int32_t nUniqueId)
@@ -850,8 +835,10 @@ static int16_t tb_fade_set(int16_t nPlayer, int32_t nUniqueId, int32_t bFadeIn, 
     GET_ITEM(e, b, it, nPlayer, nUniqueId);
     if (nFadeMs < 0 || nFadeMs > tb_item_ms(it)) return dj_err(e, ERR_VALUE_OUT_OF_RANGE);
     tb_fade *f = &it->fade[bFadeIn ? 0 : 1];
-    f->ms = nFadeMs; f->curve = curve; f->designer = designer;
-    if (pts) { f->lx = pts[0]; f->ly = pts[1]; f->rx = pts[2]; f->ry = pts[3]; }
+    f->ms = nFadeMs; f->curve = curve;
+    int16_t q[4];
+    if (pts) memcpy(f->pts, pts, sizeof f->pts);
+    else if (fx_designer_points(curve, designer, q)) for (int i = 0; i < 4; i++) f->pts[i] = q[i];
     OK(e);
 }
 DJ_EXPORT int16_t djTrackBoardItemVolumeFadingSet(int16_t nPlayer, int32_t nUniqueId, int32_t bFadeIn, int32_t nFadeMs, int16_t nCurveType, int32_t nDesignerUniqueId, int32_t bAutoRefresh)
@@ -866,10 +853,10 @@ DJ_EXPORT int16_t djTrackBoardItemVolumeFadingGet(int16_t nPlayer, int32_t nUniq
     tb_fade *f = &it->fade[bFadeIn ? 0 : 1];
     if (nFadeLengthMs) *nFadeLengthMs = f->ms;
     if (nCurveType) *nCurveType = f->curve;
-    if (nLeftX) *nLeftX = f->lx;
-    if (nLeftY) *nLeftY = f->ly;
-    if (nRightX) *nRightX = f->rx;
-    if (nRightY) *nRightY = f->ry;
+    if (nLeftX) *nLeftX = f->pts[0];
+    if (nLeftY) *nLeftY = f->pts[1];
+    if (nRightX) *nRightX = f->pts[2];
+    if (nRightY) *nRightY = f->pts[3];
     OK(e);
 }
 DJ_EXPORT int16_t djTrackBoardItemVolumeFadingRemove(int16_t nPlayer, int32_t nUniqueId, int32_t bFadeIn, int32_t bAutoRefresh)
@@ -985,35 +972,37 @@ DJ_EXPORT int16_t djTrackBoardSetDisplayRange(int16_t nPlayer, int32_t nStartPos
 {
     GET_BOARD(e, b, nPlayer);
     if (nStartPosInMs < 0 || nEndPosInMs <= nStartPosInMs) return dj_err(e, ERR_INVALID_RANGE);
+    int32_t w = b->range1 - b->range0;
     b->range0 = nStartPosInMs; b->range1 = nEndPosInMs;
-    tb_cb_range(e, b);
+    tb_cb_range(e, b, w);
     OK(e);
 }
 DJ_EXPORT int16_t djTrackBoardGetDisplayRange(int16_t nPlayer, int32_t *nStartPosInMs, int32_t *nEndPosInMs)
 { GET_BOARD(e, b, nPlayer); if (nStartPosInMs) *nStartPosInMs = b->range0; if (nEndPosInMs) *nEndPosInMs = b->range1; OK(e); }
 DJ_EXPORT int16_t djTrackBoardGetDisplayWidth(int16_t nPlayer, int32_t *nWidthInMs, int32_t *nWidthInPixels)
 { GET_BOARD(e, b, nPlayer); if (nWidthInMs) *nWidthInMs = b->range1 - b->range0; if (nWidthInPixels) *nWidthInPixels = b->w; OK(e); }
-DJ_EXPORT int16_t djTrackBoardZoomToFullSound(int16_t nPlayer) { GET_BOARD(e, b, nPlayer); b->range0 = 0; b->range1 = tb_duration(b); tb_cb_range(e, b); OK(e); }
+DJ_EXPORT int16_t djTrackBoardZoomToFullSound(int16_t nPlayer)
+{ GET_BOARD(e, b, nPlayer); int32_t w = b->range1 - b->range0; b->range0 = 0; b->range1 = tb_duration(b); tb_cb_range(e, b, w); OK(e); }
 DJ_EXPORT int16_t djTrackBoardZoom(int16_t nPlayer, int32_t bHorizontal, int16_t nZoomDirection)
 {
     GET_BOARD(e, b, nPlayer);
     if (!bHorizontal) OK(e);
-    int32_t mid = (b->range0 + b->range1) / 2, half = (b->range1 - b->range0) / 2;
-    half = nZoomDirection > 0 ? half / 2 : half * 2;                     /* > 0 in, otherwise out */
+    int32_t mid = (b->range0 + b->range1) / 2, half = (b->range1 - b->range0) / 2, w = b->range1 - b->range0;
+    half = nZoomDirection == 0 ? half / 2 : half * 2;                    /* enumZoomDirections: 0 in, 1 out */
     if (half < 1) half = 1;
     b->range0 = mid - half < 0 ? 0 : mid - half; b->range1 = b->range0 + 2 * half;
-    tb_cb_range(e, b);
+    tb_cb_range(e, b, w);
     OK(e);
 }
 DJ_EXPORT int16_t djTrackBoardScroll(int16_t nPlayer, int32_t bHorizontal, int32_t nAmount)
 {
     GET_BOARD(e, b, nPlayer);
-    if (bHorizontal) { int32_t w = b->range1 - b->range0; b->range0 += nAmount; if (b->range0 < 0) b->range0 = 0; b->range1 = b->range0 + w; tb_cb_range(e, b); }
+    if (bHorizontal) { int32_t w = b->range1 - b->range0; b->range0 += nAmount; if (b->range0 < 0) b->range0 = 0; b->range1 = b->range0 + w; tb_cb_range(e, b, w); }
     OK(e);
 }
 
 DJ_EXPORT int16_t djTrackBoardMove(int16_t nPlayer, int32_t dwX, int32_t dwY, int32_t dwWidth, int32_t dwHeight)
-{ GET_BOARD(e, b, nPlayer); b->x = dwX; b->y = dwY; b->w = dwWidth; b->h = dwHeight; OK(e); }
+{ GET_BOARD(e, b, nPlayer); int32_t w = b->w; b->x = dwX; b->y = dwY; b->w = dwWidth; b->h = dwHeight; if (w != dwWidth) tb_cb_width(e, b); OK(e); }
 DJ_EXPORT int16_t djTrackBoardGetRectangle(int16_t nPlayer, int16_t nIdRectangle, int32_t nFirstId, int32_t nSecondId, int32_t *nLeft, int32_t *nTop, int32_t *nWidth, int32_t *nHeight)
 {
     GET_BOARD(e, b, nPlayer);
@@ -1034,7 +1023,8 @@ DJ_EXPORT int16_t djTrackBoardMouseActionRectangleGet(int16_t nPlayer, int32_t x
 }
 
 DJ_EXPORT int16_t djTrackBoardShow(int16_t nPlayer, int32_t bShow) { GET_BOARD(e, b, nPlayer); OK(e); }
-DJ_EXPORT int16_t djTrackBoardRefresh(int16_t nPlayer) { GET_BOARD(e, b, nPlayer); OK(e); }
+DJ_EXPORT int16_t djTrackBoardRefresh(int16_t nPlayer)
+{ GET_BOARD(e, b, nPlayer); if (e->cb[CB_TB_PAINT_DONE]) CB(e, CB_TB_PAINT_DONE, cb_tb_paint)((void *)(intptr_t)b->handle); OK(e); }
 DJ_EXPORT int16_t djTrackBoardSetCursors(int16_t nPlayer, int16_t nCursorMode, void *hCursorResize, void *hCursorPan) { GET_BOARD(e, b, nPlayer); OK(e); }
 DJ_EXPORT int16_t djTrackBoardSetBackPictureFromHandle(int16_t nPlayer, void *hBitmap, int16_t nMode) { GET_BOARD(e, b, nPlayer); OK(e); }
 DJ_EXPORT int16_t djTrackBoardSetBackPictureFromFile(int16_t nPlayer, const uint16_t *szPathname, int16_t nMode)
@@ -1117,7 +1107,8 @@ DJ_EXPORT int16_t djTrackBoardLoadSettingsFromBuffer(int16_t nPlayer, const uint
     return dj_err(e, r);
 }
 
-/* sessions: the items of the board as text, one item a line; sound files are referenced by path */
+/* sessions: the items of the board as text, one item a line with its fades (curve and points), its name and source lines,
+ * then a line for each volume point ending with its name; sound files are referenced by path */
 DJ_EXPORT int16_t djTrackBoardSessionSave(int16_t nPlayer, const uint16_t *szPathname)
 {
     GET_BOARD(e, b, nPlayer);
@@ -1128,9 +1119,14 @@ DJ_EXPORT int16_t djTrackBoardSessionSave(int16_t nPlayer, const uint16_t *szPat
     for (int i = 0; i < b->nitems; i++) {
         tb_item *it = b->items[i];
         if (it->type != TB_ITEM_SPEECH && !it->path) continue;            /* clipboard items have no source */
-        fprintf(f, "%d %d %d %d %d %d %d %d %d %d %d %g %d %d %d\n%s\n%s\n", it->type, it->track, it->offset, it->start_ms, it->end_ms,
-                it->rawmode, it->rawbig, it->rawrate, it->rawch, it->isfile, it->voice, (double)it->amp, it->fade[0].ms, it->fade[1].ms, it->muted,
-                it->name, it->type == TB_ITEM_SPEECH ? it->text : it->path);
+        fprintf(f, "%d %d %d %d %d %d %d %d %d %d %d %g %d %d %d", it->type, it->track, it->offset, it->start_ms, it->end_ms,
+                it->rawmode, it->rawbig, it->rawrate, it->rawch, it->isfile, it->voice, (double)it->amp, it->fade[0].ms, it->fade[1].ms, it->muted);
+        for (int k = 0; k < 2; k++) { tb_fade *d = &it->fade[k]; fprintf(f, " %d %d %d %d %d", d->curve, d->pts[0], d->pts[1], d->pts[2], d->pts[3]); }
+        fprintf(f, " %d\n%s\n%s\n", it->nvp, it->name, it->type == TB_ITEM_SPEECH ? it->text : it->path);
+        for (int k = 0; k < it->nvp; k++) {
+            tb_vpoint *v = &it->vp[k];
+            fprintf(f, "%d %.9g %d %d %d %d %d %s\n", v->pos, (double)v->amp, v->curve, v->pts[0], v->pts[1], v->pts[2], v->pts[3], v->name);
+        }
     }
     fclose(f);
     OK(e);
@@ -1148,16 +1144,26 @@ DJ_EXPORT int16_t djTrackBoardSessionLoad(int16_t nPlayer, const uint16_t *szPat
     int r = ERR_NOERROR;
     for (;;) {
         tb_item t = {0}; double amp; int track;
-        int n = fscanf(f, "%d %d %d %d %d %d %d %d %d %d %d %lf %d %d %d\n", &t.type, &track, &t.offset, &t.start_ms, &t.end_ms,
+        int n = fscanf(f, "%d %d %d %d %d %d %d %d %d %d %d %lf %d %d %d", &t.type, &track, &t.offset, &t.start_ms, &t.end_ms,
                        &t.rawmode, &t.rawbig, &t.rawrate, &t.rawch, &t.isfile, &t.voice, &amp, &t.fade[0].ms, &t.fade[1].ms, &t.muted);
-        if (n != 15) break;
+        for (int k = 0; k < 2; k++) { tb_fade *d = &t.fade[k]; n += fscanf(f, "%d %d %d %d %d", &d->curve, &d->pts[0], &d->pts[1], &d->pts[2], &d->pts[3]); }
+        n += fscanf(f, "%d\n", &t.nvp);
+        if (n != 26) break;
         char name[4096], src[4096];
-        if (!fgets(name, sizeof name, f) || !fgets(src, sizeof src, f)) { r = ERR_INVALID_FILE; break; }
+        if (t.nvp < 0 || !fgets(name, sizeof name, f) || !fgets(src, sizeof src, f)) { r = ERR_INVALID_FILE; break; }
         name[strcspn(name, "\n")] = 0; src[strcspn(src, "\n")] = 0;
         tb_item *it = calloc(1, sizeof *it);
         *it = t; it->id = ++b->next_id; it->track = (int16_t)track; it->amp = (float)amp; it->selvp = -1;
         it->name = dj_strdup(name);
         if (it->type == TB_ITEM_SPEECH) it->text = dj_strdup(src); else it->path = dj_strdup(src);
+        it->vp = calloc((size_t)t.nvp + 1, sizeof *it->vp);
+        for (int k = 0; k < t.nvp && r == ERR_NOERROR; k++) {
+            tb_vpoint *v = &it->vp[k];
+            if (fscanf(f, "%d %f %d %hd %hd %hd %hd", &v->pos, &v->amp, &v->curve, &v->pts[0], &v->pts[1], &v->pts[2], &v->pts[3]) != 7 ||
+                fgetc(f) != ' ' || !fgets(name, sizeof name, f)) { it->nvp = k; r = ERR_INVALID_FILE; break; }
+            name[strcspn(name, "\n")] = 0; v->name = dj_strdup(name);
+        }
+        if (r) { tb_item_free(it); break; }
         if ((r = tb_add(e, b, it, NULL))) break;
     }
     fclose(f);
