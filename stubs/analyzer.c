@@ -3,8 +3,9 @@
  * (the struct bytes as given), display range, selection and zoom (computed from the sound's length and the
  * view's width), graphic items (vertical/horizontal lines, wave ranges, buddies) and vertical lines; it
  * analyses the samples into peaks (one min/max pair per channel every 10 ms), saves/loads peaks, items and
- * settings, writes waveform bitmaps (BMP; other formats through ffmpeg) and fires CB_WA_RANGE,
- * CB_WA_SELECTION, CB_WA_WIDTH and CB_WA_PAINT_DONE where a call changes what they report. */
+ * settings, writes waveform bitmaps (BMP; other formats through ffmpeg) and spectral ones (sox's spectrogram, then ffmpeg),
+ * and fires CB_WA_RANGE, CB_WA_SELECTION, CB_WA_WIDTH and CB_WA_PAINT_DONE where a call changes what they report, the
+ * spectral view's start/stop around its analysis, and the line/range/horizontal line events as the playback crosses them. */
 #include <stdio.h>
 #include <stdlib.h>
 #include <string.h>
@@ -25,9 +26,16 @@
 #define SZ_BUDDY_TEXT 20
 #define SZ_BUDDY_PICTURE 24
 #define HLINE_VERTPOS_OFFSET 16     /* WANALYZER_HORIZONTAL_LINE_DLL.nVertPosInPerc (Int16) */
+/* the properties that also have their own setter are kept once, in their settings struct (offsets of the fields) */
+#define GEN_VZOOM 12                /* WANALYZER_GENERAL_SETTINGS_DLL.fVerticalZoomFactor (Single, 1 = 100 %) */
+#define GEN_POS_LINE_W 16           /* .nPositionLineWidth (Int16) */
+#define GEN_PLAY_LINE_W 30          /* .nPlaybackLineWidth (Int16) */
+#define S2_VZOOM 76                 /* WAVEFORM_ANALYZER_SETTINGS_DLL_2.fVerticalZoomFactor: the general one */
+#define SB_IN_PLAYBACK 36           /* WANALYZER_SCROLLBARS_SETTINGS_DLL.bEnabledDuringPlayback (Int16) */
 
 enum { GI_VERTICAL_LINE, GI_HORIZONTAL_LINE, GI_WAVE_RANGE, GI_TYPES };
 enum { WAVEFORM_TYPE_LEFT, WAVEFORM_TYPE_RIGHT, WAVEFORM_TYPE_MIXED };
+enum { WANALYZER_VIEW_MODE_WAVEFORM, WANALYZER_VIEW_MODE_SPECTRAL, WANALYZER_VIEW_MODE_WAVEFORM_ABS };
 enum { RECT_TOTAL, RECT_WAVEFORM, RECT_WAVEFORM_LEFT_CH, RECT_WAVEFORM_RIGHT_CH, RECT_SB_TOP, RECT_SB_BOTTOM, RECT_RULER_LEFT,
        RECT_RULER_RIGHT, RECT_RULER_TOP, RECT_RULER_BOTTOM, RECT_SELECTION, RECT_PLAYBACK_LINE, RECT_CUSTOM_LINE,
        RECT_HORZ_LINE_LEFT, RECT_HORZ_LINE_RIGHT, RECT_WAVE_RANGE, RECT_WAVEFORM_CH_0, RECT_WAVEFORM_CH_7 = RECT_WAVEFORM_CH_0 + 7 };
@@ -54,14 +62,13 @@ typedef struct { int16_t id; int32_t pos, color; int16_t mode, width; int shown;
 
 typedef struct {
     int created; int handle; void *parent; int x, y, w, h, shown, color_parent;
-    uint8_t settings[SZ_WA_SETTINGS], settings2[SZ_WA_SETTINGS2], general[SZ_WA_GENERAL], rulers[SZ_WA_RULERS],
+    uint8_t settings2[SZ_WA_SETTINGS2], general[SZ_WA_GENERAL], rulers[SZ_WA_RULERS],   /* settings: the start of settings2 */
             scrollbars[SZ_WA_SCROLLBARS], wave[SZ_WA_WAVE], logfont[SZ_LOGFONT];
     int32_t rulers_font;
     int disp_full; int32_t disp_begin, disp_end;
     int sel_avail; int32_t sel_begin, sel_end;
-    int sel_enabled, vline_mouse, gi_mouse_mask, autozoom, view_mode, cursor_mode, sb_in_playback;
+    int sel_enabled, vline_mouse, gi_mouse_mask, autozoom, view_mode, cursor_mode;
     void *cursor_resize, *cursor_pan;
-    int16_t vzoom, pos_line_w, play_line_w;
     int time_hours, time_digits, time_remove_zeroes; char *time_hsep, *time_msep;
     char *back_picture; int32_t back_bitmap; int back_mode;
     int gi_mask;
@@ -103,7 +110,11 @@ static void analyzer_free(void *v)
 static dj_analyzer *wa_get(dj_editor *e)
 {
     dj_analyzer *a = editor_part(e, PART_ANALYZER, sizeof(dj_analyzer), analyzer_free);
-    if (a && !a->next_uid) { a->next_uid = 1; a->disp_full = 1; a->vzoom = 100; a->sel_enabled = 1; a->pos_line_w = 1; a->play_line_w = 1; }
+    if (a && !a->next_uid) {
+        a->next_uid = 1; a->disp_full = 1; a->sel_enabled = 1;
+        float one = 1.0f; int16_t w = 1;
+        memcpy(a->general + GEN_VZOOM, &one, 4); memcpy(a->general + GEN_POS_LINE_W, &w, 2); memcpy(a->general + GEN_PLAY_LINE_W, &w, 2);
+    }
     return a;
 }
 
@@ -629,14 +640,14 @@ DJ_EXPORT int16_t djWaveformAnalyzerSetSelection(int16_t nPlayerIndex, int32_t b
 KEEP_FN(djWaveformAnalyzerEnableSelection, sel_enabled, int32_t)
 KEEP_FN(djWaveformAnalyzerEnableVertLineMouseMove, vline_mouse, int32_t)
 KEEP_FN(djWaveformAnalyzerAutoZoomEnable, autozoom, int32_t)
-KEEP_FN(djEnableScrollbarsDuringPlayback, sb_in_playback, int32_t)
 KEEP_FN(djWaveformAnalyzerGraphicItemsMaskSet, gi_mask, int32_t)
 
 DJ_EXPORT int16_t djWaveformAnalyzerSetVerticalZoomFactor(int16_t nPlayerIndex, int16_t nZoomPercentage)
 {
     GET_WA_OR_FAIL(e, a, nPlayerIndex);
     if (nZoomPercentage <= 0) return dj_err(e, ERR_VALUE_OUT_OF_RANGE);
-    a->vzoom = nZoomPercentage;
+    float f = nZoomPercentage / 100.0f;
+    memcpy(a->general + GEN_VZOOM, &f, 4);
     return dj_err(e, ERR_NOERROR);
 }
 
@@ -644,7 +655,7 @@ DJ_EXPORT int16_t djWaveformAnalyzerSetPositionLineWidth(int16_t nPlayer, int16_
 {
     GET_WA_OR_FAIL(e, a, nPlayer);
     if (nWidthInPixels <= 0) return dj_err(e, ERR_VALUE_OUT_OF_RANGE);
-    a->pos_line_w = nWidthInPixels;
+    memcpy(a->general + GEN_POS_LINE_W, &nWidthInPixels, 2);
     return dj_err(e, ERR_NOERROR);
 }
 
@@ -652,7 +663,15 @@ DJ_EXPORT int16_t djWaveformAnalyzerSetPlaybackLineWidth(int16_t nPlayer, int16_
 {
     GET_WA_OR_FAIL(e, a, nPlayer);
     if (nWidthInPixels <= 0) return dj_err(e, ERR_VALUE_OUT_OF_RANGE);
-    a->play_line_w = nWidthInPixels;
+    memcpy(a->general + GEN_PLAY_LINE_W, &nWidthInPixels, 2);
+    return dj_err(e, ERR_NOERROR);
+}
+
+DJ_EXPORT int16_t djEnableScrollbarsDuringPlayback(int16_t nPlayer, int32_t bEnable)
+{
+    GET_WA_OR_FAIL(e, a, nPlayer);
+    int16_t v = bEnable != 0;
+    memcpy(a->scrollbars + SB_IN_PLAYBACK, &v, 2);
     return dj_err(e, ERR_NOERROR);
 }
 
@@ -670,11 +689,26 @@ DJ_EXPORT int16_t djWaveformAnalyzerSetCursors(int16_t nPlayerIndex, int16_t nCu
     return dj_err(e, ERR_NOERROR);
 }
 
+static int snapshot_range(dj_editor *e, int32_t start, int32_t end, int w, int h, int64_t *f0, int64_t *f1);
+static int save_spectral(dj_editor *e, int64_t f0, int64_t f1, int w, int h, int channel, const char *path, int format);
+
+/* the spectral view: the spectrum of the displayed range analysed at the view's size, between the start and done events */
 DJ_EXPORT int16_t djWaveformAnalyzerViewModeSet(int16_t nPlayer, int16_t nMode)
 {
     GET_WA_OR_FAIL(e, a, nPlayer);
     if (nMode < 0 || nMode > 2) return dj_err(e, ERR_VALUE_OUT_OF_RANGE);
     a->view_mode = nMode;
+    if (nMode != WANALYZER_VIEW_MODE_SPECTRAL) return dj_err(e, ERR_NOERROR);
+    if (e->cb[CB_WA_SPECTRAL_START]) ((void (*)(void))e->cb[CB_WA_SPECTRAL_START])();
+    char *tmp = dj_temp_path(".png");
+    int32_t b, en; int64_t f0, f1;
+    LOCK(e);
+    disp_range(e, a, &b, &en);
+    int rc = snapshot_range(e, b, en, wave_width_px(a), a->h, &f0, &f1);
+    if (!rc) rc = save_spectral(e, f0, f1, wave_width_px(a), a->h, -2, tmp, GRAPHIC_FORMAT_PNG);
+    UNLOCK(e);
+    remove(tmp); free(tmp);
+    if (e->cb[CB_WA_SPECTRAL_STOP]) ((void (*)(int32_t))e->cb[CB_WA_SPECTRAL_STOP])(rc);
     return dj_err(e, ERR_NOERROR);
 }
 
@@ -721,8 +755,23 @@ DJ_EXPORT int16_t djWaveformAnalyzerSetBackPictureFromHandle(int16_t nPlayerInde
     { GET_WA_OR_FAIL(e, a, nPlayer); memcpy(a->field, config, sizeof a->field); return dj_err(e, ERR_NOERROR); } \
     DJ_EXPORT int16_t getname(int16_t nPlayer, void *config) \
     { GET_WA_OR_FAIL(e, a, nPlayer); memcpy(config, a->field, sizeof a->field); return dj_err(e, ERR_NOERROR); }
-SETTINGS_FN(djWaveformAnalyzerSetSettings, djWaveformAnalyzerGetSettings, settings)
-SETTINGS_FN(djWaveformAnalyzerSetSettings2, djWaveformAnalyzerGetSettings2, settings2)
+/* WAVEFORM_ANALYZER_SETTINGS_DLL is the start of WAVEFORM_ANALYZER_SETTINGS_DLL_2, whose vertical zoom is the general one */
+DJ_EXPORT int16_t djWaveformAnalyzerSetSettings(int16_t nPlayer, const void *config)
+{ GET_WA_OR_FAIL(e, a, nPlayer); memcpy(a->settings2, config, SZ_WA_SETTINGS); return dj_err(e, ERR_NOERROR); }
+DJ_EXPORT int16_t djWaveformAnalyzerGetSettings(int16_t nPlayer, void *config)
+{ GET_WA_OR_FAIL(e, a, nPlayer); memcpy(config, a->settings2, SZ_WA_SETTINGS); return dj_err(e, ERR_NOERROR); }
+DJ_EXPORT int16_t djWaveformAnalyzerSetSettings2(int16_t nPlayer, const void *config)
+{
+    GET_WA_OR_FAIL(e, a, nPlayer);
+    memcpy(a->settings2, config, sizeof a->settings2); memcpy(a->general + GEN_VZOOM, a->settings2 + S2_VZOOM, 4);
+    return dj_err(e, ERR_NOERROR);
+}
+DJ_EXPORT int16_t djWaveformAnalyzerGetSettings2(int16_t nPlayer, void *config)
+{
+    GET_WA_OR_FAIL(e, a, nPlayer);
+    memcpy(a->settings2 + S2_VZOOM, a->general + GEN_VZOOM, 4); memcpy(config, a->settings2, sizeof a->settings2);
+    return dj_err(e, ERR_NOERROR);
+}
 SETTINGS_FN(djWaveformAnalyzerSetGeneralSettings, djWaveformAnalyzerGetGeneralSettings, general)
 SETTINGS_FN(djWaveformAnalyzerSetScrollbarsSettings, djWaveformAnalyzerGetScrollbarsSettings, scrollbars)
 SETTINGS_FN(djWaveformAnalyzerSetWaveSettings, djWaveformAnalyzerGetWaveSettings, wave)
@@ -751,11 +800,11 @@ static const char SETTINGS_MAGIC[8] = "DJWAST1";
 static void settings_write(dj_analyzer *a, wbuf *w)
 {
     wb_put(w, SETTINGS_MAGIC, 8);
-    wb_put(w, a->settings, sizeof a->settings); wb_put(w, a->settings2, sizeof a->settings2);
+    wb_put(w, a->settings2, sizeof a->settings2);
     wb_put(w, a->general, sizeof a->general); wb_put(w, a->rulers, sizeof a->rulers);
     wb_put(w, a->scrollbars, sizeof a->scrollbars); wb_put(w, a->wave, sizeof a->wave);
     wb_put(w, a->logfont, sizeof a->logfont);
-    wb_i32(w, a->vzoom); wb_i32(w, a->view_mode);
+    wb_i32(w, a->view_mode);
 }
 
 static int settings_parse(dj_analyzer *a, const uint8_t *d, size_t len)
@@ -763,17 +812,17 @@ static int settings_parse(dj_analyzer *a, const uint8_t *d, size_t len)
     rbuf r = { d, len, 0, 0 };
     if (!d || !check_magic(&r, SETTINGS_MAGIC)) return ERR_INVALID_FILE;
     dj_analyzer t;
-    rb_get(&r, t.settings, sizeof t.settings); rb_get(&r, t.settings2, sizeof t.settings2);
+    rb_get(&r, t.settings2, sizeof t.settings2);
     rb_get(&r, t.general, sizeof t.general); rb_get(&r, t.rulers, sizeof t.rulers);
     rb_get(&r, t.scrollbars, sizeof t.scrollbars); rb_get(&r, t.wave, sizeof t.wave);
     rb_get(&r, t.logfont, sizeof t.logfont);
-    int32_t vz = rb_i32(&r), vm = rb_i32(&r);
+    int32_t vm = rb_i32(&r);
     if (r.bad || r.off != len) return ERR_INVALID_FILE;
-    memcpy(a->settings, t.settings, sizeof t.settings); memcpy(a->settings2, t.settings2, sizeof t.settings2);
+    memcpy(a->settings2, t.settings2, sizeof t.settings2);
     memcpy(a->general, t.general, sizeof t.general); memcpy(a->rulers, t.rulers, sizeof t.rulers);
     memcpy(a->scrollbars, t.scrollbars, sizeof t.scrollbars); memcpy(a->wave, t.wave, sizeof t.wave);
     memcpy(a->logfont, t.logfont, sizeof t.logfont);
-    a->vzoom = (int16_t)vz; a->view_mode = vm;
+    a->view_mode = vm;
     return ERR_NOERROR;
 }
 
@@ -945,6 +994,29 @@ DJ_EXPORT int16_t djWaveformAnalyzerVerticalLinesLoad(int16_t nPlayer, const uin
 }
 
 /* ---------------- graphic items (engine's unique ids) ---------------- */
+
+/* the playback (playback.c's thread) went from one position to another: the lines it crossed are reached, the ranges and
+ * horizontal lines whose start it crossed are reached and those whose end it crossed are left */
+void wa_playback_moved(dj_editor *e, double from, double to)
+{
+    typedef void (*cb_line)(int16_t, int32_t);
+    typedef void (*cb_range)(int16_t, int32_t, int32_t);
+    dj_analyzer *a = e->part[PART_ANALYZER];
+    if (!a) return;
+    double lo = from < to ? from : to, hi = from < to ? to : from;
+    #define CROSSED(x) ((x) > lo && (x) <= hi)
+    for (int i = 0; i < a->nvlines; i++)
+        if (CROSSED(a->vlines[i].pos) && e->cb[CB_WA_LINE_REACHED]) ((cb_line)e->cb[CB_WA_LINE_REACHED])(a->vlines[i].id, a->vlines[i].pos);
+    for (int i = 0; i < a->nitems; i++) {
+        wa_item *it = &a->items[i];
+        if (it->type == GI_VERTICAL_LINE) { if (CROSSED(it->begin) && e->cb[CB_WA_LINE_REACHED]) ((cb_line)e->cb[CB_WA_LINE_REACHED])(it->uid, it->begin); continue; }
+        int range = it->type == GI_WAVE_RANGE;
+        void *reached = e->cb[range ? CB_WA_WAVERANGE_REACHED : CB_WA_HORZLINE_REACHED], *left = e->cb[range ? CB_WA_WAVERANGE_LEAVED : CB_WA_HORZLINE_LEAVED];
+        if (CROSSED(from <= to ? it->begin : it->end) && reached) ((cb_range)reached)(it->uid, it->begin, it->end);
+        if (CROSSED(from <= to ? it->end : it->begin) && left) ((cb_range)left)(it->uid, it->begin, it->end);
+    }
+    #undef CROSSED
+}
 
 static wa_item *item_find(dj_analyzer *a, int16_t uid)
 {
@@ -1391,7 +1463,8 @@ static int view_rect(dj_editor *e, dj_analyzer *a, int id, int sec, int32_t *l, 
     case RECT_PLAYBACK_LINE: {
         int32_t pos = (int32_t)djGetCurrentPos(e->index);
         if (pos < 0) return pos;
-        rect_set(l, t, w, h, ms_to_x(e, a, pos), wy, a->play_line_w, wh); break;
+        int16_t pw; memcpy(&pw, a->general + GEN_PLAY_LINE_W, 2);
+        rect_set(l, t, w, h, ms_to_x(e, a, pos), wy, pw, wh); break;
     }
     case RECT_CUSTOM_LINE: case RECT_HORZ_LINE_LEFT: case RECT_HORZ_LINE_RIGHT: case RECT_WAVE_RANGE: {
         wa_item *it = item_find(a, (int16_t)sec);
@@ -1447,14 +1520,17 @@ DJ_EXPORT int16_t djWaveformAnalyzerMouseActionRectangleGet(int16_t nPlayer, int
 
 static int g_last_bitmap;   /* no bitmap handles on this platform */
 
-/* draws the waveform of [start,end] (ms) of the channel (-1 mixed, -2 all) into a w*h BGR image */
-static uint8_t *draw_wave(dj_editor *e, int32_t start, int32_t end, int w, int h, int channel, int *rc)
+/* the frames of [start,end] (ms) of the sound, for a w*h snapshot */
+static int snapshot_range(dj_editor *e, int32_t start, int32_t end, int w, int h, int64_t *f0, int64_t *f1)
+{
+    int rc = has_sound(e) ? snd_range(&e->snd, start, end, f0, f1) : ERR_SOUND_NOT_LOADED;
+    return rc ? rc : w <= 0 || h <= 0 || w > 16384 || h > 16384 ? ERR_VALUE_OUT_OF_RANGE : ERR_NOERROR;
+}
+
+/* draws the waveform of frames [f0,f1) of the channel (-1 mixed, -2 all) into a w*h BGR image */
+static uint8_t *draw_wave(dj_editor *e, int64_t f0, int64_t f1, int w, int h, int channel, int *rc)
 {
     const dj_sound *s = &e->snd;
-    int64_t f0, f1;
-    *rc = has_sound(e) ? snd_range(s, start, end, &f0, &f1) : ERR_SOUND_NOT_LOADED;
-    if (*rc != ERR_NOERROR) return NULL;
-    if (w <= 0 || h <= 0 || w > 16384 || h > 16384) { *rc = ERR_VALUE_OUT_OF_RANGE; return NULL; }
     uint8_t *img = calloc((size_t)w * h, 3);
     if (!img) { *rc = ERR_NOT_ENOUGH_MEMORY; return NULL; }
     int strips = channel == -2 ? s->channels : 1;
@@ -1494,41 +1570,73 @@ static int write_bmp(const char *path, const uint8_t *img, int w, int h)
     return fclose(f) == 0 ? ERR_NOERROR : ERR_CANNOT_CREATE_FILE;
 }
 
-/* BMP written directly; other formats converted by ffmpeg */
-static int save_image(const uint8_t *img, int w, int h, const uint16_t *path16, int format)
+/* an image file converted by ffmpeg into the format at w*h */
+static int image_convert(const char *src, const char *path, int format, int w, int h)
 {
-    char *path = utf16_to_utf8(path16);
-    if (!path || !*path) { free(path); return ERR_CANNOT_CREATE_FILE; }
-    int rc;
-    if (format == GRAPHIC_FORMAT_BMP || format == GRAPHIC_FORMAT_ORIGINAL) rc = write_bmp(path, img, w, h);
-    else if (format < GRAPHIC_FORMAT_JPEG || format > GRAPHIC_FORMAT_TIFF) rc = ERR_VALUE_OUT_OF_RANGE;
-    else {
-        static const char *fmts[] = { "mjpeg", "png", "gif", "tiff" };
-        char *tmp = dj_temp_path(".bmp");
-        rc = write_bmp(tmp, img, w, h);
-        if (rc == ERR_NOERROR) {
-            const char *extra[] = { "-f", "image2", "-c:v", fmts[format - GRAPHIC_FORMAT_JPEG], "-frames:v", "1", NULL };
-            int r = run_ffmpeg(tmp, path, extra);
-            rc = r == 0 ? ERR_NOERROR : r == -1 ? ERR_ENCODER_NOT_AVAILABLE : ERR_CANNOT_CREATE_FILE;
-        }
-        remove(tmp); free(tmp);
+    static const char *fmts[] = { "bmp", "mjpeg", "png", "gif", "tiff" };
+    char size[32]; snprintf(size, sizeof size, "scale=%d:%d", w, h);
+    const char *extra[] = { "-vf", size, "-f", "image2", "-c:v", fmts[format < 0 ? 0 : format], "-frames:v", "1", NULL };
+    int r = run_ffmpeg(src, path, extra);
+    return r == 0 ? ERR_NOERROR : r == -1 ? ERR_ENCODER_NOT_AVAILABLE : ERR_CANNOT_CREATE_FILE;
+}
+
+/* BMP written directly; other formats converted by ffmpeg */
+static int save_image(const uint8_t *img, int w, int h, const char *path, int format)
+{
+    if (format == GRAPHIC_FORMAT_BMP || format == GRAPHIC_FORMAT_ORIGINAL) return write_bmp(path, img, w, h);
+    char *tmp = dj_temp_path(".bmp");
+    int rc = write_bmp(tmp, img, w, h);
+    if (rc == ERR_NOERROR) rc = image_convert(tmp, path, format, w, h);
+    remove(tmp); free(tmp);
+    return rc;
+}
+
+/* the spectrum of frames [f0,f1) of the channel (-1 mixed, -2 all) drawn by sox's spectrogram (within its own size limits),
+ * then brought to w*h and the format by ffmpeg */
+static int save_spectral(dj_editor *e, int64_t f0, int64_t f1, int w, int h, int channel, const char *path, int format)
+{
+    dj_sound part;
+    int rc = snd_extract(&part, &e->snd, f0, f1);
+    if (rc) return rc;
+    char *wav = dj_temp_path(".wav"), *png = dj_temp_path(".png");
+    dj_encoding enc = { ENCODING_FORMAT_WAV, -1, 0, -1 };
+    rc = snd_save_file(&part, wav, &enc, 16);
+    int rows = channel == -2 ? h / part.channels : h;
+    char xs[16], ys[16], remix[16];
+    snprintf(xs, sizeof xs, "%d", w < 100 ? 100 : w);
+    snprintf(ys, sizeof ys, "%d", rows < 64 ? 64 : rows > 1200 ? 1200 : rows);
+    snprintf(remix, sizeof remix, "%d", channel >= 0 && channel < part.channels ? channel + 1 : 1);
+    const char *argv[16]; int n = 0;
+    argv[n++] = "sox"; argv[n++] = wav; argv[n++] = "-n";
+    if (channel != -2) { argv[n++] = "remix"; argv[n++] = channel == -1 ? "-" : remix; }
+    const char *tail[] = { "spectrogram", "-x", xs, "-y", ys, "-r", "-o", png, NULL };
+    memcpy(argv + n, tail, sizeof tail);
+    if (!rc) {
+        int x = prog_run(argv, NULL);
+        rc = x == -1 ? ERR_NOT_SUPPORTED : x ? ERR_GENERIC : image_convert(png, path, format, w, h);
     }
-    free(path);
+    remove(wav); remove(png); free(wav); free(png); snd_free(&part);
     return rc;
 }
 
 static int16_t bitmap_to_file(int16_t nPlayer, int16_t nMode, int32_t start, int32_t end, int32_t w, int32_t h, int channel,
-                              const uint16_t *path, int16_t format)
+                              const uint16_t *path16, int16_t format)
 {
     GET_EDITOR_OR_FAIL(e, nPlayer);
-    if (nMode == 1) return dj_err(e, ERR_NOT_SUPPORTED);          /* spectral snapshot */
-    if (!path || !path[0]) { g_last_bitmap = 0; return dj_err(e, ERR_NOT_SUPPORTED); }  /* in-memory bitmaps are Windows objects */
+    if (!path16 || !path16[0]) { g_last_bitmap = 0; return dj_err(e, ERR_NOT_SUPPORTED); }  /* in-memory bitmaps are Windows objects */
+    if (format < GRAPHIC_FORMAT_ORIGINAL || format > GRAPHIC_FORMAT_TIFF) return dj_err(e, ERR_VALUE_OUT_OF_RANGE);
+    char *path = utf16_to_utf8(path16);
     LOCK(e);
-    int rc;
-    uint8_t *img = draw_wave(e, start, end, w, h, channel, &rc);
-    if (img) rc = save_image(img, w, h, path, format);
+    int64_t f0, f1;
+    int rc = snapshot_range(e, start, end, w, h, &f0, &f1);
+    if (!rc && nMode == 1) rc = save_spectral(e, f0, f1, w, h, channel, path, format);
+    else if (!rc) {
+        uint8_t *img = draw_wave(e, f0, f1, w, h, channel, &rc);
+        if (img) rc = save_image(img, w, h, path, format);
+        free(img);
+    }
     UNLOCK(e);
-    free(img);
+    free(path);
     return dj_err(e, rc);
 }
 

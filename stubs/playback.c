@@ -1,8 +1,8 @@
 /* Stand-in for the maker's NorbeLor64 engine, written from the callers.
  * playback.c: playback of an editor's sound (nothing is heard). The position follows CLOCK_MONOTONIC at
  * the speed set (rate, tempo, multiplier, direction); one background thread per playing editor sleeps in
- * small steps, fires CB_VUMETER with the peaks of the samples passed and, at the end, CB_SOUND_STATUS and
- * CB_SOUND_DONE. Also the per-player output device and volume. The player index equals the editor index. */
+ * small steps, fires CB_VUMETER with the peaks of the samples passed, has the analyzer fire the events of the
+ * lines and ranges passed and, at the end, CB_SOUND_STATUS and CB_SOUND_DONE. Also the per-player output device and volume. The player index equals the editor index. */
 #include <stdlib.h>
 #include <string.h>
 #include <math.h>
@@ -28,6 +28,7 @@ typedef struct {
 } dj_playback;
 
 int16_t djGetFormattedTimeFromMs(int64_t nTimeInMs, uint16_t *pBuffer, int32_t lenBuffer, int32_t bShowHour, int32_t bShowMs);
+void wa_playback_moved(dj_editor *e, double from, double to);   /* analyzer.c */
 
 static double now_ms(void)
 {
@@ -136,6 +137,7 @@ static void *pb_thread(void *v)
         int16_t l, r;
         if (e->cb[CB_VUMETER] && vu_peaks(e, from, pos, &l, &r) && pb_current(p, a.session))
             CB(e, CB_VUMETER, CallbackVuMeterValueChange)(l, r);
+        if (pb_current(p, a.session)) wa_playback_moved(e, from, pos);
         if (ended && pb_current(p, a.session)) {
             fire_status(e, PLAYBACK_STOPPED);
             if (e->cb[CB_SOUND_DONE]) CB(e, CB_SOUND_DONE, CallbackSoundPlaybackDone)();
