@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
 using Xunit;
@@ -154,6 +155,13 @@ namespace AudioSoundEditorApi.Tests
 
             Assert.Equal(enumErrorCodes.ERR_NOERROR, board.ItemCompose(nItem));
             Assert.InRange(editor.GetSoundDuration(), nLoaded - 1, nLoaded + 1);
+
+            string strFolder = Sounds.NewFolder();
+            double[] firstVoice = Samples.Export(editor, strFolder, out _, out _);
+            int nOther = 0;
+            Assert.Equal(enumErrorCodes.ERR_NOERROR, board.ItemSpeechFromStringAdd("other voice", 1, "hello", 20, true, 0, ref nOther));
+            Assert.Equal(enumErrorCodes.ERR_NOERROR, board.ItemCompose(nOther));
+            Assert.NotEqual(firstVoice, Samples.Export(editor, strFolder, out _, out _));
         }
 
         [Fact]
@@ -202,6 +210,43 @@ namespace AudioSoundEditorApi.Tests
             int nTrack = -1;
             board.ItemTrackGet(nItem, ref nTrack);
             Assert.Equal(1, nTrack);
+        }
+
+        [Fact]
+        public void ZoomInNarrowsAndALoadedSessionExportsTheSavedMix()
+        {
+            string strFolder = Sounds.NewFolder();
+            using var editor = Sounds.NewEditor();
+            TracksBoard board = NewBoard(editor);
+            var widths = new List<int>();
+            int nPaints = 0, nWidthMs = 0, nWidthPixels = 0;
+            editor.OnTracksBoardDisplayWidthChange += (nMs, nPixels) => widths.Add(nMs);
+            editor.OnTracksBoardPaintDone += hWnd => nPaints++;
+            Assert.Equal(enumErrorCodes.ERR_NOERROR, board.ZoomIn(true));
+            board.DisplayWidthGet(ref nWidthMs, ref nWidthPixels);
+            Assert.Equal(500, nWidthMs);
+            Assert.Equal(new[] { 500 }, widths);
+            board.Refresh();
+            Assert.Equal(1, nPaints);
+
+            // full level to 0.25 at 200 ms along a cosine, then an exponential fade-out over the last 100 ms
+            int nItem = 0;
+            board.ItemSoundFileAdd("item", 0, Level(strFolder, "a", 400, 0.5), 0, 0, -1, ref nItem);
+            Assert.Equal(enumErrorCodes.ERR_NOERROR, board.ItemVolumePointAdd(nItem, 200, 0.25f, "down"));
+            Assert.Equal(enumErrorCodes.ERR_NOERROR, board.ItemVolumePointCurveSet(nItem, 0, enumVolumeCurves.VOLUME_CURVE_COSINE, 0, false));
+            Assert.Equal(enumErrorCodes.ERR_NOERROR, board.ItemVolumeFadingSet(nItem, false, 100, enumVolumeCurves.VOLUME_CURVE_EXPONENTIAL, 0, false));
+            string strSaved = Path.Combine(strFolder, "saved.wav"), strLoaded = Path.Combine(strFolder, "loaded.wav"), strSession = Path.Combine(strFolder, "s.tbs");
+            Assert.Equal(enumErrorCodes.ERR_NOERROR, board.ExportToFile(c_nRate, 1, strSaved));
+            double[] saved = Sounds.ReadWav(strSaved, out _, out _);
+            Assert.Equal(0.5 * (1 - 0.75 * (1 - Math.Cos(Math.PI / 4)) / 2), At(saved, 50), 2);
+            Assert.Equal(0.125, At(saved, 250), 2);
+            Assert.Equal(0.125 * 9 / 99, At(saved, 350), 2);
+
+            Assert.Equal(enumErrorCodes.ERR_NOERROR, board.Save(strSession));
+            Assert.Equal(enumErrorCodes.ERR_NOERROR, board.FreeMemory());
+            Assert.Equal(enumErrorCodes.ERR_NOERROR, board.Load(strSession));
+            Assert.Equal(enumErrorCodes.ERR_NOERROR, board.ExportToFile(c_nRate, 1, strLoaded));
+            Assert.Equal(saved, Sounds.ReadWav(strLoaded, out _, out _));
         }
 
         [Fact]

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
 using System.Text;
+using System.Threading;
 using Xunit;
 
 namespace AudioSoundEditorApi.Tests
@@ -259,6 +260,48 @@ namespace AudioSoundEditorApi.Tests
             Assert.Equal(new byte[] { 0x89, (byte)'P', (byte)'N', (byte)'G' }, new ArraySegment<byte>(File.ReadAllBytes(strPng), 0, 4));
             Assert.Equal(enumErrorCodes.ERR_INVALID_RANGE, analyzer.BitmapViewSaveToFile(400, 100, 200, 100, enumWaveformTypes.WAVEFORM_TYPE_LEFT, strBmp,
                 enumGraphicFormats.GRAPHIC_FORMAT_BMP, 0));
+
+            // the spectrum of the 200 Hz sine (0..4000 Hz bottom-up over 100 rows): bright at row 95, dark halfway up
+            string strSpectral = Path.Combine(m_strFolder, "spectral.png");
+            Assert.Equal(enumErrorCodes.ERR_NOERROR, analyzer.SnapshotViewSaveToFile(enumWaveSnapshotViewMode.WAVE_SNAPSHOT_MODE_SPECTRAL, 0, -1, 200, 100,
+                enumWaveformChannels.WAVEFORM_CHAN_0, strSpectral, enumGraphicFormats.GRAPHIC_FORMAT_PNG, 0));
+            using (var spectral = new Bitmap(strSpectral))
+            {
+                Assert.Equal(new Size(200, 100), spectral.Size);
+                Assert.True(spectral.GetPixel(100, 95).GetBrightness() > spectral.GetPixel(100, 50).GetBrightness() + 0.3);
+            }
+            editor.Dispose();
+        }
+
+        [Fact]
+        public void PlaybackFiresTheEventsOfTheLinesAndRangesItCrosses()
+        {
+            var editor = new AudioSoundEditorApiObj();
+            Assert.Equal(enumErrorCodes.ERR_NOERROR, editor.InitEditor());
+            Assert.Equal(enumErrorCodes.ERR_NOERROR, editor.LoadSound(Sounds.Wav(Path.Combine(m_strFolder, "2s.wav"), 8000, 1, 16000, (f, c) => 0.1)));
+            WaveformAnalyzer analyzer = editor.DisplayWaveformAnalyzerGet();
+            Assert.Equal(enumErrorCodes.ERR_NOERROR, analyzer.Create(IntPtr.Zero, 0, 0, 680, 200, Color.Black));
+            var events = new List<string>();
+            var done = new ManualResetEventSlim(false);
+            editor.OnWaveformAnalyzerLineReached += (id, nPos) => { lock (events) events.Add("line " + nPos); };
+            editor.OnWaveformAnalyzerWaveRangeReached += (id, b, e) => { lock (events) events.Add("range in " + b + " " + e); };
+            editor.OnWaveformAnalyzerWaveRangeLeaved += (id, b, e) => { lock (events) events.Add("range out " + b + " " + e); };
+            editor.OnWaveformAnalyzerHorzLineReached += (id, b, e) => { lock (events) events.Add("horz in " + b + " " + e); };
+            editor.OnWaveformAnalyzerHorzLineLeaved += (id, b, e) => { lock (events) events.Add("horz out " + b + " " + e); };
+            editor.OnSoundPlaybackDone += () => done.Set();
+            var vline = new JalteBex.WANALYZER_VERTICAL_LINE_DLL();
+            var hline = new JalteBex.WANALYZER_HORIZONTAL_LINE_DLL();
+            var range = new JalteBex.WANALYZER_WAVE_RANGE_DLL();
+            Assert.Equal(enumErrorCodes.ERR_NOERROR, analyzer.VerticalLineAdd(1, 300, Color.Red, enumWaveformLineModes.LINE_MODE_SOLID, 1));
+            analyzer.GraphicItemVerticalLineAdd("cue", "", 400, ref vline);
+            analyzer.GraphicItemHorizontalLineAdd("level", "", 600, 1200, ref hline);
+            analyzer.GraphicItemWaveRangeAdd("chorus", "", 1000, 1500, ref range);
+            analyzer.GraphicItemHorizontalLineAdd("late", "", 1800, 1900, ref hline);
+
+            Assert.Equal(enumErrorCodes.ERR_NOERROR, editor.PlaySoundRange(0, 1700));
+            Assert.True(done.Wait(5000));
+            lock (events) Assert.Equal(new[] { "line 300", "line 400", "horz in 600 1200", "range in 1000 1500", "horz out 600 1200", "range out 1000 1500" },
+                events.ToArray());
             editor.Dispose();
         }
 
