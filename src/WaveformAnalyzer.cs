@@ -634,7 +634,7 @@ namespace AudioSoundEditorApi
 			if(nErrCode == 0)
 			{
 				m_editor.m_errorLast = enumErrorCodes.ERR_NOERROR;
-				string strData = new string(pBuffer).TrimEnd('\0');
+				string strData = new string(pBuffer);
 				return strData.Trim();
 			}
 			else

@@ -888,8 +888,7 @@ DJ_EXPORT int16_t djWaveformAnalyzerVerticalLineGetName(int16_t nPlayer, int16_t
 {
     GET_WA_OR_FAIL(e, a, nPlayer);
     GET_VLINE_OR_FAIL(e, a, l, nUniqueId);
-    int32_t len = lenBuffer;
-    return dj_err(e, put_string(l->name, pBuffer, &len));
+    return dj_err(e, utf8_to_utf16_blank(l->name, pBuffer, lenBuffer) < lenBuffer ? ERR_NOERROR : ERR_STRING_TOO_SHORT);
 }
 
 DJ_EXPORT int16_t djWaveformAnalyzerVerticalLineSetName(int16_t nPlayer, int16_t nUniqueId, const uint16_t *strFriendlyName)

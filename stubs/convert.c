@@ -176,7 +176,7 @@ static int convert_one(dj_editor *e, const char *src, int raw, int rmode, int rb
             dj_encoding enc; editor_encoding(e, &enc);
             if (enc.format == ENCODING_FORMAT_NOFILE) enc.format = ENCODING_FORMAT_WAV;
             char *dst = dest_path(e, src, enc.format);
-            r = snd_save_file(&s, dst, &enc, e->conv_bits > 0 ? e->conv_bits : s.bits);
+            r = snd_save_file(&s, dst, &enc, e->conv_bits > 0 ? -e->conv_bits : s.bits);
             free(dst);
         }
         snd_free(&s);

@@ -169,6 +169,14 @@ int utf8_to_utf16_buf(const char *s, uint16_t *dst, int64_t len)
     return (int)n;
 }
 
+/* for the *DotNet string entry points: the text, then blanks to the end of the buffer (their callers Trim() it whole) */
+int utf8_to_utf16_blank(const char *s, uint16_t *dst, int64_t len)
+{
+    int n = utf8_to_utf16_buf(s, dst, len);
+    for (int64_t i = n; dst && i < len; i++) dst[i] = ' ';
+    return n;
+}
+
 char *dj_strdup(const char *s) { return s ? strdup(s) : NULL; }
 
 /* ---------------- sound buffers ---------------- */

@@ -26,7 +26,7 @@ DJ_EXPORT int16_t djGetOutputsCount(void) { return OUTPUTS_COUNT; }
 DJ_EXPORT uint32_t djGetOutputDescDotNet(int16_t nOutputIndex, uint16_t *pBuffer, uint32_t lenBuffer)
 {
     if (nOutputIndex < 0 || nOutputIndex >= OUTPUTS_COUNT) return (uint32_t)dj_err(NULL, ERR_INVALID_DEVICE);
-    utf8_to_utf16_buf("Stand-in output device", pBuffer, lenBuffer);
+    utf8_to_utf16_blank("Stand-in output device", pBuffer, lenBuffer);
     return (uint32_t)dj_err(NULL, ERR_NOERROR);
 }
 

@@ -384,7 +384,7 @@ static const char *format_name(int ft)
 }
 
 /* enumSoundFileInfo strings about a decoded header */
-static int sound_info_string(const dj_sound *h, int64_t filesize, int nInfo, char *b, size_t n)
+static int sound_info_string(const dj_sound *h, const char *path, int64_t filesize, int nInfo, char *b, size_t n)
 {
     int64_t ms = frames_to_ms(h->rate, h->frames);
     switch (nInfo) {
@@ -403,7 +403,7 @@ static int sound_info_string(const dj_sound *h, int64_t filesize, int nInfo, cha
         if (nInfo == 10) snprintf(b, n, "%lld", (long long)(h->frames / 1152));
         else if (nInfo == 11) snprintf(b, n, "%d", h->rate >= 32000 ? 1 : 2);
         else if (nInfo == 12) snprintf(b, n, "3");
-        else if (nInfo == 13) snprintf(b, n, "%lld", ms > 0 ? (long long)(filesize * 8 / ms) : 0LL);
+        else if (nInfo == 13) snprintf(b, n, "%d", mp3_frame_kbps(path));
         else if (nInfo == 14) snprintf(b, n, "%s", h->channels == 1 ? "Mono" : "Stereo");
         else snprintf(b, n, "0");
         break;
@@ -419,7 +419,7 @@ DJ_EXPORT int16_t djGetLoadedSoundInfoString(int16_t nPlayer, int16_t nInfo, uin
     GET_EDITOR_OR_FAIL(e, nPlayer);
     if (!e->loaded) return dj_err(e, ERR_SOUND_NOT_LOADED);
     struct stat st; int64_t sz = e->pathname && stat(e->pathname, &st) == 0 ? st.st_size : 0;
-    char b[256]; int r = sound_info_string(&e->snd, sz, nInfo, b, sizeof b);
+    char b[256]; int r = sound_info_string(&e->snd, e->pathname, sz, nInfo, b, sizeof b);
     if (r) return dj_err(e, r);
     utf8_to_utf16_buf(b, pBuffer, lenBuffer);
     return ERR_NOERROR;
@@ -430,9 +430,8 @@ DJ_EXPORT int16_t djGetSoundFileInfoString(const uint16_t *strPathname, int16_t 
     char *p = utf16_to_utf8(strPathname);
     dj_sound h; int r = snd_file_info(p, &h);
     struct stat st; int64_t sz = p && stat(p, &st) == 0 ? st.st_size : 0;
+    char b[256]; if (!r) r = sound_info_string(&h, p, sz, nInfo, b, sizeof b);
     free(p);
-    if (r) return dj_err(NULL, r);
-    char b[256]; r = sound_info_string(&h, sz, nInfo, b, sizeof b);
     if (r) return dj_err(NULL, r);
     utf8_to_utf16_buf(b, pBuffer, lenBuffer);
     return ERR_NOERROR;
@@ -455,9 +454,16 @@ DJ_EXPORT double djGetSoundFileSizeAfterLoad(const uint16_t *szPathname)
     return (double)h.frames * h.channels * (g_float_quality ? 4 : 2);
 }
 
-/* in-memory WAV image of the sound for GetMemoryPtr/Size; temp file for GetTempFile* */
-typedef struct { void *wav; int64_t len; char *tmp; } mem_image;
-static void mem_image_free(void *p) { mem_image *m = p; free(m->wav); if (m->tmp) { unlink(m->tmp); free(m->tmp); } }
+/* in-memory WAV image of the sound for GetMemoryPtr/Size; temp file for GetTempFile*.
+ * Images handed out earlier stay (old) until the editor goes: a caller may still read them. */
+typedef struct { void *wav; int64_t len; char *tmp; void **old; int nold; } mem_image;
+static void mem_image_free(void *p)
+{
+    mem_image *m = p; free(m->wav);
+    for (int i = 0; i < m->nold; i++) free(m->old[i]);
+    free(m->old);
+    if (m->tmp) { unlink(m->tmp); free(m->tmp); }
+}
 
 static int write_temp(dj_editor *e, mem_image *m)
 {
@@ -471,26 +477,23 @@ static int write_temp(dj_editor *e, mem_image *m)
 static mem_image *build_image(dj_editor *e)
 {
     mem_image *m = editor_part(e, PART_MISC1, sizeof(mem_image), mem_image_free);
-    free(m->wav); m->wav = NULL; m->len = 0;
-    if (write_temp(e, m)) return m;
-    FILE *f = fopen(m->tmp, "rb");
+    FILE *f = write_temp(e, m) ? NULL : fopen(m->tmp, "rb");
     if (!f) return m;
-    fseek(f, 0, SEEK_END); m->len = ftell(f); fseek(f, 0, SEEK_SET);
-    m->wav = malloc((size_t)m->len);
-    if (!m->wav || fread(m->wav, 1, (size_t)m->len, f) != (size_t)m->len) { free(m->wav); m->wav = NULL; m->len = 0; }
+    fseek(f, 0, SEEK_END); int64_t len = ftell(f); fseek(f, 0, SEEK_SET);
+    void *wav = malloc((size_t)len), **old;
+    if (!wav || fread(wav, 1, (size_t)len, f) != (size_t)len) { free(wav); wav = NULL; len = 0; }
     fclose(f);
+    if (m->wav && len == m->len && !memcmp(wav, m->wav, (size_t)len)) free(wav);   /* unchanged: the same image */
+    else if (m->wav && !(old = realloc(m->old, sizeof *old * (size_t)(m->nold + 1)))) free(wav);
+    else {
+        if (m->wav) (m->old = old)[m->nold++] = m->wav;
+        m->wav = wav; m->len = len;
+    }
     return m;
 }
 
 DJ_EXPORT int64_t djEditorGetMemoryPtr(int16_t nEditor)
-{ GET_EDITOR_OR_FAIL(e, nEditor); LOCK(e); mem_image *m = build_image(e); UNLOCK(e); return (int64_t)(intptr_t)m->wav; }
-DJ_EXPORT int64_t djEditorGetMemorySize(int16_t nEditor)
-{
-    GET_EDITOR_OR_FAIL(e, nEditor);
-    mem_image *m = editor_part(e, PART_MISC1, sizeof(mem_image), mem_image_free);
-    if (!m->wav) { LOCK(e); build_image(e); UNLOCK(e); }
-    return m->len;
-}
+{ GET_EDITOR_OR_FAIL(e, nEditor); LOCK(e); mem_image *m = build_image(e); UNLOCK(e); return e->loaded ? (int64_t)(intptr_t)m->wav : 0; }
 DJ_EXPORT uint32_t djEditorGetTempFileDotNet(int16_t nEditor, uint16_t *pBuffer, uint32_t lenBuffer)
 {
     GET_EDITOR_OR_FAIL(e, nEditor);
@@ -508,6 +511,7 @@ static int64_t temp_file_size(int16_t nEditor)
     return r ? dj_err(e, r) : (m->tmp && stat(m->tmp, &st) == 0 ? st.st_size : 0);
 }
 DJ_EXPORT int32_t djEditorGetTempFileSize(int16_t nEditor) { return (int32_t)temp_file_size(nEditor); }
+DJ_EXPORT int64_t djEditorGetMemorySize(int16_t nEditor) { return temp_file_size(nEditor); }   /* the image of the sound as it is now */
 
 /* ---------------- edits ---------------- */
 
@@ -675,7 +679,7 @@ DJ_EXPORT int16_t djExternalSoundLoadingStop(int16_t nEditor, int32_t bSuccess)
 
 /* EDITOR_ENCODING_DESC as the stand-in reads it: the C# struct (LayoutKind.Sequential) must declare
  * four Int32 fields in this order: nFormat (enumEncodingFormats), nEncodeMode (the chosen format's
- * EncodeMode enum value), nBitrate (kbps for CBR/ABR), nQuality (VBR quality / preset). */
+ * EncodeMode enum value), nBitrate (kbps for CBR/ABR), nQuality (VBR quality / preset; OGG: quality x 100). */
 typedef struct { int32_t nFormat, nEncodeMode, nBitrate, nQuality; } EDITOR_ENCODING_DESC;
 
 DJ_EXPORT int16_t djSetEditorEncodingParameters(int16_t nEditor, EDITOR_ENCODING_DESC EncodingDesc)

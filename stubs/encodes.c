@@ -1,6 +1,7 @@
 /* Stand-in for the maker's NorbeLor64 engine, written from the callers.
  * encodes.c: what EncodeFormatsMan and the Encode* classes ask about encoders: encode modes per format
  * and their descriptions, MP2/MP3/WMA bitrate tables, ACM codecs (Windows only: none here). */
+#include <stdio.h>
 #include <string.h>
 #include "engine.h"
 
@@ -60,7 +61,7 @@ DJ_EXPORT int32_t djGetEncodeModeDescDotNet(int16_t nFormat, int16_t nIndexEncod
     int16_t n = djGetEncodeModesCount(nFormat);
     if (n < 0) return n;
     if (nIndexEncodeMode < 0 || nIndexEncodeMode >= n) return dj_err(NULL, ERR_VALUE_OUT_OF_RANGE);
-    utf8_to_utf16_buf(descs(nFormat)[nIndexEncodeMode], pBuffer, lenBuffer);
+    utf8_to_utf16_blank(descs(nFormat)[nIndexEncodeMode], pBuffer, lenBuffer);
     return ERR_NOERROR;
 }
 
@@ -69,6 +70,27 @@ static const int mp3_v1[] = { 32, 40, 48, 56, 64, 80, 96, 112, 128, 160, 192, 22
 static const int mp3_v2[] = { 8, 16, 24, 32, 40, 48, 56, 64, 80, 96, 112, 128, 144, 160 };
 static const int mp2_v1[] = { 32, 48, 56, 64, 80, 96, 112, 128, 160, 192, 224, 256, 320, 384 };
 #define N(a) ((int16_t)(sizeof(a) / sizeof((a)[0])))
+
+/* bitrate (kbps) in the header of the first MPEG layer III frame of a file, past an ID3v2 tag; 0 if none */
+int mp3_frame_kbps(const char *path)
+{
+    FILE *f = path ? fopen(path, "rb") : NULL;
+    if (!f) return 0;
+    unsigned char h[10]; long pos = 0; int kbps = 0, c, prev = -1;
+    if (fread(h, 1, 10, f) == 10 && !memcmp(h, "ID3", 3))
+        pos = 10 + ((h[6] & 0x7F) << 21 | (h[7] & 0x7F) << 14 | (h[8] & 0x7F) << 7 | (h[9] & 0x7F)) + (h[5] & 0x10 ? 10 : 0);
+    fseek(f, pos, SEEK_SET);
+    while (!kbps && (c = fgetc(f)) != EOF) {
+        if (prev == 0xFF && (c & 0xE6) == 0xE2 && (c & 0x18) != 0x08) {      /* frame sync, layer III, MPEG 1/2/2.5 */
+            int b = fgetc(f), i = b >> 4;
+            if (b != EOF && i > 0 && i < 15 && (b & 0x0C) != 0x0C) kbps = (c & 0x18) == 0x18 ? mp3_v1[i - 1] : mp3_v2[i - 1];
+            c = b;
+        }
+        prev = c;
+    }
+    fclose(f);
+    return kbps;
+}
 
 static int valid_freq(int f) { return f == 8000 || f == 11025 || f == 12000 || f == 16000 || f == 22050 || f == 24000 || f == 32000 || f == 44100 || f == 48000; }
 

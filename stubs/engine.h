@@ -371,6 +371,7 @@ void cb_edit_perc(dj_editor *e, int perc, int cmd);
 char   *utf16_to_utf8(const uint16_t *s);                 /* malloc'd, NULL if s NULL */
 size_t  utf16_len(const uint16_t *s);
 int     utf8_to_utf16_buf(const char *s, uint16_t *dst, int64_t len); /* writes with NUL, truncates; returns UTF-16 units of the full string */
+int     utf8_to_utf16_blank(const char *s, uint16_t *dst, int64_t len); /* the same, blanks instead of the NUL to the end */
 char   *dj_strdup(const char *s);
 
 /* sound buffers */
@@ -396,8 +397,9 @@ int     snd_load_raw(const void *buf, int64_t len, int mode, int bigendian, int 
 int     snd_load_raw_file(const char *path, int mode, int bigendian, int rate, int channels, dj_sound *out);
 int     snd_file_info(const char *path, dj_sound *hdr_only);   /* fills rate/channels/bits/filetype/frames, no data */
 typedef struct { int format, mode, bitrate, quality; } dj_encoding;
-int     snd_save_file(const dj_sound *s, const char *path, const dj_encoding *enc, int bits);
+int     snd_save_file(const dj_sound *s, const char *path, const dj_encoding *enc, int bits); /* bits < 0: -bits asked, over the encoder's mode */
 int     enc_format_from_ext(const char *path);
+int     mp3_frame_kbps(const char *path);          /* encodes.c: bitrate in the first MPEG frame header */
 int     run_ffmpeg(const char *in, const char *out, const char *const *extra); /* 0 ok, -1 not available, -2 failed */
 #include <sys/types.h>
 pid_t   prog_spawn(const char *const *argv, const char *stdout_file); /* Debian's programs, no shell: pid or -1 */

@@ -351,7 +351,8 @@ static int save_via_ffmpeg(const dj_sound *s, const char *path, const dj_encodin
     int r = write_sf(s, tmp, SF_FORMAT_WAV | SF_FORMAT_FLOAT, -1, -1);
     if (!r) {
         char br[32]; const char *extra[8]; int n = 0;
-        if (enc->format == ENCODING_FORMAT_WMA) { extra[n++] = "-c:a"; extra[n++] = "wmav2"; extra[n++] = "-f"; extra[n++] = "asf"; }
+        if (enc->format == ENCODING_FORMAT_OGG) { extra[n++] = "-c:a"; extra[n++] = "libvorbis"; }
+        else if (enc->format == ENCODING_FORMAT_WMA) { extra[n++] = "-c:a"; extra[n++] = "wmav2"; extra[n++] = "-f"; extra[n++] = "asf"; }
         else if (enc->format == ENCODING_FORMAT_MP2) { extra[n++] = "-c:a"; extra[n++] = "mp2"; extra[n++] = "-f"; extra[n++] = "mp2"; }
         else if (enc->format == ENCODING_FORMAT_AAC || enc->format == ENCODING_FORMAT_AAC_PLUS) {
             extra[n++] = "-c:a"; extra[n++] = "aac";
@@ -375,12 +376,13 @@ int snd_save_file(const dj_sound *s0, const char *path, const dj_encoding *enc0,
     dj_encoding enc = *enc0;
     if (enc.format <= ENCODING_FORMAT_NOFILE || enc.format >= ENCODING_FORMAT_COUNT) enc.format = enc_format_from_ext(path);
     int major; const int *m = modes_of(enc.format, &major);
-    if (m) return write_sf(s0, path, major | pick_sub(m, enc.mode, bits), -1, -1);
+    if (m) return write_sf(s0, path, major | (bits < 0 ? pick_sub(m, -1, -bits) : pick_sub(m, enc.mode, bits)), -1, -1);
     switch (enc.format) {
     case ENCODING_FORMAT_WAV_IEEE_FLOAT: return write_sf(s0, path, SF_FORMAT_WAV | SF_FORMAT_FLOAT, -1, -1);
     case ENCODING_FORMAT_OGG: {
-        /* Vorbis quality on the 0..10 scale (-1 = not given) */
-        double q = enc.quality >= 0 ? (enc.quality > 10 ? 1.0 : enc.quality / 10.0) : 0.3;
+        if (enc.mode == 1 && enc.bitrate > 0) return save_via_ffmpeg(s0, path, &enc);   /* bitrate mode: ffmpeg's libvorbis at that bitrate */
+        /* Vorbis quality in hundredths of the 0..10 scale (-1 = not given) */
+        double q = enc.quality >= 0 ? (enc.quality > 1000 ? 1.0 : enc.quality / 1000.0) : 0.3;
         int r = write_sf(s0, path, SF_FORMAT_OGG | SF_FORMAT_VORBIS, q, -1);
         return r == ERR_INVALID_EXPORT_SETTINGS ? save_via_ffmpeg(s0, path, &enc) : r;
     }
@@ -394,9 +396,11 @@ int snd_save_file(const dj_sound *s0, const char *path, const dj_encoding *enc0,
         return r == ERR_INVALID_EXPORT_SETTINGS ? save_via_ffmpeg(s0, path, &enc) : r;
     }
     case ENCODING_FORMAT_MP3: {
+        if (enc.mode == 0 && enc.quality == 3) { enc.mode = 1; enc.bitrate = 320; }   /* preset insane: CBR 320 kbps */
         int mode = enc.mode == 1 ? SF_BITRATE_MODE_CONSTANT : enc.mode == 2 ? SF_BITRATE_MODE_AVERAGE : SF_BITRATE_MODE_VARIABLE;
         double q = -1;                                  /* CBR/ABR bitrate in kbps -> libsndfile's 0..1 level (1 = 320 kbps) */
         if (enc.mode != 0 && enc.bitrate > 0) { q = (enc.bitrate - 32) / 288.0; q = q < 0 ? 0 : q > 1 ? 1 : q; }
+        else if (enc.mode == 0 && enc.quality >= 0 && enc.quality < 3) q = 0.6 + 0.2 * enc.quality; /* presets medium, standard, extreme: LAME's VBR V4, V2, V0 */
         int r = write_sf(s0, path, SF_FORMAT_MPEG | SF_FORMAT_MPEG_LAYER_III, q, mode);
         return r == ERR_INVALID_EXPORT_SETTINGS ? save_via_ffmpeg(s0, path, &enc) : r;
     }

@@ -580,6 +580,7 @@ namespace AudioSoundEditorApi
         /// <summary>Joins two sound files into a stereo output file.</summary>
         public enumErrorCodes JoinFilesFromDisk(int nOutputFrequency, string strPathnameLeft, int nOffsetLeftInMs, string strPathnameRight, int nOffsetRightInMs, string strPathnameOutput)
         {
+            EncodingParametersSet();
             m_errorLast = (enumErrorCodes)DJ.EditorJoinFilesFromDiskW(m_nEditorIndex, nOutputFrequency, strPathnameLeft, nOffsetLeftInMs, strPathnameRight, nOffsetRightInMs, strPathnameOutput);
             return m_errorLast;
         }
@@ -924,7 +925,7 @@ namespace AudioSoundEditorApi
                 return "";
             }
             m_errorLast = enumErrorCodes.ERR_NOERROR;
-            return BufferToString(pBuffer);
+            return new string(pBuffer).Trim();
         }
 
         /// <summary>Changes the output device used for playback.</summary>
@@ -1191,9 +1192,9 @@ namespace AudioSoundEditorApi
             switch (formats.m_nFormatToUse)
             {
                 case enumEncodingFormats.ENCODING_FORMAT_WAV: desc.nEncodeMode = (Int32)formats.WAV.m_nEncodeMode; break;
-                case enumEncodingFormats.ENCODING_FORMAT_MP3: desc.nEncodeMode = (Int32)formats.MP3.m_nEncodeMode; desc.nBitrate = formats.MP3.m_nCBR; desc.nQuality = (Int32)formats.MP3.m_nPreset; break;
+                case enumEncodingFormats.ENCODING_FORMAT_MP3: desc.nEncodeMode = (Int32)formats.MP3.m_nEncodeMode; desc.nBitrate = formats.MP3.m_nEncodeMode == enumMp3EncodeModes.MP3_ENCODE_ABR ? formats.MP3.m_nABR : formats.MP3.m_nCBR; desc.nQuality = (Int32)formats.MP3.m_nPreset; break;
                 case enumEncodingFormats.ENCODING_FORMAT_WMA: desc.nEncodeMode = (Int32)formats.WMA.m_nEncodeMode; desc.nBitrate = formats.WMA.m_nCBR; desc.nQuality = formats.WMA.m_nQuality; break;
-                case enumEncodingFormats.ENCODING_FORMAT_OGG: desc.nEncodeMode = (Int32)formats.OGG.m_nEncodeMode; desc.nBitrate = formats.OGG.m_nBitrate; desc.nQuality = (Int32)formats.OGG.m_fQuality; break;
+                case enumEncodingFormats.ENCODING_FORMAT_OGG: desc.nEncodeMode = (Int32)formats.OGG.m_nEncodeMode; desc.nBitrate = formats.OGG.m_nBitrate; desc.nQuality = (Int32)Math.Round(formats.OGG.m_fQuality * 100); break;
                 case enumEncodingFormats.ENCODING_FORMAT_AAC: desc.nEncodeMode = (Int32)formats.AAC.m_nEncodeMode; desc.nQuality = (Int32)formats.AAC.m_fQuality; break;
                 case enumEncodingFormats.ENCODING_FORMAT_AIFF: desc.nEncodeMode = (Int32)formats.AIFF.m_nEncodeMode; break;
                 case enumEncodingFormats.ENCODING_FORMAT_AU: desc.nEncodeMode = (Int32)formats.AU.m_nEncodeMode; break;
