@@ -83,6 +83,12 @@ namespace AudioSoundEditorApi.Tests
             var buffer = new byte[nSize];
             Marshal.Copy(new IntPtr(nPtr), buffer, 0, (int)nSize);
             Assert.Contains(buffer, b => b != 0);
+
+            Assert.Equal(enumErrorCodes.ERR_NOERROR, editor.DeleteRange(0, 100));
+            long nSizeAfter = editor.GetMemorySize();
+            Assert.Equal(nSize - 44100 * 100 / 1000 * 2 * 2, nSizeAfter);
+            Marshal.Copy(new IntPtr(editor.GetMemoryPtr()), buffer, 0, 8);
+            Assert.Equal(nSizeAfter - 8, BitConverter.ToInt32(buffer, 4));
         }
     }
 }

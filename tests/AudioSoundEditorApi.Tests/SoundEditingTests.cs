@@ -147,6 +147,55 @@ namespace AudioSoundEditorApi.Tests
         }
 
         [Fact]
+        public void EncoderSettingsShapeTheFileThatComesOut()
+        {
+            var editor = Sounds.NewEditor();
+            var random = new Random(1);
+            string strNoise = Sounds.Wav(Path.Combine(m_strFolder, "noise.wav"), 44100, 2, 44100 * 3, (f, c) => 0.3 * (random.NextDouble() - 0.5));
+            Assert.Equal(enumErrorCodes.ERR_NOERROR, editor.LoadSound(strNoise));
+            EncodeFormatsMan formats = editor.EncodeFormatsGet();
+            Func<string, int> fnExportKbps = strName =>
+            {
+                string strPath = Path.Combine(m_strFolder, strName);
+                Assert.Equal(enumErrorCodes.ERR_NOERROR, editor.ExportToFile(0, 0, 0, 0, -1, strPath));
+                return int.Parse(Sounds.Run("ffprobe", "-v error -show_entries format=bit_rate -of csv=p=0 " + strPath)) / 1000;
+            };
+            formats.FormatToUse = enumEncodingFormats.ENCODING_FORMAT_MP3;
+            formats.MP3.EncodeMode = enumMp3EncodeModes.MP3_ENCODE_ABR;
+            formats.MP3.ABR = 96;
+            Assert.InRange(fnExportKbps("abr.mp3"), 86, 106);
+            formats.MP3.EncodeMode = enumMp3EncodeModes.MP3_ENCODE_CBR;
+            formats.MP3.CBR = 128;
+            fnExportKbps("cbr.mp3");
+            Assert.Equal("128", editor.SoundFileInfoGet(Path.Combine(m_strFolder, "cbr.mp3"), enumSoundFileInfo.SOUNDFILE_INFO_MP3_BITRATE));
+            formats.MP3.EncodeMode = enumMp3EncodeModes.MP3_ENCODE_PRESETS;
+            formats.MP3.Preset = enumMp3EncodePresets.MP3_PRESET_MEDIUM;
+            int nMedium = fnExportKbps("medium.mp3");
+            formats.MP3.Preset = enumMp3EncodePresets.MP3_PRESET_INSANE;
+            Assert.InRange(fnExportKbps("insane.mp3"), 315, 325);
+            Assert.True(nMedium < 280, "preset medium: " + nMedium + " kbps");
+
+            formats.FormatToUse = enumEncodingFormats.ENCODING_FORMAT_OGG;
+            formats.OGG.EncodeMode = enumOggEncodeModes.OGG_ENCODE_BITRATE;
+            formats.OGG.Bitrate = 64;
+            Assert.InRange(fnExportKbps("64.ogg"), 54, 85);
+            formats.OGG.Bitrate = 192;
+            Assert.InRange(fnExportKbps("192.ogg"), 170, 230);
+            formats.OGG.EncodeMode = enumOggEncodeModes.OGG_ENCODE_QUALITY;
+            formats.OGG.Quality = 3.0f;
+            int nQuality3 = fnExportKbps("q3.ogg");
+            formats.OGG.Quality = 3.5f;
+            Assert.True(fnExportKbps("q35.ogg") > nQuality3);
+
+            formats.FormatToUse = enumEncodingFormats.ENCODING_FORMAT_FLAC;
+            string strJoined = Path.Combine(m_strFolder, "joined.flac");
+            Assert.Equal(enumErrorCodes.ERR_NOERROR, editor.JoinFilesFromDisk(0, strNoise, 0, strNoise, 0, strJoined));
+            Assert.Equal("flac", Sounds.Run("ffprobe", "-v error -show_entries format=format_name -of csv=p=0 " + strJoined));
+            Assert.DoesNotContain("\0", formats.WAV.GetEncodeModeDesc(0));
+            editor.Dispose();
+        }
+
+        [Fact]
         public void ConvertsAFileWithDestinationOptionsAndResampling()
         {
             var editor = Sounds.NewEditor();
@@ -164,6 +213,10 @@ namespace AudioSoundEditorApi.Tests
             Assert.Equal(1, editor.ConvertAutomationGetFilesCount());
             Assert.Equal(enumErrorCodes.ERR_NOERROR, editor.ConvertAutomationExecute());
             Assert.True(File.Exists(Path.Combine(strDest, "conv_tone200.wav")));
+
+            Assert.Equal(enumErrorCodes.ERR_NOERROR, editor.ConvertFileDestResamplingSet(8000, 1, 8));
+            Assert.Equal(enumErrorCodes.ERR_NOERROR, editor.ConvertFile(Sounds.Tone(m_strFolder, 500)));
+            Assert.Equal("8", Sounds.Run("soxi", "-b " + Path.Combine(strDest, "conv_tone500.wav")));
 
             Assert.NotEqual(enumErrorCodes.ERR_NOERROR, editor.ConvertFile(Path.Combine(m_strFolder, "missing.wav")));
             editor.Dispose();

@@ -80,5 +80,19 @@ namespace AudioSoundEditorApi.Tests
             Assert.Equal(enumErrorCodes.ERR_NOERROR, editor.InitEditorNoPlayback());
             return editor;
         }
+
+        /// <summary>Runs one of Debian's programs (ffmpeg, ffprobe, soxi) and answers what it printed.</summary>
+        internal static string Run(string strExe, string strArguments)
+        {
+            var info = new System.Diagnostics.ProcessStartInfo(strExe, strArguments) { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true };
+            using (var process = System.Diagnostics.Process.Start(info))
+            {
+                process.StandardError.ReadToEndAsync();
+                string strOutput = process.StandardOutput.ReadToEnd();
+                process.WaitForExit();
+                Assert.Equal(0, process.ExitCode);
+                return strOutput.Trim();
+            }
+        }
     }
 }

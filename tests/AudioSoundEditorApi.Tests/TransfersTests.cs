@@ -41,16 +41,6 @@ namespace AudioSoundEditorApi.Tests
             throw new TimeoutException("server did not start: " + strArguments);
         }
 
-        private static void Run(string strExe, string strArguments)
-        {
-            using (var process = Process.Start(new ProcessStartInfo(strExe, strArguments) { UseShellExecute = false, RedirectStandardError = true }))
-            {
-                process.StandardError.ReadToEnd();
-                process.WaitForExit();
-                Assert.Equal(0, process.ExitCode);
-            }
-        }
-
         [Fact]
         public void UploadFileToFTP_ArrivesOnTheServerWithItsPercentage()
         {
@@ -165,7 +155,7 @@ namespace AudioSoundEditorApi.Tests
         {
             string strFolder = Sounds.NewFolder();
             string strVideo = Path.Combine(strFolder, "clip.mp4");
-            Run("ffmpeg", "-nostdin -loglevel error -y -f lavfi -i testsrc=duration=1:size=64x48:rate=10 -f lavfi -i sine=frequency=440:duration=1 " +
+            Sounds.Run("ffmpeg", "-nostdin -loglevel error -y -f lavfi -i testsrc=duration=1:size=64x48:rate=10 -f lavfi -i sine=frequency=440:duration=1 " +
                 "-shortest -c:v mpeg4 -c:a aac " + strVideo);
             using var editor = Sounds.NewEditor();
             string strOut = Path.Combine(strFolder, "audio.wav");
@@ -182,7 +172,7 @@ namespace AudioSoundEditorApi.Tests
         {
             string strFolder = Sounds.NewFolder();
             string strVideo = Path.Combine(strFolder, "silent.mp4");
-            Run("ffmpeg", "-nostdin -loglevel error -y -f lavfi -i testsrc=duration=1:size=64x48:rate=10 -c:v mpeg4 " + strVideo);
+            Sounds.Run("ffmpeg", "-nostdin -loglevel error -y -f lavfi -i testsrc=duration=1:size=64x48:rate=10 -c:v mpeg4 " + strVideo);
             using var editor = Sounds.NewEditor();
             string strOut = Path.Combine(strFolder, "audio.wav");
             Assert.Equal(enumErrorCodes.ERR_INVALID_FILE, editor.ExtractAudioFromVideoFile(22050, 1, strOut, Path.Combine(strFolder, "missing.mp4")));
