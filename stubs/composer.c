@@ -413,7 +413,7 @@ DJ_EXPORT int16_t djSoundComposerEditorItemSoundFileTempPathGet(int16_t nEditor,
         it->temp = t;
     }
     if ((int64_t)strlen(it->temp) + 1 > lenBuffer) { utf8_to_utf16_buf(it->temp, pBuffer, lenBuffer); return dj_err(e, ERR_STRING_TOO_SHORT); }
-    utf8_to_utf16_buf(it->temp, pBuffer, lenBuffer);
+    utf8_to_utf16_blank(it->temp, pBuffer, lenBuffer);
     return dj_err(e, ERR_NOERROR);
 }
 
@@ -545,7 +545,7 @@ DJ_EXPORT int16_t djSoundGeneratorStreamElementFriendlyNameGet(int16_t nPlayer, 
 {
     GET_ITEM(e, s, it, nPlayer, nUniqueId);
     if (!lenBuffer) return dj_err(e, ERR_VALUE_OUT_OF_RANGE);
-    *lenBuffer = utf8_to_utf16_buf(it->name, pBuffer, *lenBuffer);
+    *lenBuffer = utf8_to_utf16_blank(it->name, pBuffer, *lenBuffer);
     return dj_err(e, ERR_NOERROR);
 }
 DJ_EXPORT int16_t djSoundGeneratorStreamElementFriendlyNameSet(int16_t nPlayer, int32_t nUniqueId, const uint16_t *strFriendlyName)
@@ -604,7 +604,7 @@ DJ_EXPORT int16_t djSoundGeneratorStreamElementDtmfStringGetLength(int16_t nPlay
 DJ_EXPORT int16_t djSoundGeneratorStreamElementDtmfStringGet(int16_t nPlayer, int32_t nUniqueId, uint16_t *pBuffer, int32_t lenBuffer, int32_t *nToneDurationMs, int32_t *nSilenceMs, int32_t *nFadeInMs, int32_t *nFadeOutMs)
 {
     GET_ITEM(e, s, it, nPlayer, nUniqueId); NEED_TYPE(e, it, ITEM_DTMF);
-    utf8_to_utf16_buf(it->dtmf, pBuffer, lenBuffer);
+    utf8_to_utf16_blank(it->dtmf, pBuffer, lenBuffer);
     if (nToneDurationMs) *nToneDurationMs = it->tone_ms;
     if (nSilenceMs) *nSilenceMs = it->sil_ms;
     if (nFadeInMs) *nFadeInMs = it->fin;
@@ -621,7 +621,7 @@ DJ_EXPORT int16_t djSoundGeneratorStreamElementSpeechTextGet(int16_t nPlayer, in
 {
     GET_ITEM(e, s, it, nPlayer, nUniqueId); NEED_TYPE(e, it, ITEM_TEXT_TO_SPEECH);
     if (bIsFile) *bIsFile = it->is_file;
-    if (lenBuffer) *lenBuffer = utf8_to_utf16_buf(it->text ? it->text : "", pBuffer, *lenBuffer);
+    if (lenBuffer) *lenBuffer = utf8_to_utf16_blank(it->text ? it->text : "", pBuffer, *lenBuffer);
     return dj_err(e, ERR_NOERROR);
 }
 static int16_t speech_set(int16_t nPlayer, int32_t nUniqueId, const uint16_t *text, int is_file)
