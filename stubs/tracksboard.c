@@ -47,7 +47,7 @@ typedef struct {
     tb_item **items; int nitems; int32_t next_id, selected;
     tb_vline *vl; int nvl; int vl_show, vl_mouse;
     int32_t x, y, w, h, color_parent, range0, range1, playhead_avail, playhead_pos, handle;
-    int16_t speakers, playhead_width, view_mode;
+    int16_t speakers, view_mode;
     i7_kv *kv;                                               /* settings kept for the view */
 } tb_board;
 
@@ -348,7 +348,7 @@ DJ_EXPORT int16_t djTrackBoardCreateDotNet(int16_t nPlayer, void *hWndParent, in
     if (nInitialTracks <= 0 || nInitialTracks > TB_MAX_TRACKS || nInitialDurationMs < 0) return dj_err(e, ERR_VALUE_OUT_OF_RANGE);
     b->created = 1; b->tracks = nInitialTracks; b->duration_ms = nInitialDurationMs; b->selected = -1;
     b->x = dwX; b->y = dwY; b->w = dwWidth; b->h = dwHeight; b->color_parent = colorParentBackground;
-    b->range0 = 0; b->range1 = nInitialDurationMs; b->speakers = 2; b->playhead_width = 1; b->vl_show = 1; b->handle = views_new_handle();
+    b->range0 = 0; b->range1 = nInitialDurationMs; b->speakers = 2; b->vl_show = 1; b->handle = views_new_handle();
     memset(b->track_mute, 0, sizeof b->track_mute); memset(b->track_lock, 0, sizeof b->track_lock);
     OK(e);
 }
@@ -957,7 +957,11 @@ DJ_EXPORT int16_t djTrackBoardViewModeSet(int16_t nPlayer, int16_t nMode) { GET_
 DJ_EXPORT int16_t djTrackBoardSpeakersNumGet(int16_t nPlayer, int16_t *nSpeakers) { GET_BOARD(e, b, nPlayer); if (nSpeakers) *nSpeakers = b->speakers; OK(e); }
 DJ_EXPORT int16_t djTrackBoardSpeakersNumSet(int16_t nPlayer, int16_t nSpeakers)
 { GET_BOARD(e, b, nPlayer); if (nSpeakers <= 0) return dj_err(e, ERR_VALUE_OUT_OF_RANGE); b->speakers = nSpeakers; OK(e); }
-DJ_EXPORT int16_t djTrackBoardSetPlayHeadLineWidth(int16_t nPlayer, int16_t nWidthInPixels) { GET_BOARD(e, b, nPlayer); b->playhead_width = nWidthInPixels; OK(e); }
+DJ_EXPORT int16_t djTrackBoardSetPlayHeadLineWidth(int16_t nPlayer, int16_t nWidthInPixels)   /* kept once, in the general settings */
+{
+    GET_BOARD(e, b, nPlayer); tb_general g = {0};
+    i7_kv_get(&b->kv, "general", &g, sizeof g); g.nPlayHeadLineWidth = nWidthInPixels; i7_kv_set(&b->kv, "general", &g, sizeof g); OK(e);
+}
 DJ_EXPORT int16_t djTrackBoardSetPlayHeadPosition(int16_t nPlayer, int32_t bPlayHeadAvailable, int32_t nPosInMs)
 {
     GET_BOARD(e, b, nPlayer);
