@@ -177,6 +177,7 @@ static int convert_one(dj_editor *e, const char *src, int raw, int rmode, int rb
             if (enc.format == ENCODING_FORMAT_NOFILE) enc.format = ENCODING_FORMAT_WAV;
             char *dst = dest_path(e, src, enc.format);
             r = snd_save_file(&s, dst, &enc, e->conv_bits > 0 ? e->conv_bits : s.bits);
+            if (!r && e->conv_keeptags) r = tags_copy(src, dst);
             free(dst);
         }
         snd_free(&s);

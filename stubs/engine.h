@@ -372,6 +372,7 @@ char   *utf16_to_utf8(const uint16_t *s);                 /* malloc'd, NULL if s
 size_t  utf16_len(const uint16_t *s);
 int     utf8_to_utf16_buf(const char *s, uint16_t *dst, int64_t len); /* writes with NUL, truncates; returns UTF-16 units of the full string */
 char   *dj_strdup(const char *s);
+int     tags_copy(const char *src, const char *dst);           /* tags.cpp: the tags of src saved to dst */
 
 /* sound buffers */
 void    snd_free(dj_sound *s);

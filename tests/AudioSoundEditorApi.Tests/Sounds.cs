@@ -73,6 +73,19 @@ namespace AudioSoundEditorApi.Tests
             throw new InvalidDataException("no data chunk in " + strPathname);
         }
 
+        /// <summary>Runs a program to its end and hands back what it printed.</summary>
+        internal static string Run(string strExe, string strArguments)
+        {
+            using (var process = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo(strExe, strArguments)
+                { UseShellExecute = false, RedirectStandardOutput = true }))
+            {
+                string strOutput = process.StandardOutput.ReadToEnd();
+                process.WaitForExit();
+                Assert.Equal(0, process.ExitCode);
+                return strOutput;
+            }
+        }
+
         /// <summary>A new editor, initialised without playback.</summary>
         internal static AudioSoundEditorApiObj NewEditor()
         {
