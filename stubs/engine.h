@@ -374,6 +374,7 @@ size_t  utf16_len(const uint16_t *s);
 int     utf8_to_utf16_buf(const char *s, uint16_t *dst, int64_t len); /* writes with NUL, truncates; returns UTF-16 units of the full string */
 int     utf8_to_utf16_blank(const char *s, uint16_t *dst, int64_t len); /* the same, blanks instead of the NUL to the end */
 char   *dj_strdup(const char *s);
+int     tags_copy(const char *src, const char *dst);           /* tags.cpp: the tags of src saved to dst */
 
 /* sound buffers */
 void    snd_free(dj_sound *s);
