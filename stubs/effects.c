@@ -48,16 +48,20 @@ static fx_state *st_of(dj_editor *e) { return editor_part(e, PART_EFFECTS, sizeo
 /* argument list with numbers printed locale-free */
 typedef struct { char buf[48][64]; const char *argv[64]; int n; } fxargs;
 static void A(fxargs *a, const char *s) { if (a->n < 62) { a->argv[a->n++] = s; a->argv[a->n] = NULL; } }
+static char *fnum(char *b, double v)
+{
+    long long m = llround(fabs(v) * 10000.0);
+    sprintf(b, "%s%lld.%04lld", v < 0 && m ? "-" : "", m / 10000, m % 10000);
+    return b;
+}
 static void AN(fxargs *a, double v, const char *suffix)
 {
     if (a->n >= 48) return;
-    char *b = a->buf[a->n];
-    long long m = llround(fabs(v) * 10000.0);
-    snprintf(b, 64, "%s%lld.%04lld%s", v < 0 && m ? "-" : "", m / 10000, m % 10000, suffix ? suffix : "");
+    char *b = fnum(a->buf[a->n], v);
+    if (suffix) strcat(b, suffix);
     A(a, b);
 }
 static double clampd(double v, double lo, double hi) { return v < lo ? lo : v > hi ? hi : v; }
-static char *fnum(char *b, double v);
 
 int fx_sox(const dj_sound *in, dj_sound *out, const char *const *effects)
 {
@@ -886,12 +890,6 @@ typedef struct { int32_t Room, RoomHF; float RoomRolloffFactor, DecayTime, Decay
 typedef struct { float Center, Bandwidth, Gain; } dmo_parameq;
 typedef struct { float InGain, ReverbMix, ReverbTime, HighFreqRTRatio; } dmo_wavesreverb;
 
-static char *fnum(char *b, double v)
-{
-    long long m = llround(fabs(v) * 10000.0);
-    sprintf(b, "%s%lld.%04lld", v < 0 && m ? "-" : "", m / 10000, m % 10000);
-    return b;
-}
 /* compressor -> sox compand attack,release -90,-90,thr,thr,0,thr-thr/ratio gain */
 static void compand_args(fxargs *a, double attack_ms, double release_ms, double thr, double ratio, double gain)
 {
