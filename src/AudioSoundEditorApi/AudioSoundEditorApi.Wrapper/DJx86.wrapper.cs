@@ -26,7 +26,8 @@ namespace JalteBex
         {
             char[] cResult = new char[256];
             djGetVersionDotNet(cResult, 256);
-            return new string(cResult);
+            int nLen = Array.IndexOf(cResult, '\0');
+            return new string(cResult, 0, nLen < 0 ? cResult.Length : nLen);
         }
         [DllImport("NorbeLor.dll")]
         internal static extern short djDotNetGetMaxPlayers();
