@@ -424,7 +424,7 @@ namespace JalteBex {
         public override int VolumeAutomationAddPointCustom(short nPlayerIndex, string strVolumePointName, short nPositionUnit, float fPosition, float fVolumeLevel, short nScaleType, int nLeftX, int nLeftY, int nRightX, int nRightY) {
             return djVolumeAutomationAddPointCustom(nPlayerIndex, strVolumePointName, nPositionUnit, fPosition, fVolumeLevel, nScaleType, nLeftX, nLeftY, nRightX, nRightY);
         }
-        [DllImport("NorbeLor.dll")]
+        [DllImport("NorbeLor.dll", EntryPoint = "djVolumeAutomationRemovePoint")]
         internal static extern int djVolumeAutomationAddPoint(short nPlayerIndex, int nIndexVolumePoint);
         public override int VolumeAutomationAddPoint(short nPlayerIndex, int nIndexVolumePoint) {
             return djVolumeAutomationAddPoint(nPlayerIndex, nIndexVolumePoint);
