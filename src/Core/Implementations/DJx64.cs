@@ -516,7 +516,7 @@ namespace JalteBex
                 nScaleType, nLeftX, nLeftY, nRightX, nRightY);
         }
 
-        [DllImport("NorbeLor64.dll")]
+        [DllImport("NorbeLor64.dll", EntryPoint = "djVolumeAutomationRemovePoint")]
         internal static extern int djVolumeAutomationAddPoint(short nPlayerIndex, int nIndexVolumePoint);
         public override int VolumeAutomationAddPoint(short nPlayerIndex, int nIndexVolumePoint) {
             return djVolumeAutomationAddPoint(nPlayerIndex, nIndexVolumePoint);
