@@ -285,9 +285,11 @@ namespace JalteBex
         {
             return djvSetSessionMute(nDeviceIndex, bMute);
         }
+        [DllImport("NorbeLor64.dll", CharSet = CharSet.Unicode)]
+        internal static extern short djLoadInternetStreamWithFallback(short nPlayer, string szURLMain, string szURLFallback1, string szURLFallback2, short nRetries, short nRetryDelay);
         public short LoadInternetStreamWithFallback(short nPlayer, string  szURLMain, string szURLFallback1, string szURLFallback2, short nRetries, short nRetryDelay)
         { 
-            return LoadInternetStreamWithFallback(nPlayer, szURLMain, szURLFallback1, szURLFallback2, nRetries, nRetryDelay);
+            return djLoadInternetStreamWithFallback(nPlayer, szURLMain, szURLFallback1, szURLFallback2, nRetries, nRetryDelay);
         }
         [DllImport("NorbeLor64.dll")]
         internal static extern short djVolumeCurveDesignerDisplayCurveTypeGet(int dwUniqueId, ref short nCurveType, ref bool bPointsModified);
@@ -781,9 +783,11 @@ namespace JalteBex
         {
             return djCallbackForVstParamChangedEventsSet(nEditor, function);
         }
+        [DllImport("NorbeLor64.dll")]
+        internal static extern short djCallbackForVstParamChangedEventsSetPtr(short nEditor, long function);
         public short CallbackForVstParamChangedEventsSetPtr(short nEditor, long function)
         {
-            return CallbackForVstParamChangedEventsSetPtr(nEditor, function);
+            return djCallbackForVstParamChangedEventsSetPtr(nEditor, function);
         }
         [DllImport("NorbeLor64.dll")]
         internal static extern short djCallbackForVstEditorResizedEventsSet(short nEditor, AudioSoundEditorApi.CallbackVstEditorResized function);
@@ -791,9 +795,11 @@ namespace JalteBex
         {
             return djCallbackForVstEditorResizedEventsSet(nEditor, function);
         }
+        [DllImport("NorbeLor64.dll")]
+        internal static extern short djCallbackForVstEditorResizedEventsSetPtr(short nEditor, long function);
         public short CallbackForVstEditorResizedEventsSetPtr(short nEditor, long function)
         {
-            return CallbackForVstEditorResizedEventsSetPtr(nEditor, function);
+            return djCallbackForVstEditorResizedEventsSetPtr(nEditor, function);
         }
         [DllImport("NorbeLor64.dll")]
         internal static extern short djCallbackForWAnalyzerSpectralViewStartEventsSet(short nEditor, AudioSoundEditorApi.CallbackWaveAnalyzerSpectralViewStart function);
