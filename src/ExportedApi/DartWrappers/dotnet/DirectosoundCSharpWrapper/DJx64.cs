@@ -97,10 +97,13 @@ namespace JalteBex
         }
 
         [DllImport("NorbeLor64.dll")]
-        internal static extern int djVideoOverlayItemBitmapGet(short nPlayer, int nItemUniqueId, ref int hBitmap, ref int nOriginalWidth, ref int nOriginalHeight, int nResizeWidth, int nResizeHeight);
+        internal static extern int djVideoOverlayItemBitmapGet(short nPlayer, int nItemUniqueId, ref IntPtr hBitmap, ref int nOriginalWidth, ref int nOriginalHeight, int nResizeWidth, int nResizeHeight);
         public int VideoOverlayItemBitmapGet(short nPlayer, int nItemUniqueId, ref int hBitmap, ref int nOriginalWidth, ref int nOriginalHeight, int nResizeWidth, int nResizeHeight)
         {
-            return djVideoOverlayItemBitmapGet(nPlayer, nItemUniqueId, ref hBitmap, ref nOriginalWidth, ref nOriginalHeight, nResizeWidth, nResizeHeight);
+            IntPtr hBitmapPtr = new IntPtr(hBitmap);
+            int nResult = djVideoOverlayItemBitmapGet(nPlayer, nItemUniqueId, ref hBitmapPtr, ref nOriginalWidth, ref nOriginalHeight, nResizeWidth, nResizeHeight);
+            hBitmap = unchecked((int)hBitmapPtr.ToInt64());
+            return nResult;
         }
 
         [DllImport("NorbeLor64.dll", CharSet = CharSet.Unicode)]
@@ -146,10 +149,13 @@ namespace JalteBex
         }
 
         [DllImport("NorbeLor64.dll")]
-        internal static extern int djVideoMixerGraphicItemBitmapGet(int nMixerUniqueId, int nItemUniqueId, ref int hBitmap, ref int nOriginalWidth, ref int nOriginalHeight, int nResizeWidth, int nResizeHeight);
+        internal static extern int djVideoMixerGraphicItemBitmapGet(int nMixerUniqueId, int nItemUniqueId, ref IntPtr hBitmap, ref int nOriginalWidth, ref int nOriginalHeight, int nResizeWidth, int nResizeHeight);
         public int VideoMixerGraphicItemBitmapGet(int nMixerUniqueId, int nItemUniqueId, ref int hBitmap, ref int nOriginalWidth, ref int nOriginalHeight, int nResizeWidth, int nResizeHeight)
         {
-            return djVideoMixerGraphicItemBitmapGet(nMixerUniqueId, nItemUniqueId, ref hBitmap, ref nOriginalWidth, ref nOriginalHeight, nResizeWidth, nResizeHeight);
+            IntPtr hBitmapPtr = new IntPtr(hBitmap);
+            int nResult = djVideoMixerGraphicItemBitmapGet(nMixerUniqueId, nItemUniqueId, ref hBitmapPtr, ref nOriginalWidth, ref nOriginalHeight, nResizeWidth, nResizeHeight);
+            hBitmap = unchecked((int)hBitmapPtr.ToInt64());
+            return nResult;
         }
 
         [DllImport("NorbeLor64.dll")]
