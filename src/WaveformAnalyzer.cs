@@ -635,7 +635,7 @@ namespace AudioSoundEditorApi
 			{
 				m_editor.m_errorLast = enumErrorCodes.ERR_NOERROR;
 				string strData = new string(pBuffer);
-				return strData.Trim();
+				return strData.TrimEnd('\0').Trim();
 			}
 			else
 			{
@@ -1751,6 +1751,7 @@ namespace AudioSoundEditorApi
 			settings.nSelectionMode = (enumWaveformSelectionMode)s.nSelectionMode;
 			m_editor.IntToColor(s.colorWaveLineSelPeak, ref settings.colorWaveLineSelPeak);
 			m_editor.IntToColor(s.colorWaveLineSelCenter, ref settings.colorWaveLineSelCenter);
+			m_editor.IntToColor(s.colorWaveSelBackground, ref settings.colorWaveSelBackground);
 			m_editor.IntToColor(s.colorTransparentGlass, ref settings.colorTransparentGlass);
 			settings.nTransparentGlassFactor = s.nTransparentGlassFactor;
 			m_editor.IntToColor(s.colorVolumeLevelLine, ref settings.colorVolumeLevelLine);
