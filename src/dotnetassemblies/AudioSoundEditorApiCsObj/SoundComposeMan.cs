@@ -488,7 +488,7 @@ namespace AudioSoundEditorApi
 			{
 				m_editor.m_errorLast = enumErrorCodes.ERR_NOERROR;
 				String strFriendlyName = new String(pszFriendlyName);
-				return strFriendlyName.Trim();
+				return strFriendlyName.TrimEnd('\0').Trim();
 			}
 			else
 			{
@@ -599,7 +599,7 @@ namespace AudioSoundEditorApi
 			{
 				m_editor.m_errorLast = enumErrorCodes.ERR_NOERROR;
 				String strFilePath = new String(pszFilePath);
-				return strFilePath.Trim();
+				return strFilePath.TrimEnd('\0').Trim();
 			}
 			else
 			{
