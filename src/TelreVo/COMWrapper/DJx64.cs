@@ -20,7 +20,8 @@ namespace JalteBex
         {
             char[] bufTmp = new char[256];
             djGetVersionDotNet(bufTmp, 256u);
-            return new string(bufTmp);
+            int nLen = Array.IndexOf(bufTmp, '\0');
+            return new string(bufTmp, 0, nLen < 0 ? bufTmp.Length : nLen);
         }
 
         [DllImport("NorbeLor64.dll")]
