@@ -1193,7 +1193,7 @@ namespace AudioSoundEditorApi
 			logfont.lfPitchAndFamily = fontInfo.lfPitchAndFamily;
 
 			logfont.lfFaceName = new string(pFontName);
-			logfont.lfFaceName = logfont.lfFaceName.Trim();
+			logfont.lfFaceName = logfont.lfFaceName.TrimEnd('\0').Trim();
 
 			fontText = Font.FromLogFont(logfont);
 
@@ -1235,7 +1235,7 @@ namespace AudioSoundEditorApi
 			logfont.lfPitchAndFamily = fontInfo.lfPitchAndFamily;
 
 			logfont.lfFaceName = new string(pFontName);
-			logfont.lfFaceName = logfont.lfFaceName.Trim();
+			logfont.lfFaceName = logfont.lfFaceName.TrimEnd('\0').Trim();
 
 			hFontText = (int)CreateFontIndirect(logfont);
 
@@ -1655,7 +1655,7 @@ namespace AudioSoundEditorApi
 			logfont.lfPitchAndFamily = fontInfo.lfPitchAndFamily;
 
 			logfont.lfFaceName = new string(pFontName);
-			logfont.lfFaceName = logfont.lfFaceName.Trim();
+			logfont.lfFaceName = logfont.lfFaceName.TrimEnd('\0').Trim();
 
 			fontText = Font.FromLogFont(logfont);
 
@@ -1691,7 +1691,7 @@ namespace AudioSoundEditorApi
 			logfont.lfPitchAndFamily = fontInfo.lfPitchAndFamily;
 
 			logfont.lfFaceName = new string(pFontName);
-			logfont.lfFaceName = logfont.lfFaceName.Trim();
+			logfont.lfFaceName = logfont.lfFaceName.TrimEnd('\0').Trim();
 
 			hFontText = (int)CreateFontIndirect(logfont);
 

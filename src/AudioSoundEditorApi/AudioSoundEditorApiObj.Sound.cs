@@ -925,7 +925,7 @@ namespace AudioSoundEditorApi
                 return "";
             }
             m_errorLast = enumErrorCodes.ERR_NOERROR;
-            return new string(pBuffer).Trim();
+            return new string(pBuffer).TrimEnd('\0').Trim();
         }
 
         /// <summary>Changes the output device used for playback.</summary>

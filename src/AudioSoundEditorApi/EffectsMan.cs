@@ -862,7 +862,7 @@ namespace AudioSoundEditorApi
             {
                 m_editor.m_errorLast = enumErrorCodes.ERR_NOERROR;
                 String strInfo = new String(pcsData);
-                return strInfo.Trim();
+                return strInfo.TrimEnd('\0').Trim();
             }
             else
             {
@@ -975,7 +975,7 @@ namespace AudioSoundEditorApi
             {
                 m_editor.m_errorLast = enumErrorCodes.ERR_NOERROR;
                 String strInfo = new String(pcsData);
-                return strInfo.Trim();
+                return strInfo.TrimEnd('\0').Trim();
             }
             else
             {
@@ -992,7 +992,7 @@ namespace AudioSoundEditorApi
             {
                 m_editor.m_errorLast = enumErrorCodes.ERR_NOERROR;
                 String strName = new String(pcsData);
-                return strName.Trim();
+                return strName.TrimEnd('\0').Trim();
             }
             else
             {

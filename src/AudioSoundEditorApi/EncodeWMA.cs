@@ -73,7 +73,7 @@ namespace AudioSoundEditorApi
             {
                 m_editor.m_errorLast = enumErrorCodes.ERR_NOERROR;
                 string str = new string(chInfo);
-                return str.Trim();
+                return str.TrimEnd('\0').Trim();
             }
             else
             {
@@ -227,7 +227,7 @@ namespace AudioSoundEditorApi
                 nEncodeMode = (enumWmaEncodeModes)nEncodeModeTemp;
                 m_editor.m_errorLast = enumErrorCodes.ERR_NOERROR;
                 string str = new string(chDesc);
-                return str.Trim();
+                return str.TrimEnd('\0').Trim();
             }
             else
             {
@@ -265,7 +265,7 @@ namespace AudioSoundEditorApi
                 nEncodeMode = (enumWmaEncodeModes)nEncodeModeTemp;
                 m_editor.m_errorLast = enumErrorCodes.ERR_NOERROR;
                 string str = new string(chDesc);
-                return str.Trim();
+                return str.TrimEnd('\0').Trim();
             }
             else
             {

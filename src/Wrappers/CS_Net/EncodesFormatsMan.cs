@@ -115,7 +115,7 @@ namespace AudioSoundEditorApi
 		    {
                 string strRetStr = new string(sDescription);
 			    m_editor.m_errorLast = enumErrorCodes.ERR_NOERROR;
-			    return strRetStr.Trim();
+			    return strRetStr.TrimEnd('\0').Trim();
 		    }
 
 		    m_editor.m_errorLast = (enumErrorCodes)nRet;
@@ -217,7 +217,7 @@ namespace AudioSoundEditorApi
             {
                 string strRetStr = new string(sDescription);
                 m_editor.m_errorLast = enumErrorCodes.ERR_NOERROR;
-                return strRetStr.Trim();
+                return strRetStr.TrimEnd('\0').Trim();
             }
 
             m_editor.m_errorLast = (enumErrorCodes)ret;
@@ -315,7 +315,7 @@ namespace AudioSoundEditorApi
             {
                 string strRetStr = new string(sDesc);
                 m_editor.m_errorLast = enumErrorCodes.ERR_NOERROR;
-                return strRetStr.Trim();
+                return strRetStr.TrimEnd('\0').Trim();
             }
 
             m_editor.m_errorLast = (enumErrorCodes)nRet;
@@ -335,7 +335,7 @@ namespace AudioSoundEditorApi
             {
                 string strRetStr = new string(sDesc);
                 m_editor.m_errorLast = enumErrorCodes.ERR_NOERROR;
-                return strRetStr.Trim();
+                return strRetStr.TrimEnd('\0').Trim();
             }
 
             m_editor.m_errorLast = (enumErrorCodes)nRet;
@@ -439,7 +439,7 @@ namespace AudioSoundEditorApi
             {
                 string strRetStr = new string(sDescription);
                 m_editor.m_errorLast = enumErrorCodes.ERR_NOERROR;
-                return strRetStr.Trim();
+                return strRetStr.TrimEnd('\0').Trim();
             }
 
             m_editor.m_errorLast = (enumErrorCodes)ret;
@@ -511,7 +511,7 @@ namespace AudioSoundEditorApi
             {
                 string strRetStr = new string(sDescription);
                 m_editor.m_errorLast = enumErrorCodes.ERR_NOERROR;
-                return strRetStr.Trim();
+                return strRetStr.TrimEnd('\0').Trim();
             }
 
             m_editor.m_errorLast = (enumErrorCodes)ret;
@@ -583,7 +583,7 @@ namespace AudioSoundEditorApi
             {
                 string strRetStr = new string(sDescription);
                 m_editor.m_errorLast = enumErrorCodes.ERR_NOERROR;
-                return strRetStr.Trim();
+                return strRetStr.TrimEnd('\0').Trim();
             }
 
             m_editor.m_errorLast = (enumErrorCodes)ret;
@@ -655,7 +655,7 @@ namespace AudioSoundEditorApi
             {
                 string strRetStr = new string(sDescription);
                 m_editor.m_errorLast = enumErrorCodes.ERR_NOERROR;
-                return strRetStr.Trim();
+                return strRetStr.TrimEnd('\0').Trim();
             }
 
             m_editor.m_errorLast = (enumErrorCodes)ret;
@@ -963,7 +963,7 @@ namespace AudioSoundEditorApi
             {
                 string strRetStr = new string(sDescription);
                 m_editor.m_errorLast = enumErrorCodes.ERR_NOERROR;
-                return strRetStr.Trim();
+                return strRetStr.TrimEnd('\0').Trim();
             }
 
             m_editor.m_errorLast = (enumErrorCodes)ret;
@@ -1080,7 +1080,7 @@ namespace AudioSoundEditorApi
             {
                 string strRetStr = new string(sDescription);
                 m_editor.m_errorLast = enumErrorCodes.ERR_NOERROR;
-                return strRetStr.Trim();
+                return strRetStr.TrimEnd('\0').Trim();
             }
 
             m_editor.m_errorLast = (enumErrorCodes)ret;

@@ -364,7 +364,7 @@ namespace AudioSoundEditorApi
 			{
 				m_editor.m_errorLast = enumErrorCodes.ERR_NOERROR;
 				String strItem = new String(pszDtmf);
-				return strItem.Trim();
+				return strItem.TrimEnd('\0').Trim();
 			}
 			m_editor.m_errorLast = errorCode;
 			return "";
@@ -400,7 +400,7 @@ namespace AudioSoundEditorApi
 			{
 				m_editor.m_errorLast = enumErrorCodes.ERR_NOERROR;
 				String strItem = new String(pszText);
-				return strItem.Trim();
+				return strItem.TrimEnd('\0').Trim();
 			}
 			m_editor.m_errorLast = errorCode;
 			return "";
