@@ -12,7 +12,7 @@
 #include <math.h>
 #include "engine.h"
 
-/* sizes of the C# *_DLL structs as marshalled (src/AudioSoundEditorApi/JalteBex) */
+/* sizes of the C# *_DLL structs as marshalled (src/JalteBex) */
 #define SZ_WA_SETTINGS 76
 #define SZ_WA_SETTINGS2 100
 #define SZ_WA_GENERAL 76

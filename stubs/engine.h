@@ -265,7 +265,7 @@ enum { /* enumSoundEditCommands (those used by part 1) */
 enum { SCALE_LINEAR, SCALE_LOG };
 enum { DRIVER_TYPE_DIRECT_SOUND = 0, DRIVER_TYPE_WASAPI = 4 };   /* enumDriverTypes */
 
-/* ---- callbacks: C function pointers mirroring the delegates of src/AudioSoundEditor.cs ---- */
+/* ---- callbacks: C function pointers mirroring the delegates of src/AudioSoundEditorApi/Callbacks.cs ---- */
 typedef void (*CallbackSetLastError)(int32_t nLastError);
 typedef void (*CallbackPercentage)(int32_t nOperation, int16_t nPercentage);
 typedef void (*CallbackEditPerc)(int16_t nPercentage, int32_t nCommand);

@@ -73,7 +73,7 @@ static void tb_free(void *p) { tb_board *b = p; tb_clear(b); i7_kv_clear(&b->kv)
 
 static tb_board *tb_of(dj_editor *e) { return editor_part(e, PART_TRACKSBOARD, sizeof(tb_board), tb_free); }
 
-/* the TracksBoard events (delegates of src/AudioSoundEditor.cs), fired when the caller's change happens */
+/* the TracksBoard events (delegates of src/AudioSoundEditorApi/Callbacks.cs), fired when the caller's change happens */
 typedef void (*cb_tb_id_pos)(int32_t nUniqueId, int32_t nPosInMs);
 typedef void (*cb_tb_id_point)(int32_t nUniqueId, int16_t nVolumePoint);
 typedef void (*cb_tb_range)(int32_t nBeginPosInMs, int32_t nEndPosInMs);

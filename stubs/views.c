@@ -7,7 +7,7 @@
 #include <string.h>
 #include "engine.h"
 
-/* sizes of the C# *_DLL structs as marshalled (src/AudioSoundEditorApi/JalteBex) */
+/* sizes of the C# *_DLL structs as marshalled (src/JalteBex) */
 #define SZ_WAVEFORM_SCROLLER_SETTINGS 44
 #define SZ_WSCROLLER_SETTINGS 72
 #define SZ_GRAPHIC_BAR_SETTINGS 28
