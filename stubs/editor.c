@@ -1,5 +1,5 @@
 /* Stand-in for the maker's NorbeLor64 engine, written from the callers.
- * editor.c: part 1 — init, the sound held by each editor (loading in every way, properties, loading
+ * editor.c: init, the sound held by each editor (loading in every way, properties, loading
  * modes), edits, undo, clipboard, raw audio pushed from outside, export. */
 #include <stdlib.h>
 #include <string.h>

@@ -259,7 +259,7 @@ enum { /* enumOperationsWithPercentage */
     OPERATION_WAVE_ANALYSIS, OPERATION_SOUND_UPLOAD_PERC, OPERATION_SOUND_LOADING, OPERATION_SOUND_EXPORT,
     OPERATION_SILENCE_DETECTION, OPERATION_APPEND_AUTOM_TOTAL, OPERATION_MIX_AUTOM, OPERATION_AUDIO_EXTRACT,
     OPERATION_JOIN_SOUNDS, OPERATION_SOUND_COMPOSER, OPERATION_SPECTRAL_ANALYSIS, OPERATION_ZIP, OPERATION_TRACKS_DETECTION };
-enum { /* enumSoundEditCommands (those used by part 1) */
+enum { /* enumSoundEditCommands (those editor.c uses) */
     SOUND_EDIT_CMD_REDUCE_TO_RANGE = 0, SOUND_EDIT_CMD_DELETE_RANGE = 1, SOUND_EDIT_CMD_INSERT_SILENCE = 2,
     SOUND_EDIT_CMD_APPLY_REMOVE_SILENCE = 14, SOUND_EDIT_CMD_TRIM_SILENCE = 22 };
 enum { SCALE_LINEAR, SCALE_LOG };
@@ -315,7 +315,7 @@ typedef struct dj_editor {
     int      used;
     int16_t  index;
     void    *hwnd;
-    pthread_mutex_t lock;            /* recursive; held by the dj* entry points of part 1 while they work */
+    pthread_mutex_t lock;            /* recursive; held by the dj* entry points while they work on the sound */
 
     dj_sound snd;                    /* the sound; snd.data==NULL && frames==0 => nothing loaded */
     int      loaded;

@@ -15,81 +15,81 @@
 
 extern char **environ;
 
-/* ---------------- key/value store (hidden helper shared by the part-4 files) ---------------- */
+/* ---------------- key/value store (hidden helper shared with tracksboard.c) ---------------- */
 
-typedef struct i7_kv { char *key; void *val; size_t len; struct i7_kv *next; } i7_kv;
+typedef struct kv { char *key; void *val; size_t len; struct kv *next; } kv;
 
-i7_kv *i7_kv_find(i7_kv **h, const char *key)
+kv *kv_find(kv **h, const char *key)
 {
-    for (i7_kv *k = *h; k; k = k->next) if (!strcmp(k->key, key)) return k;
+    for (kv *k = *h; k; k = k->next) if (!strcmp(k->key, key)) return k;
     return NULL;
 }
 
-void i7_kv_set(i7_kv **h, const char *key, const void *val, size_t len)
+void kv_set(kv **h, const char *key, const void *val, size_t len)
 {
-    i7_kv *k = i7_kv_find(h, key);
+    kv *k = kv_find(h, key);
     if (!k) { k = calloc(1, sizeof *k); k->key = dj_strdup(key); k->next = *h; *h = k; }
     free(k->val);
     k->val = malloc(len + 1); memcpy(k->val, val, len); ((char *)k->val)[len] = 0; k->len = len;
 }
 
-void i7_kv_set_str(i7_kv **h, const char *key, const char *s) { i7_kv_set(h, key, s ? s : "", s ? strlen(s) : 0); }
+void kv_set_str(kv **h, const char *key, const char *s) { kv_set(h, key, s ? s : "", s ? strlen(s) : 0); }
 
-const char *i7_kv_str(i7_kv **h, const char *key)
+const char *kv_str(kv **h, const char *key)
 {
-    i7_kv *k = i7_kv_find(h, key);
+    kv *k = kv_find(h, key);
     return k ? (const char *)k->val : NULL;
 }
 
 /* copies the stored bytes into dst (at most len); 1 if found */
-int i7_kv_get(i7_kv **h, const char *key, void *dst, size_t len)
+int kv_get(kv **h, const char *key, void *dst, size_t len)
 {
-    i7_kv *k = i7_kv_find(h, key);
+    kv *k = kv_find(h, key);
     if (!k || !dst) return 0;
     memcpy(dst, k->val, k->len < len ? k->len : len);
     return 1;
 }
 
 /* removes the keys starting with prefix */
-void i7_kv_del_prefix(i7_kv **h, const char *prefix)
+void kv_del_prefix(kv **h, const char *prefix)
 {
     size_t n = strlen(prefix);
     while (*h) {
-        i7_kv *k = *h;
+        kv *k = *h;
         if (!strncmp(k->key, prefix, n)) { *h = k->next; free(k->key); free(k->val); free(k); }
         else h = &k->next;
     }
 }
 
-void i7_kv_clear(i7_kv **h) { i7_kv_del_prefix(h, ""); }
+void kv_clear(kv **h) { kv_del_prefix(h, ""); }
 
-static int i7_kv_match(const i7_kv *k, const char *prefix, const char *suffix)
+static int kv_match(const kv *k, const char *prefix, const char *suffix)
 {
     size_t l = strlen(k->key), ls = strlen(suffix);
     return !strncmp(k->key, prefix, strlen(prefix)) && l >= ls && !strcmp(k->key + l - ls, suffix);
 }
 
 /* number of keys with the prefix and suffix, and the n-th of them (in the order they were first set) */
-int i7_kv_count(i7_kv **h, const char *prefix, const char *suffix)
+int kv_count(kv **h, const char *prefix, const char *suffix)
 {
     int n = 0;
-    for (i7_kv *k = *h; k; k = k->next) n += i7_kv_match(k, prefix, suffix);
+    for (kv *k = *h; k; k = k->next) n += kv_match(k, prefix, suffix);
     return n;
 }
 
-const char *i7_kv_nth_key(i7_kv **h, const char *prefix, const char *suffix, int n)
+const char *kv_nth_key(kv **h, const char *prefix, const char *suffix, int n)
 {
-    int total = i7_kv_count(h, prefix, suffix), i = 0;
-    for (i7_kv *k = *h; k; k = k->next)                       /* the list is newest first */
-        if (i7_kv_match(k, prefix, suffix) && total - 1 - i++ == n) return k->key;
+    int total = kv_count(h, prefix, suffix), i = 0;
+    for (kv *k = *h; k; k = k->next)                       /* the list is newest first */
+        if (kv_match(k, prefix, suffix) && total - 1 - i++ == n) return k->key;
     return NULL;
 }
 
 /* renames the keys starting with from to start with to */
-void i7_kv_rename_prefix(i7_kv **h, const char *from, const char *to)
+void kv_rename_prefix(kv **h, const char *from, const char *to)
 {
     size_t n = strlen(from);
-    for (i7_kv *k = *h; k; k = k->next)
+    for (kv *k = *h; k; k = k->next)
         if (!strncmp(k->key, from, n)) {
             size_t l = strlen(to) + strlen(k->key + n) + 1;
             char *nk = malloc(l); snprintf(nk, l, "%s%s", to, k->key + n);

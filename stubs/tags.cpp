@@ -1,5 +1,5 @@
 /* Stand-in for the maker's NorbeLor64 engine, written from the callers.
- * tags.cpp: the tags of a sound file (job 19), engine-wide for the file last analysed. TagLib (Debian libtag1-dev) reads
+ * tags.cpp: the tags of a sound file, engine-wide for the file last analysed. TagLib (Debian libtag1-dev) reads
  * and writes ID3v1, ID3v2, APE, MP4, ASF/WMA, the Xiph comments of OGG and FLAC (with FLAC pictures, which the FLAC
  * picture calls also reach in an OGG) and the WAV LIST/INFO chunk, without touching the audio: the setters change
  * TagLib's objects of the analysed file, a family's SaveChanges writes them. ID3v2 frames TagLib has no class for

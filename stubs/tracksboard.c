@@ -1,5 +1,5 @@
 /* Stand-in for the maker's NorbeLor64 engine, written from the callers.
- * tracksboard.c: the TracksBoard multitrack editor (job 18): items made from sound files, raw files and
+ * tracksboard.c: the TracksBoard multitrack editor: items made from sound files, raw files and
  * speech (espeak-ng, as the generator speaks) on tracks, with offsets, load ranges, amplitude, volume points, fades
  * (shaped by their curves), split, clone, attach, select and names; the export and the compose mix the items for real.
  * The view itself is plain: nothing is drawn, its settings and geometry are kept and handed back, and its range,
@@ -14,10 +14,10 @@
 int views_new_handle(void);                                  /* views.c */
 
 /* helpers of internals.c */
-typedef struct i7_kv i7_kv;
-void i7_kv_set(i7_kv **h, const char *key, const void *val, size_t len);
-int  i7_kv_get(i7_kv **h, const char *key, void *dst, size_t len);
-void i7_kv_clear(i7_kv **h);
+typedef struct kv kv;
+void kv_set(kv **h, const char *key, const void *val, size_t len);
+int  kv_get(kv **h, const char *key, void *dst, size_t len);
+void kv_clear(kv **h);
 
 enum { TB_ITEM_SOUNDFILE, TB_ITEM_SOUNDFILE_RAW, TB_ITEM_SPEECH, TB_ITEM_VERTICAL_LINE };
 #define TB_MAX_TRACKS 256
@@ -48,7 +48,7 @@ typedef struct {
     tb_vline *vl; int nvl; int vl_show, vl_mouse;
     int32_t x, y, w, h, color_parent, range0, range1, playhead_avail, playhead_pos, handle;
     int16_t speakers, view_mode;
-    i7_kv *kv;                                               /* settings kept for the view */
+    kv *kv;                                               /* settings kept for the view */
 } tb_board;
 
 static void tb_item_free(tb_item *it)
@@ -69,7 +69,7 @@ static void tb_clear(tb_board *b)
     free(b->vl); b->vl = NULL; b->nvl = 0;
 }
 
-static void tb_free(void *p) { tb_board *b = p; tb_clear(b); i7_kv_clear(&b->kv); }
+static void tb_free(void *p) { tb_board *b = p; tb_clear(b); kv_clear(&b->kv); }
 
 static tb_board *tb_of(dj_editor *e) { return editor_part(e, PART_TRACKSBOARD, sizeof(tb_board), tb_free); }
 
@@ -922,9 +922,9 @@ typedef struct { int32_t c[8]; int16_t n0, n1, b0, b1; int32_t nViewMode; } tb_w
 typedef struct { int32_t lfHeight, lfWidth, lfEscapement, lfOrientation, lfWeight; uint8_t b[8]; } tb_logfont;
 
 #define KEEP_SET(fn, key, T) \
-    DJ_EXPORT int16_t fn(int16_t nPlayer, const T *p) { GET_BOARD(e, b, nPlayer); if (p) i7_kv_set(&b->kv, key, p, sizeof(T)); OK(e); }
+    DJ_EXPORT int16_t fn(int16_t nPlayer, const T *p) { GET_BOARD(e, b, nPlayer); if (p) kv_set(&b->kv, key, p, sizeof(T)); OK(e); }
 #define KEEP_GET(fn, key, T) \
-    DJ_EXPORT int16_t fn(int16_t nPlayer, T *p) { GET_BOARD(e, b, nPlayer); if (p) i7_kv_get(&b->kv, key, p, sizeof(T)); OK(e); }
+    DJ_EXPORT int16_t fn(int16_t nPlayer, T *p) { GET_BOARD(e, b, nPlayer); if (p) kv_get(&b->kv, key, p, sizeof(T)); OK(e); }
 
 KEEP_SET(djTrackBoardSetGeneralSettings, "general", tb_general)
 KEEP_GET(djTrackBoardGetGeneralSettings, "general", tb_general)
@@ -935,16 +935,16 @@ KEEP_GET(djTrackBoardGetWaveSettings, "wave", tb_wave)
 
 static int16_t tb_font_get(dj_editor *e, tb_board *b, const char *key, void *cfg, size_t size, tb_logfont *lf, uint16_t *pBuffer, int32_t *lenBuffer)
 {
-    if (cfg) i7_kv_get(&b->kv, key, cfg, size);
+    if (cfg) kv_get(&b->kv, key, cfg, size);
     if (lf) { memset(lf, 0, sizeof *lf); lf->lfHeight = -11; lf->lfWeight = 400; }
     return dj_err(e, tb_put_str("Arial", pBuffer, lenBuffer));
 }
 DJ_EXPORT int16_t djTrackBoardSetItemSettings(int16_t nPlayer, const tb_itemset *config, int32_t hFont)
-{ GET_BOARD(e, b, nPlayer); if (config) i7_kv_set(&b->kv, "item", config, sizeof *config); OK(e); }
+{ GET_BOARD(e, b, nPlayer); if (config) kv_set(&b->kv, "item", config, sizeof *config); OK(e); }
 DJ_EXPORT int16_t djTrackBoardGetItemSettings(int16_t nPlayer, tb_itemset *config, tb_logfont *logfont, uint16_t *pBuffer, int32_t *lenBuffer)
 { GET_BOARD(e, b, nPlayer); return tb_font_get(e, b, "item", config, sizeof *config, logfont, pBuffer, lenBuffer); }
 DJ_EXPORT int16_t djTrackBoardSetRulersSettings(int16_t nPlayer, const tb_rulers *config, int32_t hFont)
-{ GET_BOARD(e, b, nPlayer); if (config) i7_kv_set(&b->kv, "rulers", config, sizeof *config); OK(e); }
+{ GET_BOARD(e, b, nPlayer); if (config) kv_set(&b->kv, "rulers", config, sizeof *config); OK(e); }
 DJ_EXPORT int16_t djTrackBoardGetRulersSettings(int16_t nPlayer, tb_rulers *config, tb_logfont *logfont, uint16_t *pBuffer, int32_t *lenBuffer)
 { GET_BOARD(e, b, nPlayer); return tb_font_get(e, b, "rulers", config, sizeof *config, logfont, pBuffer, lenBuffer); }
 
@@ -960,7 +960,7 @@ DJ_EXPORT int16_t djTrackBoardSpeakersNumSet(int16_t nPlayer, int16_t nSpeakers)
 DJ_EXPORT int16_t djTrackBoardSetPlayHeadLineWidth(int16_t nPlayer, int16_t nWidthInPixels)   /* kept once, in the general settings */
 {
     GET_BOARD(e, b, nPlayer); tb_general g = {0};
-    i7_kv_get(&b->kv, "general", &g, sizeof g); g.nPlayHeadLineWidth = nWidthInPixels; i7_kv_set(&b->kv, "general", &g, sizeof g); OK(e);
+    kv_get(&b->kv, "general", &g, sizeof g); g.nPlayHeadLineWidth = nWidthInPixels; kv_set(&b->kv, "general", &g, sizeof g); OK(e);
 }
 DJ_EXPORT int16_t djTrackBoardSetPlayHeadPosition(int16_t nPlayer, int32_t bPlayHeadAvailable, int32_t nPosInMs)
 {
@@ -1065,7 +1065,7 @@ static int tb_settings_read(tb_board *b, FILE *f)
         if (fgetc(f) != '\n') return ERR_INVALID_FILE;
         char buf[4096];
         if (fread(buf, 1, sz, f) != sz) return ERR_INVALID_FILE;
-        i7_kv_set(&b->kv, key, buf, sz); n++;
+        kv_set(&b->kv, key, buf, sz); n++;
     }
     return n ? ERR_NOERROR : ERR_INVALID_FILE;
 }
@@ -1079,7 +1079,7 @@ DJ_EXPORT int16_t djTrackBoardSaveSettings(int16_t nPlayer, const uint16_t *szPa
     fprintf(f, "TBSETTINGS 0\n");
     for (size_t i = 0; i < sizeof tb_blobs / sizeof *tb_blobs; i++) {
         char buf[256];
-        if (!i7_kv_get(&b->kv, tb_blobs[i].key, buf, sizeof buf)) continue;
+        if (!kv_get(&b->kv, tb_blobs[i].key, buf, sizeof buf)) continue;
         fprintf(f, "%s %u\n", tb_blobs[i].key, (unsigned)tb_blobs[i].size);
         fwrite(buf, 1, tb_blobs[i].size, f);
     }

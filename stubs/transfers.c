@@ -1,6 +1,6 @@
 /* Stand-in for the maker's NorbeLor64 engine, written from the callers.
- * transfers.c: FTP upload of a file or of the edited sound (job 23) and downloads with their events (job 24),
- * both through Debian's curl; extraction of the audio track of a video file through ffmpeg (job 25). */
+ * transfers.c: FTP upload of a file or of the edited sound and downloads with their events,
+ * both through Debian's curl; extraction of the audio track of a video file through ffmpeg. */
 #include <stdlib.h>
 #include <string.h>
 #include <stdio.h>

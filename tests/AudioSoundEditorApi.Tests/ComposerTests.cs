@@ -6,7 +6,7 @@ using Xunit;
 
 namespace AudioSoundEditorApi.Tests
 {
-    /// <summary>Job 10: sounds composed from items (SoundComposerMan).</summary>
+    /// <summary>Sounds composed from items (SoundComposerMan).</summary>
     public class ComposerTests
     {
         private readonly string m_strFolder = Sounds.NewFolder();

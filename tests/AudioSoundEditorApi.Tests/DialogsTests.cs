@@ -6,7 +6,7 @@ using Xunit;
 
 namespace AudioSoundEditorApi.Tests
 {
-    /// <summary>Job 22: the common open/save dialogs (Mono's dialog, answered as a user would from a timer).</summary>
+    /// <summary>The common open/save dialogs (Mono's dialog, answered as a user would from a timer).</summary>
     public class DialogsTests
     {
         private static IEnumerable<Control> All(Control parent)

@@ -38,7 +38,7 @@ namespace AudioSoundEditorApi.Tests
         internal static double Rms(double[] channel) { return Math.Sqrt(channel.Sum(s => s * s) / Math.Max(1, channel.Length)); }
     }
 
-    /// <summary>Job 8: effects applied on the editor's sound (EffectsMan).</summary>
+    /// <summary>Effects applied on the editor's sound (EffectsMan).</summary>
     public class EffectsTests
     {
         private readonly string m_strFolder = Sounds.NewFolder();

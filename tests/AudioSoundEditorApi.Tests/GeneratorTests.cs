@@ -5,7 +5,7 @@ using Xunit;
 
 namespace AudioSoundEditorApi.Tests
 {
-    /// <summary>Job 9: sounds made by the generator (SoundGeneratorMan).</summary>
+    /// <summary>Sounds made by the generator (SoundGeneratorMan).</summary>
     public class GeneratorTests
     {
         private readonly string m_strFolder = Sounds.NewFolder();

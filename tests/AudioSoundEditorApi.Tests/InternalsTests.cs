@@ -5,7 +5,7 @@ using Xunit;
 
 namespace AudioSoundEditorApi.Tests
 {
-    /// <summary>Job 26: the engine internals a caller may reach (temp files, memory).</summary>
+    /// <summary>The engine internals a caller may reach (temp files, memory).</summary>
     public class InternalsTests
     {
         [Fact]

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace AudioSoundEditorApi.Tests
 {
-    /// <summary>Job 11: playback, its position and events, output devices and volume.</summary>
+    /// <summary>Playback, its position and events, output devices and volume.</summary>
     public class PlaybackTests
     {
         private readonly string m_strFolder = Sounds.NewFolder();

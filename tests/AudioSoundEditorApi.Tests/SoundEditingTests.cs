@@ -5,7 +5,7 @@ using Xunit;
 
 namespace AudioSoundEditorApi.Tests
 {
-    /// <summary>Jobs 1-7: the editor's life, loading, edits, export, conversion, joining, detection.</summary>
+    /// <summary>The editor's life, loading, edits, export, conversion, joining, detection.</summary>
     public class SoundEditingTests
     {
         private readonly string m_strFolder = Sounds.NewFolder();

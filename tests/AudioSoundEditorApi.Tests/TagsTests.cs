@@ -6,7 +6,7 @@ using Xunit;
 
 namespace AudioSoundEditorApi.Tests
 {
-    /// <summary>Job 19: the tags of a sound file, read from it and written back to it.</summary>
+    /// <summary>The tags of a sound file, read from it and written back to it.</summary>
     public class TagsTests
     {
         [Fact]

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace AudioSoundEditorApi.Tests
 {
-    /// <summary>Job 18: the TracksBoard multitrack editor, its items and the mix it exports.</summary>
+    /// <summary>The TracksBoard multitrack editor, its items and the mix it exports.</summary>
     public class TracksBoardTests
     {
         private const int c_nRate = 8000;

@@ -10,7 +10,7 @@ using Xunit;
 
 namespace AudioSoundEditorApi.Tests
 {
-    /// <summary>Jobs 23-25: FTP upload, downloads and the audio of a video file, against servers and files made here.</summary>
+    /// <summary>FTP upload, downloads and the audio of a video file, against servers and files made here.</summary>
     public class TransfersTests
     {
         private static int FreePort()

@@ -8,7 +8,7 @@ using Xunit;
 
 namespace AudioSoundEditorApi.Tests
 {
-    /// <summary>Jobs 13-17: waveform analyzer, waveform scroller, graphic bars, enhanced spectrum, curve designer.</summary>
+    /// <summary>Waveform analyzer, waveform scroller, graphic bars, enhanced spectrum, curve designer.</summary>
     public class ViewsTests
     {
         private readonly string m_strFolder = Sounds.NewFolder();

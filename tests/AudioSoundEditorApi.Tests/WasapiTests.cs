@@ -4,7 +4,7 @@ using Xunit;
 
 namespace AudioSoundEditorApi.Tests
 {
-    /// <summary>Job 12: the WASAPI render device (WASAPIMan).</summary>
+    /// <summary>The WASAPI render device (WASAPIMan).</summary>
     public class WasapiTests
     {
         [Fact]

@@ -4,7 +4,7 @@ using Xunit;
 
 namespace AudioSoundEditorApi.Tests
 {
-    /// <summary>Jobs 20 and 21: ZIP archives and time conversions.</summary>
+    /// <summary>ZIP archives and time conversions.</summary>
     public class ZipAndTimeTests
     {
         private readonly string m_strFolder = Sounds.NewFolder();
