@@ -21,7 +21,7 @@ namespace AudioSoundEditorApi
 		SOUNDTYPE_MP4                  = 16,	// MPEG-4 (NeroAacEnc only) AAC file (.mp4)
 		SOUNDTYPE_AC3                  = 17,	// AC-3 codec file (.ac3)
 		SOUNDTYPE_ALAC                 = 18,	// Apple encoded m4a file (.m4a)
-		SOUNDTYPE_WV                   = 19,	// WavePack file (.wv)
+		SOUNDTYPE_WV                   = 19,	// WavPack file (.wv)
 		SOUNDTYPE_WAV_ENCODED          = 20,	// RIFF WAV compressed file (.wav)
 		SOUNDTYPE_AU                   = 21,	// Sun basic wave file (.au)
 		SOUNDTYPE_PAF                  = 22,	// Ensoniq PARIS audio file (.paf)

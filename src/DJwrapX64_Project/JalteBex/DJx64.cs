@@ -340,10 +340,10 @@ namespace JalteBex
             return djvPartsVolumeSet(nDataFlow, nDeviceIndex, nPartIndex, nScaleUnit, nChannel, fVolume);
         }
         [DllImport("NorbeLor64.dll")]
-        internal static extern short djvPartsMuteGet(short nDataFlow, int nDeviceIndex, int nPartIndex, ref bool bHasbMute, ref bool bMute);
-        public short VistaPartsMuteGet(short nDataFlow, int nDeviceIndex, int nPartIndex, ref bool bHasbMute, ref bool bMute)
+        internal static extern short djvPartsMuteGet(short nDataFlow, int nDeviceIndex, int nPartIndex, ref bool bHasMute, ref bool bMute);
+        public short VistaPartsMuteGet(short nDataFlow, int nDeviceIndex, int nPartIndex, ref bool bHasMute, ref bool bMute)
         {
-            return djvPartsMuteGet(nDataFlow, nDeviceIndex, nPartIndex, ref bHasbMute, ref bMute);
+            return djvPartsMuteGet(nDataFlow, nDeviceIndex, nPartIndex, ref bHasMute, ref bMute);
         }
         [DllImport("NorbeLor64.dll")]
         internal static extern short djvPartsMuteSet(short nDataFlow, int nDeviceIndex, int nPartIndex, bool bMute);
