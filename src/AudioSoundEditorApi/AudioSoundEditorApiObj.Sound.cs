@@ -385,7 +385,7 @@ namespace AudioSoundEditorApi
                 m_errorLast = (enumErrorCodes)nDuration;
                 return "";
             }
-            return FromMsToFormattedTime((Int64)nDuration, bShowHour, bShowMs);
+            return FromMsToFormattedTime(nDuration, bShowHour, bShowMs);
         }
 
         /// <summary>Obtains the loading mode used by the next load.</summary>

@@ -53,7 +53,7 @@ namespace AudioSoundEditorApi
         
         public short GetEncodeModesCount()
         {
-            short res = m_editor.DJ.GetEncodeModesCount(3);
+            short res = m_editor.DJ.GetEncodeModesCount((short)enumEncodingFormats.ENCODING_FORMAT_WMA);
             if (res > 0)
             {
                 m_editor.m_errorLast = enumErrorCodes.ERR_NOERROR;
@@ -68,7 +68,7 @@ namespace AudioSoundEditorApi
         public string GetEncodeModeDesc(short nEncodeModeIndex)
         {
             char[] chInfo = new char[1024];
-            int res = m_editor.DJ.GetEncodeModeDescDotNet(3, nEncodeModeIndex, chInfo, 1024);
+            int res = m_editor.DJ.GetEncodeModeDescDotNet((short)enumEncodingFormats.ENCODING_FORMAT_WMA, nEncodeModeIndex, chInfo, 1024);
             if (res == 0)
             {
                 m_editor.m_errorLast = enumErrorCodes.ERR_NOERROR;

@@ -17,7 +17,7 @@ namespace AudioSoundEditorApi {
             set { m_nEncodeMode = value; }
         }
         public System.Int16 GetEncodeModesCount() {
-            System.Int16 nCount = m_editor.DJ.GetEncodeModesCount(11);
+            System.Int16 nCount = m_editor.DJ.GetEncodeModesCount((short)enumEncodingFormats.ENCODING_FORMAT_SVX);
             if (nCount > 0) {
                 m_editor.m_errorLast = enumErrorCodes.ERR_NOERROR;
                 return nCount;
@@ -27,7 +27,7 @@ namespace AudioSoundEditorApi {
         }
         public System.String GetEncodeModeDesc(System.Int16 nEncodeModeIndex) {
             System.Char[] buffer = new System.Char[1024];
-            System.Int32 nResult = m_editor.DJ.GetEncodeModeDescDotNet(11, nEncodeModeIndex, buffer, 1024);
+            System.Int32 nResult = m_editor.DJ.GetEncodeModeDescDotNet((short)enumEncodingFormats.ENCODING_FORMAT_SVX, nEncodeModeIndex, buffer, 1024);
             if (nResult != 0) {
                 m_editor.m_errorLast = (enumErrorCodes)nResult;
                 return "";
@@ -84,7 +84,7 @@ namespace AudioSoundEditorApi {
             set { m_nResampleFrequency = value; }
         }
         public System.Int16 GetEncodeModesCount() {
-            System.Int16 nCount = m_editor.DJ.GetEncodeModesCount(4);
+            System.Int16 nCount = m_editor.DJ.GetEncodeModesCount((short)enumEncodingFormats.ENCODING_FORMAT_OGG);
             if (nCount > 0) {
                 m_editor.m_errorLast = enumErrorCodes.ERR_NOERROR;
                 return nCount;
@@ -94,7 +94,7 @@ namespace AudioSoundEditorApi {
         }
         public System.String GetEncodeModeDesc(System.Int16 nEncodeModeIndex) {
             System.Char[] buffer = new System.Char[1024];
-            System.Int32 nResult = m_editor.DJ.GetEncodeModeDescDotNet(4, nEncodeModeIndex, buffer, 1024);
+            System.Int32 nResult = m_editor.DJ.GetEncodeModeDescDotNet((short)enumEncodingFormats.ENCODING_FORMAT_OGG, nEncodeModeIndex, buffer, 1024);
             if (nResult != 0) {
                 m_editor.m_errorLast = (enumErrorCodes)nResult;
                 return "";
@@ -135,7 +135,7 @@ namespace AudioSoundEditorApi {
             set { m_nDownmixMode = value; }
         }
         public System.Int16 GetEncodeModesCount() {
-            System.Int16 nCount = m_editor.DJ.GetEncodeModesCount(21);
+            System.Int16 nCount = m_editor.DJ.GetEncodeModesCount((short)enumEncodingFormats.ENCODING_FORMAT_OPUS);
             if (nCount > 0) {
                 m_editor.m_errorLast = enumErrorCodes.ERR_NOERROR;
                 return nCount;
@@ -145,7 +145,7 @@ namespace AudioSoundEditorApi {
         }
         public System.String GetEncodeModeDesc(System.Int16 nEncodeModeIndex) {
             System.Char[] buffer = new System.Char[1024];
-            System.Int32 nResult = m_editor.DJ.GetEncodeModeDescDotNet(21, nEncodeModeIndex, buffer, 1024);
+            System.Int32 nResult = m_editor.DJ.GetEncodeModeDescDotNet((short)enumEncodingFormats.ENCODING_FORMAT_OPUS, nEncodeModeIndex, buffer, 1024);
             if (nResult != 0) {
                 m_editor.m_errorLast = (enumErrorCodes)nResult;
                 return "";
@@ -172,7 +172,7 @@ namespace AudioSoundEditorApi {
             set { m_nEncodeMode = value; }
         }
         public System.Int16 GetEncodeModesCount() {
-            System.Int16 nCount = m_editor.DJ.GetEncodeModesCount(16);
+            System.Int16 nCount = m_editor.DJ.GetEncodeModesCount((short)enumEncodingFormats.ENCODING_FORMAT_PVF);
             if (nCount > 0) {
                 m_editor.m_errorLast = enumErrorCodes.ERR_NOERROR;
                 return nCount;
@@ -182,7 +182,7 @@ namespace AudioSoundEditorApi {
         }
         public System.String GetEncodeModeDesc(System.Int16 nEncodeModeIndex) {
             System.Char[] buffer = new System.Char[1024];
-            System.Int32 nResult = m_editor.DJ.GetEncodeModeDescDotNet(16, nEncodeModeIndex, buffer, 1024);
+            System.Int32 nResult = m_editor.DJ.GetEncodeModeDescDotNet((short)enumEncodingFormats.ENCODING_FORMAT_PVF, nEncodeModeIndex, buffer, 1024);
             if (nResult != 0) {
                 m_editor.m_errorLast = (enumErrorCodes)nResult;
                 return "";
@@ -209,7 +209,7 @@ namespace AudioSoundEditorApi {
             set { m_nEncodeMode = value; }
         }
         public System.Int16 GetEncodeModesCount() {
-            System.Int16 nCount = m_editor.DJ.GetEncodeModesCount(10);
+            System.Int16 nCount = m_editor.DJ.GetEncodeModesCount((short)enumEncodingFormats.ENCODING_FORMAT_PAF);
             if (nCount > 0) {
                 m_editor.m_errorLast = enumErrorCodes.ERR_NOERROR;
                 return nCount;
@@ -219,7 +219,7 @@ namespace AudioSoundEditorApi {
         }
         public System.String GetEncodeModeDesc(System.Int16 nEncodeModeIndex) {
             System.Char[] buffer = new System.Char[1024];
-            System.Int32 nResult = m_editor.DJ.GetEncodeModeDescDotNet(10, nEncodeModeIndex, buffer, 1024);
+            System.Int32 nResult = m_editor.DJ.GetEncodeModeDescDotNet((short)enumEncodingFormats.ENCODING_FORMAT_PAF, nEncodeModeIndex, buffer, 1024);
             if (nResult != 0) {
                 m_editor.m_errorLast = (enumErrorCodes)nResult;
                 return "";
@@ -252,7 +252,7 @@ namespace AudioSoundEditorApi {
             set { m_bUseBigEndian = value; }
         }
         public System.Int16 GetEncodeModesCount() {
-            System.Int16 nCount = m_editor.DJ.GetEncodeModesCount(18);
+            System.Int16 nCount = m_editor.DJ.GetEncodeModesCount((short)enumEncodingFormats.ENCODING_FORMAT_RAW);
             if (nCount > 0) {
                 m_editor.m_errorLast = enumErrorCodes.ERR_NOERROR;
                 return nCount;
@@ -262,7 +262,7 @@ namespace AudioSoundEditorApi {
         }
         public System.String GetEncodeModeDesc(System.Int16 nEncodeModeIndex) {
             System.Char[] buffer = new System.Char[1024];
-            System.Int32 nResult = m_editor.DJ.GetEncodeModeDescDotNet(18, nEncodeModeIndex, buffer, 1024);
+            System.Int32 nResult = m_editor.DJ.GetEncodeModeDescDotNet((short)enumEncodingFormats.ENCODING_FORMAT_RAW, nEncodeModeIndex, buffer, 1024);
             if (nResult != 0) {
                 m_editor.m_errorLast = (enumErrorCodes)nResult;
                 return "";
@@ -288,7 +288,7 @@ namespace AudioSoundEditorApi {
             set { m_nEncodeMode = value; }
         }
         public System.Int16 GetEncodeModesCount() {
-            System.Int16 nCount = m_editor.DJ.GetEncodeModesCount(15);
+            System.Int16 nCount = m_editor.DJ.GetEncodeModesCount((short)enumEncodingFormats.ENCODING_FORMAT_W64);
             if (nCount > 0) {
                 m_editor.m_errorLast = enumErrorCodes.ERR_NOERROR;
                 return nCount;
@@ -298,7 +298,7 @@ namespace AudioSoundEditorApi {
         }
         public System.String GetEncodeModeDesc(System.Int16 nEncodeModeIndex) {
             System.Char[] buffer = new System.Char[1024];
-            System.Int32 nResult = m_editor.DJ.GetEncodeModeDescDotNet(15, nEncodeModeIndex, buffer, 1024);
+            System.Int32 nResult = m_editor.DJ.GetEncodeModeDescDotNet((short)enumEncodingFormats.ENCODING_FORMAT_W64, nEncodeModeIndex, buffer, 1024);
             if (nResult != 0) {
                 m_editor.m_errorLast = (enumErrorCodes)nResult;
                 return "";
@@ -325,7 +325,7 @@ namespace AudioSoundEditorApi {
             set { m_nEncodeMode = value; }
         }
         public System.Int16 GetEncodeModesCount() {
-            System.Int16 nCount = m_editor.DJ.GetEncodeModesCount(14);
+            System.Int16 nCount = m_editor.DJ.GetEncodeModesCount((short)enumEncodingFormats.ENCODING_FORMAT_VOC);
             if (nCount > 0) {
                 m_editor.m_errorLast = enumErrorCodes.ERR_NOERROR;
                 return nCount;
@@ -335,7 +335,7 @@ namespace AudioSoundEditorApi {
         }
         public System.String GetEncodeModeDesc(System.Int16 nEncodeModeIndex) {
             System.Char[] buffer = new System.Char[1024];
-            System.Int32 nResult = m_editor.DJ.GetEncodeModeDescDotNet(14, nEncodeModeIndex, buffer, 1024);
+            System.Int32 nResult = m_editor.DJ.GetEncodeModeDescDotNet((short)enumEncodingFormats.ENCODING_FORMAT_VOC, nEncodeModeIndex, buffer, 1024);
             if (nResult != 0) {
                 m_editor.m_errorLast = (enumErrorCodes)nResult;
                 return "";
@@ -362,7 +362,7 @@ namespace AudioSoundEditorApi {
             set { m_nEncodeMode = value; }
         }
         public System.Int16 GetEncodeModesCount() {
-            System.Int16 nCount = m_editor.DJ.GetEncodeModesCount(1);
+            System.Int16 nCount = m_editor.DJ.GetEncodeModesCount((short)enumEncodingFormats.ENCODING_FORMAT_WAV);
             if (nCount > 0) {
                 m_editor.m_errorLast = enumErrorCodes.ERR_NOERROR;
                 return nCount;
@@ -372,7 +372,7 @@ namespace AudioSoundEditorApi {
         }
         public System.String GetEncodeModeDesc(System.Int16 nEncodeModeIndex) {
             System.Char[] buffer = new System.Char[1024];
-            System.Int32 nResult = m_editor.DJ.GetEncodeModeDescDotNet(1, nEncodeModeIndex, buffer, 1024);
+            System.Int32 nResult = m_editor.DJ.GetEncodeModeDescDotNet((short)enumEncodingFormats.ENCODING_FORMAT_WAV, nEncodeModeIndex, buffer, 1024);
             if (nResult != 0) {
                 m_editor.m_errorLast = (enumErrorCodes)nResult;
                 return "";
@@ -399,7 +399,7 @@ namespace AudioSoundEditorApi {
             set { m_nEncodeMode = value; }
         }
         public System.Int16 GetEncodeModesCount() {
-            System.Int16 nCount = m_editor.DJ.GetEncodeModesCount(12);
+            System.Int16 nCount = m_editor.DJ.GetEncodeModesCount((short)enumEncodingFormats.ENCODING_FORMAT_NIST);
             if (nCount > 0) {
                 m_editor.m_errorLast = enumErrorCodes.ERR_NOERROR;
                 return nCount;
@@ -409,7 +409,7 @@ namespace AudioSoundEditorApi {
         }
         public System.String GetEncodeModeDesc(System.Int16 nEncodeModeIndex) {
             System.Char[] buffer = new System.Char[1024];
-            System.Int32 nResult = m_editor.DJ.GetEncodeModeDescDotNet(12, nEncodeModeIndex, buffer, 1024);
+            System.Int32 nResult = m_editor.DJ.GetEncodeModeDescDotNet((short)enumEncodingFormats.ENCODING_FORMAT_NIST, nEncodeModeIndex, buffer, 1024);
             if (nResult != 0) {
                 m_editor.m_errorLast = (enumErrorCodes)nResult;
                 return "";
@@ -466,7 +466,7 @@ namespace AudioSoundEditorApi {
             set { m_bDownmix = value; }
         }
         public System.Int16 GetEncodeModesCount() {
-            System.Int16 nCount = m_editor.DJ.GetEncodeModesCount(2);
+            System.Int16 nCount = m_editor.DJ.GetEncodeModesCount((short)enumEncodingFormats.ENCODING_FORMAT_MP3);
             if (nCount > 0) {
                 m_editor.m_errorLast = enumErrorCodes.ERR_NOERROR;
                 return nCount;
@@ -476,7 +476,7 @@ namespace AudioSoundEditorApi {
         }
         public System.String GetEncodeModeDesc(System.Int16 nEncodeModeIndex) {
             System.Char[] buffer = new System.Char[1024];
-            System.Int32 nResult = m_editor.DJ.GetEncodeModeDescDotNet(2, nEncodeModeIndex, buffer, 1024);
+            System.Int32 nResult = m_editor.DJ.GetEncodeModeDescDotNet((short)enumEncodingFormats.ENCODING_FORMAT_MP3, nEncodeModeIndex, buffer, 1024);
             if (nResult != 0) {
                 m_editor.m_errorLast = (enumErrorCodes)nResult;
                 return "";

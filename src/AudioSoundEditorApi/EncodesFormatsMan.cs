@@ -95,7 +95,7 @@ namespace AudioSoundEditorApi
 	    {
 		    short nCount;
 
-		    nCount = (short)m_editor.DJ.GetEncodeModesCount(6);
+		    nCount = m_editor.DJ.GetEncodeModesCount((short)enumEncodingFormats.ENCODING_FORMAT_AAC);
 		    if (nCount > 0)
 		    {
 			    m_editor.m_errorLast = enumErrorCodes.ERR_NOERROR;
@@ -110,7 +110,7 @@ namespace AudioSoundEditorApi
 	    {
             char[] sDescription = new char[1024];
 		    int nRet = m_editor.DJ.GetEncodeModeDescDotNet(
-			    6, nEncodeModeIndex, sDescription, (1024));
+			    (short)enumEncodingFormats.ENCODING_FORMAT_AAC, nEncodeModeIndex, sDescription, (1024));
 		    if (nRet == 0)
 		    {
                 string strRetStr = new string(sDescription);
@@ -197,7 +197,7 @@ namespace AudioSoundEditorApi
 
         public short GetEncodeModesCount()
         {
-            short ret = (short)m_editor.DJ.GetEncodeModesCount(22);
+            short ret = m_editor.DJ.GetEncodeModesCount((short)enumEncodingFormats.ENCODING_FORMAT_AAC_PLUS);
             if (ret > 0)
             {
                 m_editor.m_errorLast = enumErrorCodes.ERR_NOERROR;
@@ -212,7 +212,7 @@ namespace AudioSoundEditorApi
         {
             char[] sDescription = new char[1024];
             int ret = m_editor.DJ.GetEncodeModeDescDotNet(
-                22, nEncodeModeIndex, sDescription, (1024));
+                (short)enumEncodingFormats.ENCODING_FORMAT_AAC_PLUS, nEncodeModeIndex, sDescription, (1024));
             if (ret == 0)
             {
                 string strRetStr = new string(sDescription);
@@ -419,7 +419,7 @@ namespace AudioSoundEditorApi
 
         public short GetEncodeModesCount()
         {
-            short ret = (short)m_editor.DJ.GetEncodeModesCount(8);
+            short ret = m_editor.DJ.GetEncodeModesCount((short)enumEncodingFormats.ENCODING_FORMAT_AIFF);
             if (ret > 0)
             {
                 m_editor.m_errorLast = enumErrorCodes.ERR_NOERROR;
@@ -434,7 +434,7 @@ namespace AudioSoundEditorApi
         {
             char[] sDescription = new char[1024];
             int ret = m_editor.DJ.GetEncodeModeDescDotNet(
-                8, nEncodeModeIndex, sDescription, (1024));
+                (short)enumEncodingFormats.ENCODING_FORMAT_AIFF, nEncodeModeIndex, sDescription, (1024));
             if (ret == 0)
             {
                 string strRetStr = new string(sDescription);
@@ -491,7 +491,7 @@ namespace AudioSoundEditorApi
 
         public short GetEncodeModesCount()
         {
-            short ret = (short)m_editor.DJ.GetEncodeModesCount(9);
+            short ret = m_editor.DJ.GetEncodeModesCount((short)enumEncodingFormats.ENCODING_FORMAT_AU);
             if (ret > 0)
             {
                 m_editor.m_errorLast = enumErrorCodes.ERR_NOERROR;
@@ -506,7 +506,7 @@ namespace AudioSoundEditorApi
         {
             char[] sDescription = new char[1024];
             int ret = m_editor.DJ.GetEncodeModeDescDotNet(
-                9, nEncodeModeIndex, sDescription, (1024));
+                (short)enumEncodingFormats.ENCODING_FORMAT_AU, nEncodeModeIndex, sDescription, (1024));
             if (ret == 0)
             {
                 string strRetStr = new string(sDescription);
@@ -563,7 +563,7 @@ namespace AudioSoundEditorApi
 
         public short GetEncodeModesCount()
         {
-            short ret = (short)m_editor.DJ.GetEncodeModesCount(17);
+            short ret = m_editor.DJ.GetEncodeModesCount((short)enumEncodingFormats.ENCODING_FORMAT_CAF);
             if (ret > 0)
             {
                 m_editor.m_errorLast = enumErrorCodes.ERR_NOERROR;
@@ -578,7 +578,7 @@ namespace AudioSoundEditorApi
         {
             char[] sDescription = new char[1024];
             int ret = m_editor.DJ.GetEncodeModeDescDotNet(
-                17, nEncodeModeIndex, sDescription, (1024));
+                (short)enumEncodingFormats.ENCODING_FORMAT_CAF, nEncodeModeIndex, sDescription, (1024));
             if (ret == 0)
             {
                 string strRetStr = new string(sDescription);
@@ -635,7 +635,7 @@ namespace AudioSoundEditorApi
 
         public short GetEncodeModesCount()
         {
-            short ret = (short)m_editor.DJ.GetEncodeModesCount(19);
+            short ret = m_editor.DJ.GetEncodeModesCount((short)enumEncodingFormats.ENCODING_FORMAT_FLAC);
             if (ret > 0)
             {
                 m_editor.m_errorLast = enumErrorCodes.ERR_NOERROR;
@@ -650,7 +650,7 @@ namespace AudioSoundEditorApi
         {
             char[] sDescription = new char[1024];
             int ret = m_editor.DJ.GetEncodeModeDescDotNet(
-                19, nEncodeModeIndex, sDescription, (1024));
+                (short)enumEncodingFormats.ENCODING_FORMAT_FLAC, nEncodeModeIndex, sDescription, (1024));
             if (ret == 0)
             {
                 string strRetStr = new string(sDescription);
@@ -943,7 +943,7 @@ namespace AudioSoundEditorApi
 
         public short GetEncodeModesCount()
         {
-            short ret = (short)m_editor.DJ.GetEncodeModesCount(13);
+            short ret = m_editor.DJ.GetEncodeModesCount((short)enumEncodingFormats.ENCODING_FORMAT_IRCAM);
             if (ret > 0)
             {
                 m_editor.m_errorLast = enumErrorCodes.ERR_NOERROR;
@@ -958,7 +958,7 @@ namespace AudioSoundEditorApi
         {
             char[] sDescription = new char[1024];
             int ret = m_editor.DJ.GetEncodeModeDescDotNet(
-                13, nEncodeModeIndex, sDescription, (1024));
+                (short)enumEncodingFormats.ENCODING_FORMAT_IRCAM, nEncodeModeIndex, sDescription, (1024));
             if (ret == 0)
             {
                 string strRetStr = new string(sDescription);
@@ -1060,7 +1060,7 @@ namespace AudioSoundEditorApi
 
         public short GetEncodeModesCount()
         {
-            short ret = (short)m_editor.DJ.GetEncodeModesCount(20);
+            short ret = m_editor.DJ.GetEncodeModesCount((short)enumEncodingFormats.ENCODING_FORMAT_MP2);
             if (ret > 0)
             {
                 m_editor.m_errorLast = enumErrorCodes.ERR_NOERROR;
@@ -1075,7 +1075,7 @@ namespace AudioSoundEditorApi
         {
             char[] sDescription = new char[1024];
             int ret = m_editor.DJ.GetEncodeModeDescDotNet(
-                20, nEncodeModeIndex, sDescription, (1024));
+                (short)enumEncodingFormats.ENCODING_FORMAT_MP2, nEncodeModeIndex, sDescription, (1024));
             if (ret == 0)
             {
                 string strRetStr = new string(sDescription);
@@ -1093,7 +1093,7 @@ namespace AudioSoundEditorApi
 
         public short GetTwoLameEncodingBitratesCountEx(int nFrequency)
         {
-            short ret = (short)m_editor.DJ.GetEncodingMp2BitratesCountEx(nFrequency);
+            short ret = m_editor.DJ.GetEncodingMp2BitratesCountEx(nFrequency);
             if (ret > 0)
             {
                 m_editor.m_errorLast = enumErrorCodes.ERR_NOERROR;
@@ -1107,7 +1107,7 @@ namespace AudioSoundEditorApi
 
         public int GetTwoLameEncodingBitrateEx(int nFrequency, short nBitrateIndex)
         {
-            int ret = (int)m_editor.DJ.GetEncodingMp2BitrateEx(nFrequency, nBitrateIndex);
+            int ret = m_editor.DJ.GetEncodingMp2BitrateEx(nFrequency, nBitrateIndex);
             if (ret > 0)
             {
                 m_editor.m_errorLast = enumErrorCodes.ERR_NOERROR;

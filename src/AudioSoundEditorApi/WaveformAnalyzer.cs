@@ -110,8 +110,7 @@ namespace AudioSoundEditorApi
 	    [EditorBrowsable(EditorBrowsableState.Never)]
 		public int GetBitmapViewWidth(int nStartPos, int nEndPos)
        {
-			int nWidth = m_editor.DJ.GetSoundWaveformPeaksNumForRange((short)(m_editor.m_nEditorIndex + 2000), nStartPos, nEndPos);			
-			return nWidth;
+			return m_editor.DJ.GetSoundWaveformPeaksNumForRange((short)(m_editor.m_nEditorIndex + 2000), nStartPos, nEndPos);
        }
 
 		public enumErrorCodes FreeMemory()
