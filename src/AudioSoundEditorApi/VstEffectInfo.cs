@@ -1,3 +1,4 @@
+using System;
 using System.Runtime.InteropServices;
 
 namespace AudioSoundEditorApi
@@ -12,6 +13,6 @@ namespace AudioSoundEditorApi
 		public int nInputChannels;
 		public int nOutputChannels;
 		public int nInitialDelay;
-		public int ptrUnderlyingAEffect;
+		public IntPtr ptrUnderlyingAEffect;
 	}
 }

@@ -15,6 +15,6 @@ namespace JalteBex
         public Int32 nInputChannels;
         public Int32 nOutputChannels;
         public Int32 nInitialDelay;
-        public Int32 ptrUnderlyingAEffect;
+        public IntPtr ptrUnderlyingAEffect;
     };
 }
